@@ -1,0 +1,9 @@
+namespace OperateSQL
+{
+    /// <summary>
+    /// An empty class. Education data goes through estudyoperate.
+    /// </summary>
+    class EstudytableSQL
+    {
+    }
+}
