@@ -71,39 +71,39 @@ namespace EmpInfo
             // a file is missing, so a missing file stops InitForm at that point. Handlers wired
             // further down, and the dw_sz handler wired after InitForm in the constructor, would
             // then not be attached.
-            panel1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/menu_bg.png");
-            ygptb.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/m_yg.png");
-            gzptb.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/m_gz.png");
-            pxptb.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/m_px.png");
-            cpptb.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/m_cp.png");
-            zpptb.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/m_zp.png");
-            yearptb.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/yearsys.png" );
-            hrptb.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/HRsys.png" );
-            panel2.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/footer_bg.png");
-            panel3.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/footer_bg.png");
-            panel4.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/footer_bg.png");
-			panel5.BackgroundImage =Image.FromFile(Application.StartupPath + "\\img/footer_bg.png");
+            panel1.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/menu_bg.png");
+            ygptb.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/m_yg.png");
+            gzptb.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/m_gz.png");
+            pxptb.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/m_px.png");
+            cpptb.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/m_cp.png");
+            zpptb.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/m_zp.png");
+            yearptb.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/yearsys.png" );
+            hrptb.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/HRsys.png" );
+            panel2.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/footer_bg.png");
+            panel3.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/footer_bg.png");
+            panel4.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/footer_bg.png");
+			panel5.BackgroundImage =Image.FromFile(Application.StartupPath + "/img/footer_bg.png");
 
-            tmUserGl.Image = Image.FromFile(Application.StartupPath + "\\image/f4.jpg");
-            tmUserAdd.Image = Image.FromFile(Application.StartupPath + "\\image/f3.jpg");
-            tmPartSet.Image = Image.FromFile(Application.StartupPath + "\\image/f5.jpg");
-            tsmDutySet.Image = Image.FromFile(Application.StartupPath + "\\image/f10.jpg");
+            tmUserGl.Image = Image.FromFile(Application.StartupPath + "/image/f4.jpg");
+            tmUserAdd.Image = Image.FromFile(Application.StartupPath + "/image/f3.jpg");
+            tmPartSet.Image = Image.FromFile(Application.StartupPath + "/image/f5.jpg");
+            tsmDutySet.Image = Image.FromFile(Application.StartupPath + "/image/f10.jpg");
 
-            gz_sz.Image = Image.FromFile(Application.StartupPath + "\\image/kq1.ico");
-            dw_sz.Image = Image.FromFile(Application.StartupPath + "\\image/kq4.ico");
-            this.考勤设置ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "\\image/f6.jpg");
+            gz_sz.Image = Image.FromFile(Application.StartupPath + "/image/kq1.ico");
+            dw_sz.Image = Image.FromFile(Application.StartupPath + "/image/kq4.ico");
+            this.考勤设置ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "/image/f6.jpg");
             this.考勤标记ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "/image/f7.jpg");
 
-            this.公司主页ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "\\image/f1.jpg");
-            this.关于软件ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "\\image/f2.jpg");
+            this.公司主页ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "/image/f1.jpg");
+            this.关于软件ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "/image/f2.jpg");
 
-            this.重新登录ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "\\image/turn.png");
-            this.退出系统ToolStripMenuItem1.Image = Image.FromFile(Application.StartupPath + "\\image/close2.gif");
+            this.重新登录ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "/image/turn.png");
+            this.退出系统ToolStripMenuItem1.Image = Image.FromFile(Application.StartupPath + "/image/close2.gif");
 
-            this.tsOnlineServer.Image = Image.FromFile(Application.StartupPath + "\\image/Server.jpg");
-            this.tsQQ1.Image = Image.FromFile(Application.StartupPath + "\\image/QQServer.jpg");
-            this.tsQQ2.Image = Image.FromFile(Application.StartupPath + "\\image/QQServer.jpg");
-            this.tsQQ3.Image = Image.FromFile(Application.StartupPath + "\\image/QQServer.jpg");
+            this.tsOnlineServer.Image = Image.FromFile(Application.StartupPath + "/image/Server.jpg");
+            this.tsQQ1.Image = Image.FromFile(Application.StartupPath + "/image/QQServer.jpg");
+            this.tsQQ2.Image = Image.FromFile(Application.StartupPath + "/image/QQServer.jpg");
+            this.tsQQ3.Image = Image.FromFile(Application.StartupPath + "/image/QQServer.jpg");
 
             ygptb.Click += new EventHandler(ygptb_Click);
             ygptb.MouseEnter += new EventHandler(ygptb_MouseEnter);
