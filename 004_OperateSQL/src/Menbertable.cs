@@ -54,10 +54,8 @@ namespace OperateSQL
         /// </summary>
         public int Delete(string Mname)
         {
-            // Here @Mname is declared as Char(10), half the width used in Add and Update. A name
-            // longer than 10 characters is cut before it reaches the procedure.
             System.Data.SqlClient.SqlParameter[] parameters = { 
-					new System.Data.SqlClient.SqlParameter("@Mname", System.Data.SqlDbType.Char,10)};
+					new System.Data.SqlClient.SqlParameter("@Mname", System.Data.SqlDbType.Char,20)};
             parameters[0].Value = Mname;
 
             return conn.ExcuteNonQuery(System.Data.CommandType.StoredProcedure, "Menbertable_Delete", parameters);
