@@ -1,0 +1,76 @@
+// DatabaseFixture: starts stubs/SqlServer, the stand-in for SQL Server, once for every test class marked
+// [Collection("Database")]: on a free port, with a fresh database file made from db/EpinHrs.sql (when it
+// exists) and then tests/EmpInfo.Tests/StandIn.sql. It points the "EpinHrs" connection string of this
+// test process (tests/EmpInfo.Tests/App.config) at that port, so DataConnection.Connection
+// and everything above it reach the stand-in. The server stops when the tests end.
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace EmpInfo.Tests
+{
+    [CollectionDefinition("Database")]
+    public class DatabaseCollection : ICollectionFixture<DatabaseFixture> { }
+
+    public sealed class DatabaseFixture : IDisposable
+    {
+        private readonly Process server;
+        private readonly string file = Path.Combine(Path.GetTempPath(), "EpinHrs-" + Guid.NewGuid().ToString("N") + ".db");
+
+        public DatabaseFixture()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "EmpInfo.sln"))) root = Path.GetDirectoryName(root);
+            string dll = Directory.GetFiles(Path.Combine(root, "stubs", "SqlServer", "bin"), "SqlServer.dll", SearchOption.AllDirectories)
+                .OrderBy(File.GetLastWriteTimeUtc).Last();
+            string schemas = string.Concat(new[] { "db/EpinHrs.sql", "tests/EmpInfo.Tests/StandIn.sql" }
+                .Select(s => Path.Combine(root, s)).Where(File.Exists).Select(s => " --schema \"" + s + "\""));
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --db \"" + file + "\"" + schemas)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            });
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", port).Close();
+                    break;
+                }
+                catch (SocketException)
+                {
+                    if (server.HasExited || i == 600)
+                        throw new InvalidOperationException("The SQL Server stand-in did not start: " + server.StandardOutput.ReadToEnd() + server.StandardError.ReadToEnd());
+                    Thread.Sleep(100);
+                }
+            }
+            // Mono's ConfigurationManager.RefreshSection does not re-read the file: set the loaded entry instead
+            ConnectionStringSettings epinHrs = ConfigurationManager.ConnectionStrings["EpinHrs"];
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            (typeof(ConfigurationElement).GetField("readOnly", flags) ?? typeof(ConfigurationElement).GetField("_bReadOnly", flags)).SetValue(epinHrs, false);
+            epinHrs.ConnectionString = Regex.Replace(epinHrs.ConnectionString, @"127\.0\.0\.1,\d+", "127.0.0.1," + port);
+        }
+
+        public void Dispose()
+        {
+            SqlConnection.ClearAllPools();
+            server.Kill();
+            server.WaitForExit();
+            foreach (string f in new[] { file, file + "-wal", file + "-shm" }) File.Delete(f);
+        }
+    }
+}
