@@ -240,7 +240,11 @@ SELECT object_id(@level1name), isnull((SELECT colid FROM syscolumns WHERE id = o
                 }
                 a = rest;
             }
-            var rs = Query(new Translator(a).All(), sc, out int changes);
+            if (a[0].Is("UPDATE")) a = UpdateFrom(a);
+            var tr = new Translator(a);
+            var rs = Query(tr.All(), sc, out int changes);
+            for (int i = 0; rs != null && i < rs.Decl.Length; i++)
+                if (rs.Decl[i] == null && tr.CastTypes.TryGetValue(rs.Names[i], out string type)) rs.Decl[i] = type;
             if (targets.Count > 0)
             {
                 if (rs.Rows.Count > 0)
@@ -260,6 +264,50 @@ SELECT object_id(@level1name), isnull((SELECT colid FROM syscolumns WHERE id = o
                 rowCount = changes;
                 Done((ushort)(first == "INSERT" ? 0xC3 : first == "DELETE" ? 0xC4 : 0xC5));
             }
+        }
+
+        // UPDATE t SET .. FROM t [a] JOIN x ON c WHERE w -> UPDATE t [AS a] SET .. FROM x WHERE (c) AND (w):
+        // SQLite's UPDATE .. FROM must not name the target again
+        static List<Tok> UpdateFrom(List<Tok> a)
+        {
+            int set = a.FindIndex(x => x.Is("SET")), from = -1, where = a.Count;
+            for (int i = set, d = 0; i < a.Count; i++)
+            {
+                if (a[i].Is("(")) d++;
+                else if (a[i].Is(")")) d--;
+                else if (d == 0 && a[i].Is("FROM") && from < 0) from = i;
+                else if (d == 0 && a[i].Is("WHERE") && from > 0) { where = i; break; }
+            }
+            if (from < 0) return a;
+            int k = from + 1;
+            while (k + 2 < a.Count && a[k + 1].Is(".")) k += 2;
+            string target = a[set - 1].Text, table = a[k].Text, alias = null;
+            k++;
+            if (k < where && a[k].Is("AS")) k++;
+            if (k < where && (a[k].Kind == K.Name || (a[k].Kind == K.Word && !new[] { "JOIN", "INNER", "LEFT", "WHERE" }.Any(a[k].Is)))) alias = a[k++].Text;
+            if (!target.Equals(table, StringComparison.OrdinalIgnoreCase) && !target.Equals(alias, StringComparison.OrdinalIgnoreCase)) return a;
+            Tok W(string text) => new Tok(K.Word, text, 0, 0);
+            var r = new List<Tok> { a[0], new Tok(K.Name, table, 0, 0) };
+            if (alias != null) r.AddRange(new[] { W("AS"), new Tok(K.Name, alias, 0, 0) });
+            r.AddRange(a.GetRange(set, from - set + 1));
+            if (k < where && a[k].Is(",")) k++;
+            if (k < where && a[k].Is("INNER")) k++;
+            var cond = new List<Tok>();
+            if (k < where && a[k].Is("JOIN"))
+            {
+                int on = a.FindIndex(k, x => x.Is("ON")), end = on + 1;
+                for (int d = 0; end < where && (d > 0 || !(a[end].Is("JOIN") || a[end].Is("INNER") || a[end].Is("LEFT"))); end++)
+                    d += a[end].Is("(") ? 1 : a[end].Is(")") ? -1 : 0;
+                r.AddRange(a.GetRange(k + 1, on - k - 1));
+                r.AddRange(a.GetRange(end, where - end));
+                cond.Add(new Tok(K.Op, "(", 0, 0));
+                cond.AddRange(a.GetRange(on + 1, end - on - 1));
+                cond.Add(new Tok(K.Op, ")", 0, 0));
+            }
+            else r.AddRange(a.GetRange(k, where - k));
+            if (cond.Count > 0) { r.Add(W("WHERE")); r.AddRange(cond); }
+            if (where < a.Count) { r.Add(W(cond.Count > 0 ? "AND" : "WHERE")); r.AddRange(a.GetRange(where + 1, a.Count - where - 1)); }
+            return r;
         }
 
         void Done(ushort cmd) => Out?.Done((byte)(depth > 0 ? 0xFF : 0xFD), 0x11, cmd, rowCount);

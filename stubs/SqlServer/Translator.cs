@@ -17,6 +17,7 @@ namespace SqlServerStandIn
             "THEN", "ELSE", "END", "ESCAPE", "LIMIT", "COLLATE", "DEFAULT", "EXCEPT", "INTERSECT", "WITH", "OVER" });
 
         readonly List<Tok> t;
+        public readonly Dictionary<string, string> CastTypes = new Dictionary<string, string>();   // alias -> type of CAST/CONVERT
 
         public Translator(List<Tok> tokens) { t = tokens; }
 
@@ -97,6 +98,9 @@ namespace SqlServerStandIn
                     {
                         int j = Match(i + 1);
                         u.Add((Func(k.Text, i + 2, j), 0));
+                        int n = j + 1 < b && t[j + 1].Is("AS") ? j + 2 : j + 1;
+                        if ((up == "CAST" || up == "CONVERT") && n < b && (t[n].Kind == K.Name || t[n].Kind == K.Str || (t[n].Kind == K.Word && !Keywords.Contains(t[n].Up))))
+                            CastTypes[t[n].Text] = TypeOf(up, i + 2, j);
                         i = j + 1;
                         continue;
                     }
@@ -181,11 +185,14 @@ namespace SqlServerStandIn
                 case "left": case "right": case "substring":
                     return "CAST(" + f + " AS TEXT)";
                 case "convert": case "cast":
-                    string type = name.ToLowerInvariant() == "convert" ? RawText(a, Args(a, b)[0].b) : RawText(t.FindIndex(a, b - a, x => x.Is("AS")) + 1, b);
+                    string type = TypeOf(name.ToUpperInvariant(), a, b);
                     return type.Contains("int") ? "CAST(" + f + " AS INTEGER)" : type.Contains("char") ? "CAST(" + f + " AS TEXT)" : f;
             }
             return f;
         }
+
+        // the type named in cast(x AS type) / convert(type, x) whose arguments are [a, b)
+        string TypeOf(string fn, int a, int b) => fn == "CONVERT" ? RawText(a, Args(a, b)[0].b) : RawText(t.FindIndex(a, b - a, x => x.Is("AS")) + 1, b);
 
         string Call(string name, int a, int b)
         {
