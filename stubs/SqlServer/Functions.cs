@@ -1,5 +1,5 @@
 // T-SQL conversions and the functions SQLite lacks (t_* in translated SQL), and the TSQL collation:
-// text compares case-insensitively and ignores trailing blanks, as Chinese_PRC_CI_AS does.
+// text compares case-insensitively and ignores trailing blanks, as Chinese_PRC_CI_AS does; TDATE for datetime columns.
 using System;
 using System.Globalization;
 using Microsoft.Data.Sqlite;
@@ -99,6 +99,8 @@ namespace SqlServerStandIn
         public static void Register(SqliteConnection c)
         {
             c.CreateCollation("TSQL", (x, y) => string.Compare(x.TrimEnd(' '), y.TrimEnd(' '), StringComparison.OrdinalIgnoreCase));
+            // datetime columns hold text; '2024-01-15' and '2024-01-15 00:00:00.000' are the same moment
+            c.CreateCollation("TDATE", (x, y) => Values.TryDate(x, out var a) && Values.TryDate(y, out var b) ? a.CompareTo(b) : string.CompareOrdinal(x, y));
             c.CreateFunction<object, object, object>("t_add", Add);
             c.CreateFunction<object, object, object>("t_right", (s, n) => N(s) == null || N(n) == null ? null : Right(Values.Str(s), (int)Values.Dbl(n)));
             c.CreateFunction<object, object, object>("t_charindex", (a, b) => CharIndex(a, b, 1L));

@@ -348,7 +348,8 @@ namespace SqlServerStandIn
             }
             if (identity) return col + " INTEGER PRIMARY KEY AUTOINCREMENT";
             bool text = type.Contains("char") || type.Contains("text") || type.Contains("xml") || type == "uniqueidentifier";
-            return col + " " + type + extra + (text ? " COLLATE TSQL" : "");
+            bool date = type.Contains("date");
+            return col + " " + type + extra + (text ? " COLLATE TSQL" : date ? " COLLATE TDATE" : "");
         }
     }
 }
