@@ -1496,8 +1496,10 @@ GO
 -- @SqlVal is a SET list ("Wcq=100,Wjb=20").
 CREATE PROCEDURE Gzinfotable_UpdateByGhAndTime @SqlVal varchar(300), @gh varchar(20), @time varchar(20)
 AS
-exec('update Gzinfotable set ' + @SqlVal + ' where Wnum=''' + replace(@gh, '''', '''''')
-    + ''' and moneytime=''' + replace(@time, '''', '''''') + '''')
+DECLARE @s varchar(1000)
+SET @s = 'update Gzinfotable set ' + @SqlVal + ' where Wnum=''' + replace(@gh, '''', '''''')
+    + ''' and moneytime=''' + replace(@time, '''', '''''') + ''''
+exec(@s)
 GO
 
 CREATE PROCEDURE Gzinfotable_UpdateGzhj @yfhj decimal(18,2), @sfhj decimal(18,2), @kfhj decimal(18,2),
