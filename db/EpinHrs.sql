@@ -1281,8 +1281,9 @@ GO
 -- 2. Seed rows for a first start
 -- ---------------------------------------------------------------------------------------------
 
--- The company and its departments; the administrator's data scope names them.
+-- The company (also the first unit of 单位设置) and its departments; the administrator's data scope names them.
 INSERT INTO Agetable (strname) VALUES (N'总公司')
+INSERT INTO Lttableinfo (strnum, strname, strczr, strtime) VALUES ('001', N'总公司', 'admin', '2024-01-01')
 INSERT INTO Parttable (num, Part, DutyNum, Eidter) VALUES ('001', N'总经办', '', 'admin')
 INSERT INTO Parttable (num, Part, DutyNum, Eidter) VALUES ('002', N'人事部', '', 'admin')
 INSERT INTO Parttable (num, Part, DutyNum, Eidter) VALUES ('003', N'财务部', '', 'admin')
@@ -2569,7 +2570,7 @@ AS
 UPDATE Menbertable SET Pword = @Pword, qianx = @qianx, role = @role, strinfo = @strinfo WHERE Mname = @Mname
 GO
 
-CREATE PROCEDURE Menbertable_Delete @Mname char(10)
+CREATE PROCEDURE Menbertable_Delete @Mname char(20)
 AS
 DELETE FROM Menbertable WHERE Mname = @Mname
 GO
