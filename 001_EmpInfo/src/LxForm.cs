@@ -16,6 +16,10 @@ namespace EmpInfo
         private OpSqlAction osa = new OpSqlAction();
         private LttableinfoSQL dal = new LttableinfoSQL();
         private string loginName = "";
+        /// <summary>
+        /// 0 新增单位，1 修改所选单位
+        /// </summary>
+        private int act = 0;
 
         public LxForm()
         {
@@ -46,6 +50,7 @@ namespace EmpInfo
         /// </summary>
         private void NewLt()
         {
+            act = 0;
             string dh = (Util.ConvertStringToInt(osa.GetVal("select max(strnum) from Lttableinfo")) + 1).ToString();
             txtNum.Text = dh.PadLeft(3, '0');
             txtNum.ReadOnly = false;
@@ -63,6 +68,7 @@ namespace EmpInfo
                 return;
             }
             DataGridViewRow row = dgvLt.CurrentRow;
+            act = 1;
             txtNum.Text = row.Cells[0].Value.ToString().Trim();
             txtNum.ReadOnly = true;
             txtName.Text = row.Cells[1].Value.ToString().Trim();
@@ -94,10 +100,14 @@ namespace EmpInfo
             model.strczr = loginName;
             model.strtime = DateTime.Now.ToString("yyyy-MM-dd");
             int n;
-            //编号已存在则修改，否则新增
-            if (LttableinfoSQL.Eixst(model.strnum))
+            if (act == 1)
             {
                 n = dal.Update(model);
+            }
+            else if (LttableinfoSQL.Eixst(model.strnum))
+            {
+                MessageBox.Show("单位编号已存在!请更改...", "保存提示");
+                return;
             }
             else
             {

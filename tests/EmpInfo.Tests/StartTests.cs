@@ -1,0 +1,287 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Common;
+using DataConnection;
+using MenberClass;
+using Xunit;
+
+namespace EmpInfo.Tests
+{
+    // The start (login, main menu) and the system forms it opens, against the stand-in.
+    [Collection("Database")]
+    public class StartTests
+    {
+        // The forms read their art and XML/QxList.xml from Application.StartupPath, which under `dotnet test`
+        // is the test host's folder: the output folder's copies go there.
+        public StartTests()
+        {
+            string from = AppDomain.CurrentDomain.BaseDirectory;
+            Environment.CurrentDirectory = from;
+            foreach (string file in new[] { "img", "image", "XML" }.Select(d => Path.Combine(from, d)).Where(Directory.Exists)
+                .SelectMany(d => Directory.GetFiles(d, "*", SearchOption.AllDirectories)))
+            {
+                string to = Application.StartupPath + file.Substring(from.TrimEnd('/').Length);
+                Directory.CreateDirectory(Path.GetDirectoryName(to));
+                if (!File.Exists(to)) File.Copy(file, to);
+            }
+            ManageRole.name = "admin";
+            ManageRole.qianx = "系统管理员";
+            ManageRole.strinfo = "xtsz,sjwh,";
+        }
+
+        private static T Ctl<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static void Call(object form, string handler, EventArgs e = null) =>
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
+
+        private static DataTable Sql(string sql) => Connection.SelectForDataTable(sql);
+
+        // Runs act; each modal window that opens meanwhile is recorded (a message box by its caption, a form by its
+        // class), handed to fill, then closed with Yes.
+        private static List<string> Dialogs(Action act, Action<Form> fill = null)
+        {
+            var seen = new List<string>();
+            var done = new HashSet<Form>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && done.Add(f)).ToArray())
+                {
+                    bool box = f.GetType().Name == "MessageBoxForm";
+                    seen.Add(box ? "msg:" + f.Text : f.GetType().Name);
+                    f.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        if (!box && fill != null) fill(f);
+                        f.DialogResult = DialogResult.Yes;
+                    }));
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Dispose(); }
+            return seen;
+        }
+
+        private static void Select(DataGridView grid, int col, string key, string handler)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[col].Value.ToString().Trim() == key);
+            grid.CurrentCell = row.Cells[col];
+            if (handler != null) Call(grid.FindForm(), handler, new DataGridViewCellEventArgs(col, row.Index));
+        }
+
+        private static void Tick(DataGridView qx, string code, bool on) =>
+            qx.Rows.Cast<DataGridViewRow>().First(r => r.Cells[2].Value.ToString() == code).Cells[0].Value = on;
+
+        [Fact]
+        public void UsersAreAddedListedEditedAndDeleted()
+        {
+            const string name = "t10_user_longname";
+            var add = new SysUserAdd();
+            add.Show();
+            Ctl<TextBox>(add, "txtDlm").Text = name;
+            Ctl<Control>(add, "txtPwd").Text = "pw1";
+            Ctl<ComboBox>(add, "cmRole").SelectedIndex = 1;
+            Tick(Ctl<DataGridView>(add, "dgvQx"), "lookda", true);
+            Assert.Equal(new[] { "msg:保存提示" }, Dialogs(() => Call(add, "btnSave_Click")));
+            add.Close();
+            DataRow r = Sql("select qianx, strinfo, Pword from Menbertable where Mname = '" + name + "'").Rows[0];
+            Assert.Equal(new[] { "部门主管", "lookda,", Util.StringToMD5Hash("pw1") }, r.ItemArray.Select(v => v.ToString().Trim()));
+
+            var list = new UserList();
+            list.Show();
+            Select(Ctl<DataGridView>(list, "dgvUser"), 0, name, "dgvUser_CellClick");
+            DataGridView qx = Ctl<DataGridView>(list, "dgvQx");
+            Assert.Equal(new[] { "lookda" }, qx.Rows.Cast<DataGridViewRow>().Where(q => true.Equals(q.Cells[0].Value)).Select(q => q.Cells[2].Value.ToString()));
+            Assert.Equal("部门主管", Ctl<ComboBox>(list, "cmRole").Text);
+            Ctl<TextBox>(list, "txtPwd").Text = "pw2";
+            Ctl<ComboBox>(list, "cmRole").SelectedIndex = 2;
+            Tick(qx, "lookjc", true);
+            Dialogs(() => Call(list, "btnSave_Click"));
+            r = Sql("select qianx, strinfo, Pword from Menbertable where Mname = '" + name + "'").Rows[0];
+            Assert.Equal(new[] { "高级职位", "lookda,lookjc,", Util.StringToMD5Hash("pw2") }, r.ItemArray.Select(v => v.ToString().Trim()));
+
+            Select(Ctl<DataGridView>(list, "dgvUser"), 0, name, "dgvUser_CellClick");
+            Assert.Equal(new[] { "msg:删除提示" }, Dialogs(() => Call(list, "btnDel_Click")));
+            Assert.Equal(0, Sql("select * from Menbertable where Mname = '" + name + "'").Rows.Count);
+            Assert.DoesNotContain(Ctl<DataGridView>(list, "dgvUser").Rows.Cast<DataGridViewRow>(), q => q.Cells[0].Value.ToString().Trim() == name);
+            list.Close();
+        }
+
+        [Fact]
+        public void DepartmentsAreAddedEditedAndDeletedThroughAddPart()
+        {
+            var frm = new MenberForm();
+            frm.Show();
+            Assert.Equal(new[] { "AddPart", "msg:保存提示" }, Dialogs(() => Call(frm, "btnAdd_Click"), f =>
+            {
+                Ctl<TextBox>(f, "txtPnum").Text = "910";
+                Ctl<TextBox>(f, "txtPartName").Text = "t10部门";
+                Call(f, "btnOk_Click");
+            }));
+            DataGridView grid = Ctl<DataGridView>(frm, "dgvPart");
+            Select(grid, 0, "910", null);
+            Assert.Equal("t10部门", grid.CurrentRow.Cells[1].Value);
+
+            Dialogs(() => Call(frm, "btnEdit_Click"), f =>
+            {
+                Assert.Equal("t10部门", Ctl<TextBox>(f, "txtPartName").Text);
+                Ctl<TextBox>(f, "txtPartName").Text = "t10部门改";
+                Call(f, "btnOk_Click");
+            });
+            Assert.Equal("t10部门改", Sql("select Part from Parttable where num = '910'").Rows[0][0]);
+
+            Select(grid, 0, "910", null);
+            Dialogs(() => Call(frm, "btnDel_Click"));
+            Assert.Equal(0, Sql("select * from Parttable where num = '910'").Rows.Count);
+            frm.Close();
+        }
+
+        [Fact]
+        public void PostsAreAddedEditedAndDeleted()
+        {
+            var frm = new DutySet();
+            frm.Show();
+            string num = Ctl<TextBox>(frm, "txtNum").Text;
+            Ctl<TextBox>(frm, "txtName").Text = "t10职位";
+            Ctl<ComboBox>(frm, "comRole").SelectedIndex = 1;
+            Ctl<ComboBox>(frm, "comLevel").Text = "经理";
+            Dialogs(() => Call(frm, "btnSave_Click"));
+            Assert.Equal(new object[] { "t10职位", "部门主管", "经理", 1 }, Sql("select DutyName, DutyRole, DutyLevel, DutySate from EmpDutytable where Num = " + num).Rows[0].ItemArray);
+
+            Select(Ctl<DataGridView>(frm, "dgvDuty"), 0, num, "dgvDuty_CellClick");
+            Assert.Equal("t10职位", Ctl<TextBox>(frm, "txtName").Text);
+            Ctl<TextBox>(frm, "txtName").Text = "t10职位改";
+            Ctl<CheckBox>(frm, "chkSate").Checked = false;
+            Dialogs(() => Call(frm, "btnSave_Click"));
+            Assert.Equal(new object[] { "t10职位改", 0 }, Sql("select DutyName, DutySate from EmpDutytable where Num = " + num).Rows[0].ItemArray);
+
+            Select(Ctl<DataGridView>(frm, "dgvDuty"), 0, num, "dgvDuty_CellClick");
+            Dialogs(() => Call(frm, "btnDel_Click"));
+            Assert.Equal(0, Sql("select * from EmpDutytable where Num = " + num).Rows.Count);
+            frm.Close();
+        }
+
+        [Fact]
+        public void AttendanceSettingsEditTheSingleRow()
+        {
+            object[] before = Sql("select stime, xtime, chit, ckgong, zaot, zkgong from SZtable").Rows[0].ItemArray;
+            try
+            {
+                var frm = new SzForm();
+                Assert.Equal(before[0], Ctl<DateTimePicker>(frm, "dtpStime").Value.ToString("HH:mm"));
+                Assert.Equal(before[3], (int)Ctl<NumericUpDown>(frm, "nudCkgong").Value);
+                Ctl<DateTimePicker>(frm, "dtpStime").Value = DateTime.Today.AddHours(9);
+                Ctl<NumericUpDown>(frm, "nudCkgong").Value = 15;
+                Assert.Equal(new[] { "msg:保存提示" }, Dialogs(() => Call(frm, "btnOk_Click")));
+                DataTable t = Sql("select stime, xtime, ckgong from SZtable");
+                Assert.Equal(1, t.Rows.Count);
+                Assert.Equal(new object[] { "09:00", before[1], 15 }, t.Rows[0].ItemArray);
+                frm.Dispose();
+            }
+            finally
+            {
+                Connection.Update("update SZtable set stime = '" + before[0] + "', ckgong = " + before[3]);
+            }
+        }
+
+        [Fact]
+        public void AttendanceMarksAreListedAndAdded()
+        {
+            var frm = new JgbjForm();
+            frm.Show();
+            Ctl<TextBox>(frm, "txtMc").Text = "t10调休";
+            Ctl<TextBox>(frm, "txtBj").Text = "T10";
+            Call(frm, "btnAdd_Click");
+            Assert.Equal("T10", Sql("select biaoj from Bjtable where mingc = 't10调休'").Rows[0][0]);
+            Assert.Contains(Ctl<DataGridView>(frm, "dgvBj").Rows.Cast<DataGridViewRow>(), q => "t10调休".Equals(q.Cells[0].Value) && "T10".Equals(q.Cells[1].Value));
+            frm.Close();
+        }
+
+        [Fact]
+        public void UnitsAreAddedAndRenamedAndJoinTheCompanyList()
+        {
+            var frm = new LxForm();
+            frm.Show();
+            Ctl<TextBox>(frm, "txtNum").Text = "9101";
+            Ctl<TextBox>(frm, "txtName").Text = "t10单位";
+            Ctl<TextBox>(frm, "txtCname").Text = "张三";
+            Dialogs(() => Call(frm, "btnSave_Click"));
+            Assert.Equal(new object[] { "t10单位", "张三", "admin" }, Sql("select strname, strcname, strczr from Lttableinfo where strnum = '9101'").Rows[0].ItemArray);
+            Assert.Equal(1, Sql("select * from Agetable where strname = 't10单位'").Rows.Count);
+
+            Select(Ctl<DataGridView>(frm, "dgvLt"), 0, "9101", "dgvLt_CellClick");
+            Ctl<TextBox>(frm, "txtName").Text = "t10单位改";
+            Dialogs(() => Call(frm, "btnSave_Click"));
+            Assert.Equal("t10单位改", Sql("select strname from Lttableinfo where strnum = '9101'").Rows[0][0]);
+            Assert.Equal(new[] { 0, 1 }, new[] { "t10单位", "t10单位改" }.Select(n => Sql("select * from Agetable where strname = '" + n + "'").Rows.Count));
+            frm.Close();
+        }
+
+        [Fact]
+        public void SalaryParametersAreSavedPerEmployee()
+        {
+            var frm = new GzSFrm();
+            frm.Show();
+            Ctl<ComboBox>(frm, "cmSbGh").Text = "T10GH";
+            Ctl<TextBox>(frm, "txtYlkjbl").Text = "8";
+            Ctl<TextBox>(frm, "txtYljfjs").Text = "3000";
+            Dialogs(() => Call(frm, "btnSbSave_Click"));
+            Ctl<TextBox>(frm, "txtYlkjbl").Text = "9";
+            Dialogs(() => Call(frm, "btnSbSave_Click"));
+            DataTable sb = Sql("select Ylkjbl, Yljfjs, Editer from SbInfotable where Gonghao = 'T10GH'");
+            Assert.Equal(new object[] { 9m, 3000m, "admin" }, sb.Rows.Cast<DataRow>().Single().ItemArray);
+
+            Select(Ctl<DataGridView>(frm, "dgvSb"), 0, "T10GH", "dgvSb_CellClick");
+            Dialogs(() => Call(frm, "btnSbDel_Click"));
+            Assert.Equal(0, Sql("select * from SbInfotable where Gonghao = 'T10GH'").Rows.Count);
+
+            Ctl<ComboBox>(frm, "cmBtGh").Text = "T10GH";
+            Ctl<TextBox>(frm, "txtJtbz").Text = "200";
+            Dialogs(() => Call(frm, "btnBtSave_Click"));
+            Assert.Equal(200m, Sql("select Jtbz from ElseBztable where Gongh = 'T10GH'").Rows[0][0]);
+            frm.Close();
+        }
+
+        [Fact]
+        public void YearPlansAreAddedAndEdited()
+        {
+            var frm = new EmpInfo.yearsys.Yearfrm();
+            frm.Show();
+            string num = Ctl<TextBox>(frm, "txtNum").Text;
+            Ctl<TextBox>(frm, "txtTitle").Text = "t10年度计划";
+            Ctl<TextBox>(frm, "txtThing").Text = "年度培训";
+            Dialogs(() => Call(frm, "btnSave_Click"));
+            Select(Ctl<DataGridView>(frm, "dgvYear"), 0, num, "dgvYear_CellClick");
+            Assert.Equal("年度培训", Ctl<TextBox>(frm, "txtThing").Text);
+            Ctl<TextBox>(frm, "txtTitle").Text = "t10年度计划改";
+            Dialogs(() => Call(frm, "btnSave_Click"));
+            Assert.Equal(new object[] { "t10年度计划改", "年度培训", "admin" }, Sql("select strtitle, strthing, strczr from Yeartable where strnum = '" + num + "'").Rows[0].ItemArray);
+            frm.Close();
+        }
+
+        [Fact]
+        public void HrDocumentsAreUploadedAndDownloaded()
+        {
+            string src = Path.Combine(Path.GetTempPath(), "t10人事制度.txt"), dst = src + ".down";
+            File.WriteAllText(src, "制度");
+            var frm = new EmpInfo.yearsys.HRDownFrm();
+            frm.Show();
+            Ctl<TextBox>(frm, "txtDocName").Text = "t10人事制度";
+            Dialogs(() => frm.GetType().GetMethod("UpFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { src }));
+            DataRow r = Sql("select Num, DocPath, Eidter from DocInfotable where DocName = 't10人事制度'").Rows[0];
+            Assert.Equal(new object[] { "HRfile/t10人事制度.txt", "admin" }, new[] { r[1], r[2] });
+            Select(Ctl<DataGridView>(frm, "dgvDoc"), 0, r[0].ToString(), null);
+            Dialogs(() => frm.GetType().GetMethod("DownFile", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(frm, new object[] { Path.Combine(Application.StartupPath, "HRfile/t10人事制度.txt"), dst }));
+            Assert.Equal("制度", File.ReadAllText(dst));
+            frm.Close();
+            File.Delete(src);
+            File.Delete(dst);
+        }
+    }
+}
