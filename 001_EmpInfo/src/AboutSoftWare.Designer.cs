@@ -77,7 +77,7 @@ namespace EmpInfo
             this.lbVer.Name = "lbVer";
             this.lbVer.Size = new System.Drawing.Size(41, 12);
             this.lbVer.TabIndex = 2;
-            this.lbVer.Text = "版本：";
+            this.lbVer.Text = "版本：1.0";
             // 
             // label2
             // 

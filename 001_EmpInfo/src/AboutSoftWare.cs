@@ -13,7 +13,6 @@ namespace EmpInfo
         {
             Icon = new Icon("image/项目2.ico");
             InitializeComponent();
-            lbVer.Text = "版本：" + Application.ProductVersion;
         }
 
         private void btnOk_Click(object sender, EventArgs e)

@@ -184,7 +184,7 @@ namespace EmpInfo
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(230, 220);
+            this.label2.Location = new System.Drawing.Point(100, 246);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(83, 12);
             this.label2.TabIndex = 3;
@@ -193,7 +193,7 @@ namespace EmpInfo
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(340, 220);
+            this.label3.Location = new System.Drawing.Point(210, 246);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(47, 12);
             this.label3.TabIndex = 4;
@@ -202,7 +202,7 @@ namespace EmpInfo
             // lbSbYl
             // 
             this.lbSbYl.AutoSize = true;
-            this.lbSbYl.Location = new System.Drawing.Point(12, 249);
+            this.lbSbYl.Location = new System.Drawing.Point(12, 271);
             this.lbSbYl.Name = "lbSbYl";
             this.lbSbYl.Size = new System.Drawing.Size(59, 12);
             this.lbSbYl.TabIndex = 5;
@@ -210,14 +210,14 @@ namespace EmpInfo
             // 
             // txtYlkjbl
             // 
-            this.txtYlkjbl.Location = new System.Drawing.Point(230, 246);
+            this.txtYlkjbl.Location = new System.Drawing.Point(100, 268);
             this.txtYlkjbl.Name = "txtYlkjbl";
             this.txtYlkjbl.Size = new System.Drawing.Size(90, 21);
             this.txtYlkjbl.TabIndex = 6;
             // 
             // txtYljfjs
             // 
-            this.txtYljfjs.Location = new System.Drawing.Point(340, 246);
+            this.txtYljfjs.Location = new System.Drawing.Point(210, 268);
             this.txtYljfjs.Name = "txtYljfjs";
             this.txtYljfjs.Size = new System.Drawing.Size(90, 21);
             this.txtYljfjs.TabIndex = 7;
@@ -225,7 +225,7 @@ namespace EmpInfo
             // lbSbYb
             // 
             this.lbSbYb.AutoSize = true;
-            this.lbSbYb.Location = new System.Drawing.Point(12, 275);
+            this.lbSbYb.Location = new System.Drawing.Point(12, 295);
             this.lbSbYb.Name = "lbSbYb";
             this.lbSbYb.Size = new System.Drawing.Size(59, 12);
             this.lbSbYb.TabIndex = 8;
@@ -233,14 +233,14 @@ namespace EmpInfo
             // 
             // txtYbkjbl
             // 
-            this.txtYbkjbl.Location = new System.Drawing.Point(230, 272);
+            this.txtYbkjbl.Location = new System.Drawing.Point(100, 292);
             this.txtYbkjbl.Name = "txtYbkjbl";
             this.txtYbkjbl.Size = new System.Drawing.Size(90, 21);
             this.txtYbkjbl.TabIndex = 9;
             // 
             // txtYbjfjs
             // 
-            this.txtYbjfjs.Location = new System.Drawing.Point(340, 272);
+            this.txtYbjfjs.Location = new System.Drawing.Point(210, 292);
             this.txtYbjfjs.Name = "txtYbjfjs";
             this.txtYbjfjs.Size = new System.Drawing.Size(90, 21);
             this.txtYbjfjs.TabIndex = 10;
@@ -248,7 +248,7 @@ namespace EmpInfo
             // lbSbSy
             // 
             this.lbSbSy.AutoSize = true;
-            this.lbSbSy.Location = new System.Drawing.Point(12, 301);
+            this.lbSbSy.Location = new System.Drawing.Point(12, 319);
             this.lbSbSy.Name = "lbSbSy";
             this.lbSbSy.Size = new System.Drawing.Size(59, 12);
             this.lbSbSy.TabIndex = 11;
@@ -256,14 +256,14 @@ namespace EmpInfo
             // 
             // txtSykjbl
             // 
-            this.txtSykjbl.Location = new System.Drawing.Point(230, 298);
+            this.txtSykjbl.Location = new System.Drawing.Point(100, 316);
             this.txtSykjbl.Name = "txtSykjbl";
             this.txtSykjbl.Size = new System.Drawing.Size(90, 21);
             this.txtSykjbl.TabIndex = 12;
             // 
             // txtSyjfjs
             // 
-            this.txtSyjfjs.Location = new System.Drawing.Point(340, 298);
+            this.txtSyjfjs.Location = new System.Drawing.Point(210, 316);
             this.txtSyjfjs.Name = "txtSyjfjs";
             this.txtSyjfjs.Size = new System.Drawing.Size(90, 21);
             this.txtSyjfjs.TabIndex = 13;
@@ -271,7 +271,7 @@ namespace EmpInfo
             // lbSbGs
             // 
             this.lbSbGs.AutoSize = true;
-            this.lbSbGs.Location = new System.Drawing.Point(12, 327);
+            this.lbSbGs.Location = new System.Drawing.Point(12, 343);
             this.lbSbGs.Name = "lbSbGs";
             this.lbSbGs.Size = new System.Drawing.Size(59, 12);
             this.lbSbGs.TabIndex = 14;
@@ -279,14 +279,14 @@ namespace EmpInfo
             // 
             // txtGskjbl
             // 
-            this.txtGskjbl.Location = new System.Drawing.Point(230, 324);
+            this.txtGskjbl.Location = new System.Drawing.Point(100, 340);
             this.txtGskjbl.Name = "txtGskjbl";
             this.txtGskjbl.Size = new System.Drawing.Size(90, 21);
             this.txtGskjbl.TabIndex = 15;
             // 
             // txtGsjfjs
             // 
-            this.txtGsjfjs.Location = new System.Drawing.Point(340, 324);
+            this.txtGsjfjs.Location = new System.Drawing.Point(210, 340);
             this.txtGsjfjs.Name = "txtGsjfjs";
             this.txtGsjfjs.Size = new System.Drawing.Size(90, 21);
             this.txtGsjfjs.TabIndex = 16;
@@ -294,7 +294,7 @@ namespace EmpInfo
             // lbSbSc
             // 
             this.lbSbSc.AutoSize = true;
-            this.lbSbSc.Location = new System.Drawing.Point(12, 353);
+            this.lbSbSc.Location = new System.Drawing.Point(12, 367);
             this.lbSbSc.Name = "lbSbSc";
             this.lbSbSc.Size = new System.Drawing.Size(59, 12);
             this.lbSbSc.TabIndex = 17;
@@ -302,14 +302,14 @@ namespace EmpInfo
             // 
             // txtSckjbl
             // 
-            this.txtSckjbl.Location = new System.Drawing.Point(230, 350);
+            this.txtSckjbl.Location = new System.Drawing.Point(100, 364);
             this.txtSckjbl.Name = "txtSckjbl";
             this.txtSckjbl.Size = new System.Drawing.Size(90, 21);
             this.txtSckjbl.TabIndex = 18;
             // 
             // txtScjfjs
             // 
-            this.txtScjfjs.Location = new System.Drawing.Point(340, 350);
+            this.txtScjfjs.Location = new System.Drawing.Point(210, 364);
             this.txtScjfjs.Name = "txtScjfjs";
             this.txtScjfjs.Size = new System.Drawing.Size(90, 21);
             this.txtScjfjs.TabIndex = 19;
@@ -317,7 +317,7 @@ namespace EmpInfo
             // lbSbGjj
             // 
             this.lbSbGjj.AutoSize = true;
-            this.lbSbGjj.Location = new System.Drawing.Point(0, 379);
+            this.lbSbGjj.Location = new System.Drawing.Point(12, 391);
             this.lbSbGjj.Name = "lbSbGjj";
             this.lbSbGjj.Size = new System.Drawing.Size(71, 12);
             this.lbSbGjj.TabIndex = 20;
@@ -325,14 +325,14 @@ namespace EmpInfo
             // 
             // txtGjjkjbl
             // 
-            this.txtGjjkjbl.Location = new System.Drawing.Point(230, 376);
+            this.txtGjjkjbl.Location = new System.Drawing.Point(100, 388);
             this.txtGjjkjbl.Name = "txtGjjkjbl";
             this.txtGjjkjbl.Size = new System.Drawing.Size(90, 21);
             this.txtGjjkjbl.TabIndex = 21;
             // 
             // txtGjjjfjs
             // 
-            this.txtGjjjfjs.Location = new System.Drawing.Point(340, 376);
+            this.txtGjjjfjs.Location = new System.Drawing.Point(210, 388);
             this.txtGjjjfjs.Name = "txtGjjjfjs";
             this.txtGjjjfjs.Size = new System.Drawing.Size(90, 21);
             this.txtGjjjfjs.TabIndex = 22;

@@ -31,8 +31,6 @@ namespace EmpInfo
         {
             DataSet ds = bj.SelectDatabj();
             dgvBj.DataSource = ds.Tables[0];
-            dgvBj.Columns[0].HeaderText = "考勤名称";
-            dgvBj.Columns[1].HeaderText = "标记符号";
         }
 
         private void btnAdd_Click(object sender, EventArgs e)

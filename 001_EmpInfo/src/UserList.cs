@@ -40,6 +40,8 @@ namespace EmpInfo
             ShowInTaskbar = false;
             dgvUser.AllowUserToAddRows = false;
             dgvQx.AllowUserToAddRows = false;
+            dgvUser.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(dgvUser_DataBindingComplete);
+            dgvQx.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(dgvQx_DataBindingComplete);
 
             //加载权限
             DataSet ds1 = new DataSet();
@@ -47,7 +49,6 @@ namespace EmpInfo
             if (ds1.Tables.Count > 0)
             {
                 dgvQx.DataSource = ds1.Tables[0];
-                dgvQx.Columns["标识"].Visible = false;
                 foreach (DataRow dr in ds1.Tables[0].Rows)
                 {
                     codes.Add(dr["标识"].ToString());
@@ -64,8 +65,18 @@ namespace EmpInfo
         {
             DataTable dt = osa.GetDtBySql("select Mname as 用户名称,qianx as 用户角色,strinfo as 用户权限,Pword,role from Menbertable");
             dgvUser.DataSource = dt;
+        }
+
+        //密码和角色序号不显示（列在每次绑定后重新生成）
+        private void dgvUser_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
             dgvUser.Columns["Pword"].Visible = false;
             dgvUser.Columns["role"].Visible = false;
+        }
+
+        private void dgvQx_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            dgvQx.Columns["标识"].Visible = false;
         }
 
         //选择用户，显示其角色和权限
