@@ -59,6 +59,7 @@ namespace SqlServerStandIn
                         using (var con = Open(db))
                             new Session(client.GetStream(), new Engine(con)).Serve();
                     }
+                    catch (Exception e) when (!(e is IOException)) { Console.Error.WriteLine(e); }
                     catch (IOException) { }
                 }) { IsBackground = true }.Start();
             }

@@ -166,9 +166,9 @@ namespace SqlServerStandIn
                 if (doneToken == 0xFE) ReturnStatus(0);
                 Done(doneToken, 0, 0, 0);
             }
-            catch (Exception e) when (e is SqlError || e is Microsoft.Data.Sqlite.SqliteException || e is FormatException || e is InvalidCastException || e is OverflowException)
+            catch (Exception e)
             {
-                string msg = e.Message;
+                string msg = e is SqlError ? e.Message : e.GetType().Name + ": " + e.Message;
                 w.Write((byte)0xAA);
                 w.Write((ushort)(4 + 1 + 1 + 2 + msg.Length * 2 + 1 + 1 + 4));
                 w.Write(50000);
