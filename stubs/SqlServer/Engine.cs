@@ -35,7 +35,12 @@ namespace SqlServerStandIn
 
     class Engine
     {
-        class Flow : Exception { public string Kind; public int Value; }
+        class Flow : Exception
+        {
+            public string Kind;
+            public int Value;
+            public override string Message => Kind + " outside a loop or procedure.";
+        }
 
         static readonly object DefaultArg = new object();
         static readonly Dictionary<string, (List<Param> ps, List<St> body)> Procs = new Dictionary<string, (List<Param>, List<St>)>();
@@ -118,6 +123,7 @@ SELECT object_id(@level1name), isnull((SELECT colid FROM syscolumns WHERE id = o
                     string proc = s.Name;
                     if (proc.StartsWith("@") && sc.TryGet(proc, out var pn)) proc = Convert.ToString(pn);
                     int ret = Call(proc, args);
+                    if (s.Ret != null) sc.Set(s.Ret, (long)ret);
                     if (depth == 0)
                     {
                         Out?.ReturnStatus(ret);
@@ -318,11 +324,7 @@ SELECT object_id(@level1name), isnull((SELECT colid FROM syscolumns WHERE id = o
             string w1 = a[0].Up, w2 = a.Count > 1 ? a[1].Up : "";
             int n = 2;
             if (a.Count > 3 && a[2].Is("IF") && a[3].Is("EXISTS")) n = 4;
-            if (w1 == "CREATE" && w2 == "TABLE")
-            {
-                if (a[2].Text.StartsWith("#")) Script("DROP TABLE IF EXISTS temp." + Translator.Quote(a[2].Text));
-                Script(tr.CreateTable(2));
-            }
+            if (w1 == "CREATE" && w2 == "TABLE") Script(tr.CreateTable(2));
             else if (w1 == "CREATE" && w2 == "VIEW")
             {
                 int i = a.FindIndex(x => x.Is("AS"));

@@ -11,6 +11,7 @@ namespace SqlServerStandIn
         public List<St> Body = new List<St>();
         public string Name;           // variable or procedure
         public string Source;         // CREATE PROCEDURE text
+        public string Ret;            // EXEC @ret = proc
         public List<(string name, string type, List<Tok> init)> Vars = new List<(string, string, List<Tok>)>();
         public List<(string name, List<Tok> value)> Args = new List<(string, List<Tok>)>();
         public St(string kind) { Kind = kind; }
@@ -143,8 +144,9 @@ namespace SqlServerStandIn
 
         St Exec()
         {
-            if (p + 1 < t.Count && t[p].Kind == K.Var && t[p + 1].Is("=")) p += 2;
-            var s = new St("EXEC") { Name = Name() };
+            string ret = null;
+            if (p + 1 < t.Count && t[p].Kind == K.Var && t[p + 1].Is("=")) { ret = t[p].Text; p += 2; }
+            var s = new St("EXEC") { Ret = ret, Name = Name() };
             while (!AtStart)
             {
                 string name = null;

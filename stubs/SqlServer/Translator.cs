@@ -17,7 +17,8 @@ namespace SqlServerStandIn
             "THEN", "ELSE", "END", "ESCAPE", "LIMIT", "COLLATE", "DEFAULT", "EXCEPT", "INTERSECT", "WITH", "OVER" });
 
         readonly List<Tok> t;
-        public readonly Dictionary<string, string> CastTypes = new Dictionary<string, string>();   // alias -> type of CAST/CONVERT
+        // alias -> the T-SQL type of a CAST/CONVERT/DATEADD/GETDATE result column (SQLite declares none)
+        public readonly Dictionary<string, string> CastTypes = new Dictionary<string, string>();
 
         public Translator(List<Tok> tokens) { t = tokens; }
 
@@ -99,8 +100,9 @@ namespace SqlServerStandIn
                         int j = Match(i + 1);
                         u.Add((Func(k.Text, i + 2, j), 0));
                         int n = j + 1 < b && t[j + 1].Is("AS") ? j + 2 : j + 1;
-                        if ((up == "CAST" || up == "CONVERT") && n < b && (t[n].Kind == K.Name || t[n].Kind == K.Str || (t[n].Kind == K.Word && !Keywords.Contains(t[n].Up))))
-                            CastTypes[t[n].Text] = TypeOf(up, i + 2, j);
+                        if ((up == "CAST" || up == "CONVERT" || up == "DATEADD" || up == "GETDATE") && n < b &&
+                            (t[n].Kind == K.Name || t[n].Kind == K.Str || (t[n].Kind == K.Word && !Keywords.Contains(t[n].Up))))
+                            CastTypes[t[n].Text] = up.StartsWith("C") ? TypeOf(up, i + 2, j) : "datetime";
                         i = j + 1;
                         continue;
                     }
@@ -192,7 +194,19 @@ namespace SqlServerStandIn
         }
 
         // the type named in cast(x AS type) / convert(type, x) whose arguments are [a, b)
-        string TypeOf(string fn, int a, int b) => fn == "CONVERT" ? RawText(a, Args(a, b)[0].b) : RawText(t.FindIndex(a, b - a, x => x.Is("AS")) + 1, b);
+        string TypeOf(string fn, int a, int b) => fn == "CONVERT" ? RawText(a, Args(a, b)[0].b) : RawText(As(a, b) + 1, b);
+
+        // the AS of cast(x AS type), outside any parentheses of x
+        int As(int a, int b)
+        {
+            for (int i = a, d = 0; i < b; i++)
+            {
+                if (t[i].Is("(")) d++;
+                else if (t[i].Is(")")) d--;
+                else if (d == 0 && t[i].Is("AS")) return i;
+            }
+            throw new SqlError("Incorrect syntax near 'cast'.");
+        }
 
         string Call(string name, int a, int b)
         {
@@ -214,10 +228,7 @@ namespace SqlServerStandIn
                 case "ascii": return "unicode(" + A(0) + ")";
                 case "object_id": return "t_object_id(" + A(0) + ")";
                 case "convert": return "t_convert(" + Raw(0) + ", " + Rest(1) + ")";
-                case "cast":
-                    for (int i = a; i < b; i++)
-                        if (t[i].Is("AS")) return "t_convert(" + Lit(RawText(i + 1, b)) + ", " + Level(a, i) + ")";
-                    throw new SqlError("Incorrect syntax near 'cast'.");
+                case "cast": return "t_convert(" + Lit(RawText(As(a, b) + 1, b)) + ", " + Level(a, As(a, b)) + ")";
                 case "year": case "month": case "day": return "t_datepart('" + name + "', " + A(0) + ")";
                 case "datepart": case "datename": return "t_datepart(" + Raw(0) + ", " + A(1) + ")";
                 case "datediff": return "t_datediff(" + Raw(0) + ", " + A(1) + ", " + A(2) + ")";
