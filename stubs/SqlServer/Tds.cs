@@ -331,7 +331,8 @@ namespace SqlServerStandIn
         }
 
         // column kinds: i = int (Size bytes), b = bit, m = decimal(38, Scale), f = float (Size), t = datetime,
-        // s = nvarchar (Pad: char(n) blank-padding; Size 0: max), x = varbinary(max)
+        // s = nvarchar (Pad: nchar(n) pads to n characters, char(n) to n bytes of code page 936; Size 0: max),
+        // x = varbinary(max)
         class Col { public char Kind; public int Size, Scale, Pad; }
 
         public void Rows(Rs rs)
@@ -356,7 +357,7 @@ namespace SqlServerStandIn
                     case 's': w.Write((byte)0xE7); w.Write((ushort)(c.Size == 0 ? 0xFFFF : 8000)); w.Write(Collation); break;
                     case 'x': w.Write((byte)0xA5); w.Write((ushort)0xFFFF); break;
                 }
-                BVarChar(rs.Names[i]);
+                BVarChar(rs.Names[i].Length > 128 ? rs.Names[i].Substring(0, 128) : rs.Names[i]);
             }
             foreach (var row in rs.Rows)
             {
@@ -387,7 +388,7 @@ namespace SqlServerStandIn
             if (d.StartsWith("real")) return new Col { Kind = 'f', Size = 4 };
             if (d.Contains("date")) return new Col { Kind = 't' };
             if (d.Contains("char") || d.Contains("text") || d.Contains("xml") || d == "uniqueidentifier")
-                return new Col { Kind = 's', Size = d.Contains("text") || size < 0 || longText ? 0 : 1, Pad = d.StartsWith("char(") || d.StartsWith("nchar(") ? size : 0 };
+                return new Col { Kind = 's', Size = d.Contains("text") || size < 0 || longText ? 0 : 1, Pad = d.StartsWith("nchar(") ? size : d.StartsWith("char(") ? -size : 0 };
             if (d.Contains("binary") || d.Contains("image") || d.Contains("blob") || blob) return new Col { Kind = 'x' };
             if (text || (!real && !integer)) return new Col { Kind = 's', Size = longText ? 0 : 1 };
             if (real) return new Col { Kind = 'f', Size = 8 };
@@ -436,7 +437,9 @@ namespace SqlServerStandIn
                     w.Write((uint)Math.Min(25919999, Math.Round(t.TimeOfDay.TotalMilliseconds * 0.3)));
                     return;
                 case 's':
-                    byte[] s = v == null ? null : Encoding.Unicode.GetBytes(Values.Str(v).PadRight(c.Pad));
+                    string str = v == null ? null : Values.Str(v);
+                    if (str != null) str = str.PadRight(c.Pad >= 0 ? c.Pad : -c.Pad - Gbk.GetByteCount(str) + str.Length);
+                    byte[] s = str == null ? null : Encoding.Unicode.GetBytes(str);
                     if (c.Size == 0) Plp(s);
                     else if (s == null) w.Write((ushort)0xFFFF);
                     else { w.Write((ushort)s.Length); w.Write(s); }

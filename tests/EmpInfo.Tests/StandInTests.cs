@@ -21,7 +21,7 @@ namespace EmpInfo.Tests
                 new SqlParameter("@g", SqlDbType.VarChar, 20) { Value = "2001" }, new SqlParameter("@n", SqlDbType.Char, 10) { Value = "王五" }));
             Assert.True(Connection.Exists("select * from TestEmp where Ename = @n and Gonghao = @g", new SqlParameter("@n", "王五"), new SqlParameter("@g", "2001")));
             DataTable t = Connection.SelectForDataTable("select Ename, len(Ename) as n, Gonghao + '-' + Ename as j from TestEmp where Ename = '王五'");
-            Assert.Equal("王五        ", t.Rows[0]["Ename"]);
+            Assert.Equal("王五      ", t.Rows[0]["Ename"]);   // char(10): ten bytes of code page 936
             Assert.Equal(2, t.Rows[0]["n"]);
             Assert.Equal("2001-王五", t.Rows[0]["j"]);
         }
