@@ -8,8 +8,8 @@ CREATE TABLE [dbo].[TestEmp] (
   CONSTRAINT [PK_TestEmp] PRIMARY KEY CLUSTERED ([id]) ON [PRIMARY]
 ) ON [PRIMARY]
 GO
-INSERT INTO TestEmp (Gonghao, Ename, Pay, Etime) VALUES ('1001', N'张三', 3000, '2024-01-15')
-INSERT INTO TestEmp (Gonghao, Ename, Pay, Etime) VALUES ('1002', N'李四', 4000.5, '2024-02-20')
+INSERT INTO TestEmp (Gonghao, Ename, Pay, Etime) VALUES ('1001', N'张三', 3000, '2019-01-15')
+INSERT INTO TestEmp (Gonghao, Ename, Pay, Etime) VALUES ('1002', N'李四', 4000.5, '2019-02-20')
 GO
 EXEC sp_addextendedproperty N'MS_Description', N'工号', N'user', N'dbo', N'table', N'TestEmp', N'column', N'Gonghao'
 EXEC sp_addextendedproperty N'MS_Description', N'姓名', N'user', N'dbo', N'table', N'TestEmp', N'column', N'Ename'

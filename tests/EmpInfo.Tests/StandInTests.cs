@@ -51,7 +51,7 @@ namespace EmpInfo.Tests
         [Fact]
         public void ProcedureReturnsSeveralResultSets()
         {
-            DataSet ds = db.getDs("TestEmp_Year", new[] { "@year|2024" });
+            DataSet ds = db.getDs("TestEmp_Year", new[] { "@year|2019" });
             Assert.Equal(2, ds.Tables.Count);
             Assert.Equal(new[] { "1001", "1002" }, Column(ds.Tables[0], "Gonghao"));
             Assert.Equal(new[] { "张三", "李四" }, Column(ds.Tables[0], "Ename"));
