@@ -25,6 +25,7 @@ namespace SqlServerStandIn
     {
         readonly Dictionary<string, (string type, object v)> d = new Dictionary<string, (string, object)>(StringComparer.OrdinalIgnoreCase);
         public void Declare(string n, string type, object v) => d[n] = (type, Values.Convert(type, v, null));
+        public string TypeOf(string n) => d.TryGetValue(n, out var x) ? x.type : null;
         public bool TryGet(string n, out object v) { v = d.TryGetValue(n, out var x) ? x.v : null; return d.ContainsKey(n); }
         public void Set(string n, object v)
         {
@@ -250,7 +251,10 @@ SELECT object_id(@level1name), isnull((SELECT colid FROM syscolumns WHERE id = o
             var tr = new Translator(a);
             var rs = Query(tr.All(), sc, out int changes);
             for (int i = 0; rs != null && i < rs.Decl.Length; i++)
+            {
                 if (rs.Decl[i] == null && tr.CastTypes.TryGetValue(rs.Names[i], out string type)) rs.Decl[i] = type;
+                if (rs.Decl[i] == null && (tr.VarColumns.TryGetValue(rs.Names[i], out string v) || rs.Names[i].StartsWith("@"))) rs.Decl[i] = sc.TypeOf(v ?? rs.Names[i]);
+            }
             if (targets.Count > 0)
             {
                 if (rs.Rows.Count > 0)

@@ -18,6 +18,7 @@ namespace SqlServerStandIn
             {
                 case string s:
                     s = s.Trim();
+                    if (s == "") { d = new DateTime(1900, 1, 1); return true; }   // as SQL Server converts ''
                     return DateTime.TryParse(s, Inv, DateTimeStyles.AllowWhiteSpaces, out d) || DateTime.TryParseExact(s, "yyyyMMdd", Inv, 0, out d);
                 case long l: d = new DateTime(1900, 1, 1).AddDays(l); return true;
                 case double x: d = new DateTime(1900, 1, 1).AddDays(x); return true;

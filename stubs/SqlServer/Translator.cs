@@ -19,6 +19,7 @@ namespace SqlServerStandIn
         readonly List<Tok> t;
         // alias -> the T-SQL type of a CAST/CONVERT/DATEADD/GETDATE result column (SQLite declares none)
         public readonly Dictionary<string, string> CastTypes = new Dictionary<string, string>();
+        public readonly Dictionary<string, string> VarColumns = new Dictionary<string, string>();   // alias -> @variable
 
         public Translator(List<Tok> tokens) { t = tokens; }
 
@@ -60,7 +61,15 @@ namespace SqlServerStandIn
                 }
                 if (k.Kind == K.Str) { u.Add((Lit(k.Text), 0)); i++; continue; }
                 if (k.Kind == K.Num) { u.Add((Num(k.Text), 0)); i++; continue; }
-                if (k.Kind == K.Var) { u.Add((Var(k.Text), 0)); i++; continue; }
+                if (k.Kind == K.Var)
+                {
+                    u.Add((Var(k.Text), 0));
+                    int n = i + 1 < b && t[i + 1].Is("AS") ? i + 2 : i + 1;
+                    if (n < b && (t[n].Kind == K.Name || t[n].Kind == K.Str || (t[n].Kind == K.Word && !Keywords.Contains(t[n].Up))))
+                        VarColumns[t[n].Text] = k.Text;
+                    i++;
+                    continue;
+                }
                 if (k.Kind == K.Word)
                 {
                     string up = k.Up;
