@@ -283,5 +283,34 @@ namespace EmpInfo.Tests
             File.Delete(src);
             File.Delete(dst);
         }
+
+        [Fact]
+        public void RemindersCountAndListTodaysContractEnds()
+        {
+            Func<TxFrm> open = () =>
+            {
+                var tx = new TxFrm();
+                tx.Show();
+                Select(Ctl<DataGridView>(tx, "dgv_left"), 0, "Ghtjs", null);
+                return tx;
+            };
+            TxFrm frm = open();
+            string before = Ctl<DataGridView>(frm, "dgv_left").CurrentRow.Cells[1].Value.ToString();
+            frm.Close();
+            Connection.Update("insert into Epeotable (Gonghao, Ename, Ghtjs) values ('T10TX', 't10提醒', '" + DateTime.Today.ToString("yyyy-MM-dd") + "')");
+            try
+            {
+                frm = open();
+                int n = int.Parse(before.Split(' ')[1]);
+                Assert.Equal("今天合同到期员工 " + (n + 1) + " 人", Ctl<DataGridView>(frm, "dgv_left").CurrentRow.Cells[1].Value);
+                Call(frm, "dgv_left_CellContentClick", new DataGridViewCellEventArgs(1, Ctl<DataGridView>(frm, "dgv_left").CurrentRow.Index));
+                Assert.Contains(Ctl<DataGridView>(frm, "dgv_right").Rows.Cast<DataGridViewRow>(), q => "T10TX".Equals(q.Cells[0].Value));
+                frm.Close();
+            }
+            finally
+            {
+                Connection.Update("delete from Epeotable where Gonghao = 'T10TX'");
+            }
+        }
     }
 }
