@@ -26,6 +26,26 @@ namespace EmpInfo
             this.tx_btn.Click += new EventHandler(tx_btn_Click);
             this.gz_sz.Click += new EventHandler(gz_sz_Click);
             InitForm();
+            // Under Mono a BorderStyle change recreates the tile's window, which raises MouseEnter and
+            // MouseLeave again without end, so a click on a tile never lands: there the tiles go
+            // without the hover frame.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                ygptb.MouseEnter -= new EventHandler(ygptb_MouseEnter);
+                ygptb.MouseLeave -= new EventHandler(ygptb_MouseLeave);
+                gzptb.MouseEnter -= new EventHandler(gzptb_MouseEnter);
+                gzptb.MouseLeave -= new EventHandler(gzptb_MouseLeave);
+                pxptb.MouseEnter -= new EventHandler(pxptb_MouseEnter);
+                pxptb.MouseLeave -= new EventHandler(pxptb_MouseLeave);
+                cpptb.MouseEnter -= new EventHandler(cpptb_MouseEnter);
+                cpptb.MouseLeave -= new EventHandler(cpptb_MouseLeave);
+                zpptb.MouseEnter -= new EventHandler(zpptb_MouseEnter);
+                zpptb.MouseLeave -= new EventHandler(zpptb_MouseLeave);
+                yearptb.MouseEnter -= new EventHandler(yearptb_MouseEnter);
+                yearptb.MouseLeave -= new EventHandler(yearptb_MouseLeave);
+                hrptb.MouseEnter -= new EventHandler(hrptb_MouseEnter);
+                hrptb.MouseLeave -= new EventHandler(hrptb_MouseLeave);
+            }
             // This handler is attached only after InitForm has finished, so it depends on every
             // image load above succeeding.
             this.dw_sz.Click += new EventHandler(dw_sz_Click);
