@@ -66,23 +66,23 @@ namespace EmpInfo.pxsys
             #endregion
             {
                 //左边
-                this.Split.Panel1.BackgroundImage = Image.FromFile(server + "\\image/back/left_bg.jpg");
-                Cssz.BackgroundImage = Image.FromFile(server + "\\image/back/pxxx1.jpg");
-                p1.BackgroundImage = Image.FromFile(server + "\\image/back/pxss1.jpg");
-                p2.BackgroundImage = Image.FromFile(server + "\\image/back/zwcp1.jpg");
+                this.Split.Panel1.BackgroundImage = Image.FromFile(server + "/image/back/left_bg.jpg");
+                Cssz.BackgroundImage = Image.FromFile(server + "/image/back/pxxx1.jpg");
+                p1.BackgroundImage = Image.FromFile(server + "/image/back/pxss1.jpg");
+                p2.BackgroundImage = Image.FromFile(server + "/image/back/zwcp1.jpg");
                 //培训设置
-                pxjh.Image = Image.FromFile(server + "\\image/back/pxjh.png");
-                xjpx.Image = Image.FromFile(server + "\\image/back/xjpx.png");
-                pxfl.Image = Image.FromFile(server + "\\image/back/pxfl.png");
+                pxjh.Image = Image.FromFile(server + "/image/back/pxjh.png");
+                xjpx.Image = Image.FromFile(server + "/image/back/xjpx.png");
+                pxfl.Image = Image.FromFile(server + "/image/back/pxfl.png");
                 //培训管理
-                pxkc.Image = Image.FromFile(server + "\\image/back/xgkc.png");
-                cxyg.Image = Image.FromFile(server + "\\image/back/cxyg.png");
-                pxxx.Image = Image.FromFile(server + "\\image/back/pxxx.png");
-                label5.Image = Image.FromFile(server + "\\image/back/pxzj.png");
+                pxkc.Image = Image.FromFile(server + "/image/back/xgkc.png");
+                cxyg.Image = Image.FromFile(server + "/image/back/cxyg.png");
+                pxxx.Image = Image.FromFile(server + "/image/back/pxxx.png");
+                label5.Image = Image.FromFile(server + "/image/back/pxzj.png");
                 //综合测评
-                lbRes.Image = Image.FromFile(server + "\\image/back/cpjg.png");
-                pxdy.Image = Image.FromFile(server + "\\image/back/Kpiduty.png");
-                lbStart.Image = Image.FromFile(server + "\\image/back/kscp.png");
+                lbRes.Image = Image.FromFile(server + "/image/back/cpjg.png");
+                pxdy.Image = Image.FromFile(server + "/image/back/Kpiduty.png");
+                lbStart.Image = Image.FromFile(server + "/image/back/kscp.png");
                 dshjh.Image = Image.FromFile(server + "/image/back/dsh.png");
                 //修改字体颜色
                 pxjh.ForeColor = Color.WhiteSmoke;
@@ -747,7 +747,7 @@ namespace EmpInfo.pxsys
                 GzscVal.Location = new Point(GzscVal.Location.X, GzscVal.Location.Y - CsszVal.Height);
                 p2.Location = new Point(p2.Location.X, p2.Location.Y - CsszVal.Height);
                 cp.Location = new Point(cp.Location.X, cp.Location.Y - CsszVal.Height);
-                Cssz.BackgroundImage = Image.FromFile(server + "\\image/back/pxxx2.jpg");
+                Cssz.BackgroundImage = Image.FromFile(server + "/image/back/pxxx2.jpg");
             }
             else
             {
@@ -756,7 +756,7 @@ namespace EmpInfo.pxsys
                 GzscVal.Location = new Point(GzscVal.Location.X, GzscVal.Location.Y + CsszVal.Height);
                 p2.Location = new Point(p2.Location.X, p2.Location.Y + CsszVal.Height);
                 cp.Location = new Point(cp.Location.X, cp.Location.Y + CsszVal.Height);
-                Cssz.BackgroundImage = Image.FromFile(server + "\\image/back/pxxx1.jpg");
+                Cssz.BackgroundImage = Image.FromFile(server + "/image/back/pxxx1.jpg");
             }
         }
         /// <summary>
@@ -773,14 +773,14 @@ namespace EmpInfo.pxsys
                 GzscVal.Visible = false;
                 p2.Location = new Point(p2.Location.X, p2.Location.Y - GzscVal.Height);
                 cp.Location = new Point(cp.Location.X, cp.Location.Y - GzscVal.Height);
-                p1.BackgroundImage = Image.FromFile(server + "\\image/back/pxss2.jpg");
+                p1.BackgroundImage = Image.FromFile(server + "/image/back/pxss2.jpg");
             }
             else
             {
                 GzscVal.Visible = true;
                 p2.Location = new Point(p2.Location.X, p2.Location.Y + GzscVal.Height);
                 cp.Location = new Point(cp.Location.X, cp.Location.Y + GzscVal.Height);
-                p1.BackgroundImage = Image.FromFile(server + "\\image/back/pxss1.jpg");
+                p1.BackgroundImage = Image.FromFile(server + "/image/back/pxss1.jpg");
             }
         }
         /// <summary>
@@ -794,12 +794,12 @@ namespace EmpInfo.pxsys
             if (cp.Visible == true)
             {
                 cp.Visible = false;
-                p2.BackgroundImage = Image.FromFile(server + "\\image/back/zwcp2.jpg");
+                p2.BackgroundImage = Image.FromFile(server + "/image/back/zwcp2.jpg");
             }
             else
             {
                 cp.Visible = true;
-                p2.BackgroundImage = Image.FromFile(server + "\\image/back/zwcp1.jpg");
+                p2.BackgroundImage = Image.FromFile(server + "/image/back/zwcp1.jpg");
             }
         }
         /// <summary>

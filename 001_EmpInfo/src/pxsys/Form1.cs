@@ -41,7 +41,7 @@ namespace EmpInfo.pxsys
                 string cmdText = "";
                 cmdText = "select FileStream from File_stream where strid='" + strid + "'";
                 SqlConnection cons = new SqlConnection();
-                cons.ConnectionString = "Data Source=192.168.1.23;Initial Catalog=ObvinorHrs;User id=sa;password=";
+                cons.ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["EpinHrs"].ConnectionString;
                 SqlCommand cmd = new SqlCommand(cmdText, cons);
                 cons.Open();
                 SqlDataReader ThisReader = cmd.ExecuteReader();
@@ -63,7 +63,7 @@ namespace EmpInfo.pxsys
             string cmdText = "";
             cmdText = "select filename,FileStream from File_stream where strid='" + strid + "'";
             SqlConnection cons = new SqlConnection();
-            cons.ConnectionString = "Data Source=192.168.1.23;Initial Catalog=ObvinorHrs;User id=sa;password=";
+            cons.ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["EpinHrs"].ConnectionString;
             SqlCommand cmd = new SqlCommand(cmdText, cons);
             cons.Open();
             SqlDataReader ThisReader = cmd.ExecuteReader();
@@ -142,7 +142,7 @@ namespace EmpInfo.pxsys
         public void Read()
         {
             string strid = "ID20111102010447";
-            string connStr = "Data Source=192.168.1.23;Initial Catalog=ObvinorHrs;User id=sa;password=";
+            string connStr = System.Configuration.ConfigurationManager.ConnectionStrings["EpinHrs"].ConnectionString;
             byte[] _Blob = new byte[0];
             using (SqlConnection conn = new SqlConnection(connStr))
             {
@@ -250,7 +250,7 @@ namespace EmpInfo.pxsys
         /// </summary>
         public void Create(string id)
         {
-            string connStr = "Data Source=192.168.1.23;Initial Catalog=ObvinorHrs;User id=sa;password=";
+            string connStr = System.Configuration.ConfigurationManager.ConnectionStrings["EpinHrs"].ConnectionString;
             byte[] _Blob = new byte[0];
             using (SqlConnection conn = new SqlConnection(connStr))
             {
@@ -295,7 +295,7 @@ namespace EmpInfo.pxsys
         private void button1_Click(object sender, EventArgs e)
         {
             string strid = "ID20111102010447";
-            string connStr = "Data Source=192.168.1.23;Initial Catalog=ObvinorHrs;User id=sa;password=";
+            string connStr = System.Configuration.ConfigurationManager.ConnectionStrings["EpinHrs"].ConnectionString;
             byte[] _Blob = new byte[0];
             using (SqlConnection conn = new SqlConnection(connStr))
             {

@@ -310,7 +310,7 @@ namespace EmpInfo.pxsys
                         model.Pxstate = 3;//培训项目类型3，表示待上级审核状态
                         model.PxStartDate = dtpStart.Text.ToString();
                         model.PxEndDate = dtpEnd.Text.ToString();
-                        model.Typebh = Pxtype.Text.ToString();
+                        model.Typebh = Pxtype.SelectedValue.ToString();
                         model.Editer = loginName;
                         model.EditTime = CurrentDate;
                         // PxKc keeps the quoted list with its trailing comma, unlike the list
@@ -353,7 +353,7 @@ namespace EmpInfo.pxsys
                     model.Pxstate = 3;//培训项目类型3，表示待上级审核状态
                     model.PxStartDate = dtpStart.Text.ToString();
                     model.PxEndDate = dtpEnd.Text.ToString();
-                    model.Typebh = Pxtype.Text.ToString();
+                    model.Typebh = Pxtype.SelectedValue.ToString();
                     model.Editer = loginName;
                     model.EditTime = CurrentDate;
                     model.PxKc = sb.ToString();
@@ -498,7 +498,7 @@ namespace EmpInfo.pxsys
         private void btnAddOne_Click(object sender, EventArgs e)
         {
             // The duplicate check follows act. When act is 0 it looks for the employee under the
-            // predefined project PxNm, otherwise under this dialog's pnum.
+            // predefined project PxNm as well as under this dialog's pnum, otherwise under pnum.
             if (this.EmpList.Items.Count > 0)
             {
                 string num = this.EmpList.SelectedValue.ToString();
@@ -507,7 +507,7 @@ namespace EmpInfo.pxsys
                 //选择的员工不能重复
                 if (act == 0)
                 {
-                    cur = Convert.ToInt32(osa.GetVal("select Count(*) from PxEmpstable where Wnum='" + SqlValue(num) + "' and Pnum='" + SqlValue(PxNm) + "'"));
+                    cur = Convert.ToInt32(osa.GetVal("select Count(*) from PxEmpstable where Wnum='" + SqlValue(num) + "' and (Pnum='" + SqlValue(PxNm) + "' or Pnum='" + SqlValue(pnum) + "')"));
                 }
                 else
                 {

@@ -63,9 +63,9 @@ namespace EmpInfo.pxsys
             comboBox1.DataSource = zjdt;
             comboBox1.DisplayMember = "PxName";
             comboBox1.ValueMember = "Num";
-            ok.BackgroundImage = Image.FromFile(server + "\\image/btn.jpg");
-            add.BackgroundImage = Image.FromFile(server + "\\image/btn.jpg");
-            button1.BackgroundImage = Image.FromFile(server + "\\image/btn.jpg");
+            ok.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
+            add.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
+            button1.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
         }
 
         /// <summary>
