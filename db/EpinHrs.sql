@@ -1165,6 +1165,18 @@ CREATE TABLE CptiTable (
 )
 GO
 
+-- Assessment results: one row per finished assessment (Cpxuanxiang writes, CepingList reads).
+CREATE TABLE CpjgTable (
+    Num varchar(20) NOT NULL,
+    Cpnum varchar(20) NULL,
+    Cpname varchar(100) NULL,
+    Ename varchar(20) NULL,
+    Tishu int NULL DEFAULT 0,
+    Defen int NULL DEFAULT 0,
+    CpDate varchar(20) NULL
+)
+GO
+
 -- Target of Test_ADD.
 CREATE TABLE Testtable (
     id int IDENTITY(1,1) PRIMARY KEY,
