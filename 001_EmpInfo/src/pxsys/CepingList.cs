@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using OperateSQL;
 
@@ -11,7 +10,6 @@ namespace EmpInfo.pxsys
     /// </summary>
     public partial class CepingList : Form
     {
-        private string server = Application.StartupPath;
         OpSqlAction osa = new OpSqlAction();
 
         public CepingList()
@@ -29,8 +27,6 @@ namespace EmpInfo.pxsys
             comboBox1.DataSource = cpdt;
             comboBox1.DisplayMember = "cepingtable";
             comboBox1.ValueMember = "num";
-            ok.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            button1.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
             DataBind();
         }
 

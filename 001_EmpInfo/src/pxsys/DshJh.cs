@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using OperateSQL;
 using MenberClass;
@@ -12,7 +11,6 @@ namespace EmpInfo.pxsys
     /// </summary>
     public partial class DshJh : Form
     {
-        private string server = Application.StartupPath;
         OperateSQL.EmpPxPlantable dal = new OperateSQL.EmpPxPlantable();
         OperateSQL.EmpPxPlanYjtable dyj = new OperateSQL.EmpPxPlanYjtable();
         string loginName = "";
@@ -24,9 +22,6 @@ namespace EmpInfo.pxsys
             {
                 loginName = ManageRole.name;
             }
-            pass.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            nopass.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            button1.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
             DataBind();
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using OperateSQL;
 using MenberClass;
@@ -13,7 +12,6 @@ namespace EmpInfo.pxsys
     /// </summary>
     public partial class PxDy : Form
     {
-        private string server = Application.StartupPath;
         OpSqlAction osa = new OpSqlAction();
         OperateSQL.PxDytable dal = new OperateSQL.PxDytable();
         string loginName = "";
@@ -50,8 +48,6 @@ namespace EmpInfo.pxsys
             comboBox1.DataSource = zjdt;
             comboBox1.DisplayMember = "PxName";
             comboBox1.ValueMember = "Num";
-            add.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            button1.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
         }
 
         /// <summary>

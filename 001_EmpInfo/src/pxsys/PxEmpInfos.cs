@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using OperateSQL;
 using MenberClass;
@@ -13,7 +12,6 @@ namespace EmpInfo.pxsys
     /// </summary>
     public partial class PxEmpInfos : Form
     {
-        private string server = Application.StartupPath;
         OpSqlAction osa = new OpSqlAction();
         OperateSQL.PxEmpstable demp = new OperateSQL.PxEmpstable();
         string loginName = "";
@@ -43,9 +41,6 @@ namespace EmpInfo.pxsys
             comboBox1.DataSource = zjdt;
             comboBox1.DisplayMember = "PxName";
             comboBox1.ValueMember = "Num";
-            ok.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            button1.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            save.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
         }
 
         private void DataBind()

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using OperateSQL;
 
@@ -11,17 +10,12 @@ namespace EmpInfo.pxsys
     /// </summary>
     public partial class PxInfoList : Form
     {
-        private string server = Application.StartupPath;
         OperateSQL.EmpPxProjecttable dal = new OperateSQL.EmpPxProjecttable();
         OperateSQL.PxEmpstable demp = new OperateSQL.PxEmpstable();
 
         public PxInfoList()
         {
             InitializeComponent();
-            ok.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            edit.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            del.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            button1.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
             DataBind();
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using OperateSQL;
 
@@ -11,26 +10,16 @@ namespace EmpInfo.pxsys
     /// </summary>
     public partial class PxType : Form
     {
-        private string server = Application.StartupPath;
         OpSqlAction osa = new OpSqlAction();
         OperateSQL.EmpPxTypetable dal = new OperateSQL.EmpPxTypetable();
 
         public PxType()
         {
             InitializeComponent();
-            InitForm();
             BindType();
         }
 
         #region 方法
-        private void InitForm()
-        {
-            add.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            edit.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            del.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            button1.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-        }
-
         /// <summary>
         /// 绑定分类列表(列名同 PxTypeAdd 修改后传回的查询)
         /// </summary>

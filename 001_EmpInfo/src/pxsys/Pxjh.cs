@@ -41,11 +41,6 @@ namespace EmpInfo.pxsys
             DataTable dt = osa.GetDtBySql("select TypeName from EmpPxTypetable");
             cobType.DataSource = dt;
             cobType.DisplayMember = "TypeName";
-            ok.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            add.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            edit.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            del.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            button1.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
         }
 
         private void DataBind()
@@ -60,8 +55,6 @@ namespace EmpInfo.pxsys
                 dr["附件"] = Image.FromFile(server + (dr["Planfj"].ToString() != "" ? "/image/fj1.png" : "/image/fj2.png"));
             }
             dgvPlan.DataSource = dt2;
-            dgvPlan.Columns["PxKc"].Visible = false;
-            dgvPlan.Columns["Planfj"].Visible = false;
         }
 
         /// <summary>
@@ -117,6 +110,12 @@ namespace EmpInfo.pxsys
         #endregion
 
         #region 事件
+        private void dgvPlan_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            dgvPlan.Columns["PxKc"].Visible = false;
+            dgvPlan.Columns["Planfj"].Visible = false;
+        }
+
         private void dgvPlan_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (dgvPlan.CurrentRow == null) return;

@@ -80,6 +80,7 @@ namespace EmpInfo.pxsys
             this.dgvKc.RowTemplate.Height = 23;
             this.dgvKc.Size = new System.Drawing.Size(586, 282);
             this.dgvKc.TabIndex = 1;
+            this.dgvKc.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvKc_DataBindingComplete);
             // 
             // lbInfo
             // 

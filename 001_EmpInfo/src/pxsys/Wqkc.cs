@@ -78,13 +78,14 @@ namespace EmpInfo.pxsys
             }
             dgvKc.DataSource = kcList;
             dgvKc.AllowUserToAddRows = false;
+        }
+
+        private void dgvKc_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
             foreach (DataGridViewColumn c in dgvKc.Columns)
             {
                 c.ReadOnly = c.Name != "选择";
-                if (c.Name == "课程编号")
-                {
-                    c.Visible = false;
-                }
+                c.Visible = c.Name != "课程编号";
             }
         }
 

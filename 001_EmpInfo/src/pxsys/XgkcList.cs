@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using OperateSQL;
 using MenberClass;
@@ -13,7 +12,6 @@ namespace EmpInfo.pxsys
     /// </summary>
     public partial class XgkcList : Form
     {
-        private string server = Application.StartupPath;
         OpSqlAction osa = new OpSqlAction();
         OperateSQL.Pxkctable dal = new OperateSQL.Pxkctable();
         MenberClass.Pxkctable model = new MenberClass.Pxkctable();
@@ -38,11 +36,6 @@ namespace EmpInfo.pxsys
             cobPxfl.DataSource = dt;
             cobPxfl.DisplayMember = "TypeName";
             cobPxfl.ValueMember = "Num";
-            ok.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            add.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            edit.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            del.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
-            button1.BackgroundImage = Image.FromFile(server + "/image/btn.jpg");
         }
 
         private void DataBind()
@@ -59,7 +52,6 @@ namespace EmpInfo.pxsys
                 dt = PxSql.GetDt(sql);
             }
             dgvKc.DataSource = dt;
-            dgvKc.Columns["Pxfl"].Visible = false;
         }
 
         /// <summary>
@@ -83,6 +75,11 @@ namespace EmpInfo.pxsys
         #endregion
 
         #region 事件
+        private void dgvKc_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            dgvKc.Columns["Pxfl"].Visible = false;
+        }
+
         private void dgvKc_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (dgvKc.CurrentRow == null) return;
