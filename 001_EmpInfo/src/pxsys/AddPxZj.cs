@@ -42,7 +42,7 @@ namespace EmpInfo.pxsys
         private void cobPx_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cobPx.SelectedValue == null || cobPx.SelectedValue is DataRowView) return;
-            emps = PxSql.GetDt("select Wnum,Wname,Wpart from PxEmpstable where Pnum=@Pnum", "@Pnum", cobPx.SelectedValue.ToString());
+            emps = PxSql.GetDt("select rtrim(Wnum) as Wnum,rtrim(Wname) as Wname,Wpart from PxEmpstable where Pnum=@Pnum", "@Pnum", cobPx.SelectedValue.ToString());
             cobEmp.DataSource = emps;
             cobEmp.DisplayMember = "Wname";
             cobEmp.ValueMember = "Wnum";
@@ -91,8 +91,8 @@ namespace EmpInfo.pxsys
             model.ZjNum = Util.GetOrderId();
             model.Pnum = cobPx.SelectedValue.ToString();
             model.Pname = cobPx.Text;
-            model.Wnum = emp["Wnum"].ToString().Trim();
-            model.Ename = emp["Wname"].ToString().Trim();
+            model.Wnum = emp["Wnum"].ToString();
+            model.Ename = emp["Wname"].ToString();
             model.PartName = emp["Wpart"].ToString();
             model.Zjtitle = txtTitle.Text.Trim();
             model.ZjContent = rtxtContent.Text.Trim();

@@ -64,7 +64,7 @@ namespace EmpInfo.pxsys
         {
             if (comboBox1.SelectedValue == null || comboBox1.SelectedValue is DataRowView) return;
             //该项目的参训员工
-            emps = PxSql.GetDt("select Wnum,Wname,Wpart from PxEmpstable where Pnum=@Pnum", "@Pnum", comboBox1.SelectedValue.ToString());
+            emps = PxSql.GetDt("select rtrim(Wnum) as Wnum,rtrim(Wname) as Wname,Wpart from PxEmpstable where Pnum=@Pnum", "@Pnum", comboBox1.SelectedValue.ToString());
             cobEmp.DataSource = emps;
             cobEmp.DisplayMember = "Wname";
             cobEmp.ValueMember = "Wnum";
@@ -81,8 +81,8 @@ namespace EmpInfo.pxsys
             DataRow emp = emps.Rows[cobEmp.SelectedIndex];
             MenberClass.PxDytable model = new MenberClass.PxDytable();
             model.Num = Util.GetOrderId();
-            model.Ename = emp["Wname"].ToString().Trim();
-            model.Enum = emp["Wnum"].ToString().Trim();
+            model.Ename = emp["Wname"].ToString();
+            model.Enum = emp["Wnum"].ToString();
             model.Epart = emp["Wpart"].ToString();
             model.Pxpj = cobPxpj.Text;
             model.Fzrpj = cobFzrpj.Text;

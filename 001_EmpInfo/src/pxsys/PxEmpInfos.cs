@@ -45,7 +45,7 @@ namespace EmpInfo.pxsys
 
         private void DataBind()
         {
-            string sql = "select Wnum as 工号,Wname as 姓名,Wpart as 部门,Pnum as 项目编号,PxName as 培训项目,Zks as 课程总课时,Ydks as 应到课时,Sdks as 实到课时,Ksdf as 考试得分,Lrr as 录入人 from PxEmpstable where 1=1";
+            string sql = "select rtrim(Wnum) as 工号,rtrim(Wname) as 姓名,Wpart as 部门,Pnum as 项目编号,PxName as 培训项目,Zks as 课程总课时,Ydks as 应到课时,Sdks as 实到课时,Ksdf as 考试得分,Lrr as 录入人 from PxEmpstable where 1=1";
             string pnum = comboBox1.SelectedValue == null ? "000" : comboBox1.SelectedValue.ToString();
             string ename = textBox1.Text.Trim();
             if (pnum != "000")
@@ -54,7 +54,7 @@ namespace EmpInfo.pxsys
             }
             if (ename != "")
             {
-                sql += " and Wname=@Wname";
+                sql += " and rtrim(Wname)=@Wname";
             }
             dgvEmp.DataSource = PxSql.GetDt(sql, "@Pnum", pnum, "@Wname", ename);
         }
@@ -82,7 +82,7 @@ namespace EmpInfo.pxsys
                 MessageBox.Show("请选择参训员工!", "保存提示");
                 return;
             }
-            string wnum = dgvEmp.CurrentRow.Cells["工号"].Value.ToString().Trim();
+            string wnum = dgvEmp.CurrentRow.Cells["工号"].Value.ToString();
             string pnum = dgvEmp.CurrentRow.Cells["项目编号"].Value.ToString();
             int rnt = demp.UpdateEmpInfo(wnum, pnum, Util.ConvertStringToInt(txtYdks.Text.Trim()), Util.ConvertStringToInt(txtSdks.Text.Trim()), txtKsdf.Text.Trim(), loginName, 1);
             if (rnt > 0)
