@@ -38,11 +38,14 @@ namespace EmpInfo.Tests
             Exec("insert into EmpPxTypetable (Num,ParentNum,TypeName,ClassId,ClassLevel,Description) values (@p0,'0',@p1,'090',1,'')", K + "T", K + "类");
             foreach (var c in new[] { Tuple.Create("c1", 8), Tuple.Create("c2", 16), Tuple.Create("c3", 4) })
                 Exec("insert into Pxkctable (Num,KcName,Pxfl,KcTime) values (@p0,@p1,@p2,@p3)", K + c.Item1, K + "课" + c.Item1, K + "T", c.Item2);
-            Exec("insert into EmpPxProjecttable (Num,PxName,Typebh,Pxstate,PxKc,Pxjg,Pxrs,Pxfy,Jsjg,PxEndDate) values (@p0,@p1,@p2,3,@p3,'机构',2,100,'张',@p4)",
-                K + "P0", K + "往期", K + "T", "'" + K + "c1','" + K + "c2',", "2026-01-01");
             foreach (string e in new[] { "e1", "e2" })
                 Exec("insert into Epeotable (Gonghao,Ename,Epartm) values (@p0,@p1,'技术部')", K + e, K + e + "名");
-            Exec("insert into PxEmpstable (Wnum,Wname,Wpart,Pnum,PxName) values (@p0,@p1,'技术部',@p2,@p3)", K + "e1", K + "e1名", K + "P0", K + "往期");
+            foreach (string p in new[] { "P0", "P1" })   // P0 stays as seeded, P1 gets edited
+            {
+                Exec("insert into EmpPxProjecttable (Num,PxName,Typebh,Pxstate,PxKc,Pxjg,Pxrs,Pxfy,Jsjg,PxEndDate) values (@p0,@p1,@p2,3,@p3,'机构',2,100,'张',@p4)",
+                    K + p, K + p + "往期", K + "T", "'" + K + "c1','" + K + "c2',", "2026-01-01");
+                Exec("insert into PxEmpstable (Wnum,Wname,Wpart,Pnum,PxName) values (@p0,@p1,'技术部',@p2,@p3)", K + "e1", K + "e1名", K + p, K + p + "往期");
+            }
         }
 
         static object Get(object o, string f) =>
@@ -140,7 +143,7 @@ namespace EmpInfo.Tests
                     Click(f, "btnOk_Click");
                 },
                 f => Click(f, "btnOk_Click"));   // Wqkc: the template's courses come ticked
-            Assert.Equal(K + "往期", Ctl<TextBox>(x, "xname").Text);
+            Assert.Equal(K + "P0往期", Ctl<TextBox>(x, "xname").Text);
             Assert.Equal("24", Ctl<TextBox>(x, "txtKs").Text);
             Dept(x, "技术部");
             ListBox emps = Ctl<ListBox>(x, "EmpList");
@@ -170,7 +173,7 @@ namespace EmpInfo.Tests
             EmpPx px = Shell();
             PxInfoList list = Menu<PxInfoList>(px, "pxxx_Click");
             DataGridView g = Ctl<DataGridView>(list, "dgvPx");
-            Pick(g, "编号", K + "P0");
+            Pick(g, "编号", K + "P1");
             Run(() => Click(list, "edit_Click"), f =>
             {
                 Ctl<ListBox>(f, "EmpList").SelectedValue = K + "e2";
@@ -180,10 +183,10 @@ namespace EmpInfo.Tests
                 Click(f, "ok_Click");
                 f.Close();
             });
-            Assert.Equal("2", V("select count(*) from PxEmpstable where Pnum=@p0", K + "P0"));
-            Assert.Equal("28", V("select Pxzq from EmpPxProjecttable where Num=@p0", K + "P0"));
-            Assert.Contains("'" + K + "c3',", V("select PxKc from EmpPxProjecttable where Num=@p0", K + "P0"));
-            Assert.Equal("2", Convert.ToString(Row(g, "编号", K + "P0").Cells["培训人数"].Value));
+            Assert.Equal("2", V("select count(*) from PxEmpstable where Pnum=@p0", K + "P1"));
+            Assert.Equal("28", V("select Pxzq from EmpPxProjecttable where Num=@p0", K + "P1"));
+            Assert.Contains("'" + K + "c3',", V("select PxKc from EmpPxProjecttable where Num=@p0", K + "P1"));
+            Assert.Equal("2", Convert.ToString(Row(g, "编号", K + "P1").Cells["培训人数"].Value));
             px.Close();
         }
 
