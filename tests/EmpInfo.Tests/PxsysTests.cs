@@ -70,7 +70,7 @@ namespace EmpInfo.Tests
         /// <summary>
         /// Runs act. Each modal dialog that opens goes, in turn, to the next handler (posted, so that a handler may
         /// open dialogs of its own); message boxes are answered Yes and their texts collected. Loading closes itself.
-        /// A dialog still open after 30 s is closed, so a broken job fails instead of hanging.
+        /// A dialog still open after 30 s is closed and the test fails, instead of hanging.
         /// </summary>
         static List<string> Run(Action act, params Action<Form>[] handlers)
         {
@@ -78,12 +78,13 @@ namespace EmpInfo.Tests
             var queue = new Queue<Action<Form>>(handlers);
             var done = new HashSet<Form>();
             var clock = Stopwatch.StartNew();
+            bool stuck = false;
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (clock.Elapsed.TotalSeconds > 30 && f.Modal) { f.Close(); continue; }
+                    if (clock.Elapsed.TotalSeconds > 30 && f.Modal) { stuck = true; f.Close(); continue; }
                     if (!f.Modal || !f.Visible || f is Loading || !done.Add(f)) continue;
                     if (f.GetType().Name == "MessageBoxForm")
                     {
@@ -99,6 +100,7 @@ namespace EmpInfo.Tests
             };
             t.Start();
             try { act(); } finally { t.Stop(); t.Dispose(); }
+            Assert.False(stuck, "a dialog stayed open");
             Assert.Empty(queue);
             return seen;
         }
