@@ -294,7 +294,7 @@ namespace EmpInfo
             InitializeComponent();
             
             this.Load += new EventHandler(DdFarForm_Load);                   //新添加
-            toppanel.BackgroundImage = Image.FromFile(Application.StartupPath + @"\img/zp_bg.png");//背景图片
+            toppanel.BackgroundImage = Image.FromFile(Application.StartupPath + @"/img/zp_bg.png");//背景图片
             this.lkFirst.Click += new EventHandler(lkFirst_Click);           //分页按钮触发事件
             this.lkPri.Click += new EventHandler(lkPri_Click);
             this.lkNext.Click += new EventHandler(lkNext_Click);
@@ -304,8 +304,8 @@ namespace EmpInfo
             this.treeView1.NodeMouseClick += new TreeNodeMouseClickEventHandler(treeView1_NodeMouseClick);
             MaximizeBox = false;    //解决双击重绘界面
             DataListView();
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + @"\img/Folder.ico"));
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + @"\img/Folder1.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + @"/img/Folder.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + @"/img/Folder1.ico"));
             GetTreeView();
         }
               
@@ -424,13 +424,13 @@ namespace EmpInfo
             newbtn.Visible = true;
             newbtn.Location = new Point(40, 8);
             newbtn.Size = new Size(Btnwidth, Btnheight);
-            newbtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"\img\y_ico/addbtn.png");
+            newbtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"/img/y_ico/addbtn.png");
             newbtn.BackColor = Color.White;
             toppanel.Controls.Add(newbtn);
             newbtn.Click += new EventHandler(newbtn_Click);
 
             Button deletebtn = new Button();             //删除按钮
-            deletebtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"\img\y_ico/deletebtn.png");
+            deletebtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"/img/y_ico/deletebtn.png");
             deletebtn.Text = " 删 除";
             deletebtn.Size = new Size(Btnwidth, Btnheight);
             deletebtn.BackColor = Color.White;
@@ -442,7 +442,7 @@ namespace EmpInfo
             eportbtn.Text = "  导出Excel";
             eportbtn.Location = new Point(deletebtn.Location.X + deletebtn.Width + 10, 8);
             eportbtn.Size = new Size(85, 25);
-            eportbtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"\img\y_ico/eportbtn.png");
+            eportbtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"/img/y_ico/eportbtn.png");
             eportbtn.BackColor = System.Drawing.Color.Transparent;
             toppanel.Controls.Add(eportbtn);
             eportbtn.Click += new EventHandler(eportbtn_Click);
@@ -452,7 +452,7 @@ namespace EmpInfo
             dayinbtn.Size = new Size(85, 25);
             dayinbtn.BackColor = System.Drawing.Color.Transparent;
             dayinbtn.Location = new Point(eportbtn.Location.X + eportbtn.Width + 10, 8);
-            dayinbtn.Image = Image.FromFile(Application.StartupPath + @"\img\y_ico/sets.bmp");
+            dayinbtn.Image = Image.FromFile(Application.StartupPath + @"/img/y_ico/sets.bmp");
             dayinbtn.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             toppanel.Controls.Add(dayinbtn);
             dayinbtn.Click += new EventHandler(dayinbtn_Click);

@@ -240,11 +240,11 @@ namespace EmpInfo
 
             // Image.FromFile throws FileNotFoundException when an icon is missing, so the form
             // will not open.
-            上一位ToolStripMenuItem1.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/left.png");
-            下一位ToolStripMenuItem1.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/right.png");
-            新增ToolStripMenuItem2.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/add.png");
-            保存ToolStripMenuItem2.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/save.bmp");
-            返回ToolStripMenuItem2.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/edit.png");
+            上一位ToolStripMenuItem1.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/left.png");
+            下一位ToolStripMenuItem1.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/right.png");
+            新增ToolStripMenuItem2.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/add.png");
+            保存ToolStripMenuItem2.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/save.bmp");
+            返回ToolStripMenuItem2.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/edit.png");
 
             // A null number prepares a new record with a suggested job number. Any other value
             // loads that employee and the first education row.
@@ -871,12 +871,14 @@ namespace EmpInfo
         {
             string file = empgh.Text.Trim() + ".jpg";
             string filepath = apath + "\\IMAGES\\" + file;
+            Directory.CreateDirectory(apath + "\\IMAGES");
             Image image = pictureBox1.Image;
             image.Save(filepath, ImageFormat.Jpeg);
         }
         public void ReadImage(string num)
         {
             DirectoryInfo d = new DirectoryInfo(apath + "\\IMAGES");
+            d.Create();
             FileInfo[] infos = d.GetFiles();
             foreach (FileInfo f in infos)
             {

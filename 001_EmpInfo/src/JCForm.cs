@@ -38,8 +38,8 @@ namespace EmpInfo
 			// Windows 窗体设计器支持所必需的
 			//
 			InitializeComponent();
-            this.保存ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/save.bmp");
-            this.更新ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/edit.png");
+            this.保存ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/save.bmp");
+            this.更新ToolStripMenuItem.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/edit.png");
 			this.MaximizeBox = false;
             // Both drop-down lists are filled before GetValues runs. With DropDownList style,
             // setting Text only selects a matching item, so the company and department would stay

@@ -301,8 +301,8 @@ namespace EmpInfo
             DataBindinfo();
             // The icons are added before BindTreeView, which receives the list; index 1 is later
             // used as the selected image in Load.
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "\\img/Folder.ico"));
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "\\img/Folder1.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "/img/Folder.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "/img/Folder1.ico"));
 
             p_class.BindTreeView(treeView1, myImageList);
             //绑定双击事件
@@ -426,7 +426,7 @@ namespace EmpInfo
             int btnheight = 25;
 
             //*添加菜单控件*//
-            this.toppanel.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/zp_bg.png");
+            this.toppanel.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/zp_bg.png");
             #region 菜单控件*/
             //添加按钮控件：增加
             Button newbtn = new Button();
@@ -434,7 +434,7 @@ namespace EmpInfo
             newbtn.Location = new System.Drawing.Point(40, 8);
             newbtn.Size = new System.Drawing.Size(btnwidth, btnheight);
             newbtn.BackColor = Color.Transparent;
-            newbtn.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/addbtn.png");
+            newbtn.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/addbtn.png");
             this.toppanel.Controls.Add(newbtn);
             //添加按钮控件：删除
             Button delbtn = new Button();
@@ -444,7 +444,7 @@ namespace EmpInfo
             // Each button is placed 10 pixels to the right of the previous one. For example,
             // newbtn at X 40 with width 70 puts delbtn at 120.
             delbtn.Location = new System.Drawing.Point(newbtn.Location.X + newbtn.Width + 10, 8);
-            delbtn.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/deletebtn.png");
+            delbtn.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/deletebtn.png");
             this.toppanel.Controls.Add(delbtn);
 
             //添加按钮控件：导出Excel
@@ -453,7 +453,7 @@ namespace EmpInfo
             btn1.Location = new System.Drawing.Point(delbtn.Location.X + delbtn.Width + 10, 8);
             btn1.Size = new System.Drawing.Size(btnwidth + 15, btnheight);
             btn1.BackColor = Color.Transparent;
-            btn1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/eportbtn.png");
+            btn1.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/eportbtn.png");
             this.toppanel.Controls.Add(btn1);
 
             //添加按钮控件：打印
@@ -462,7 +462,7 @@ namespace EmpInfo
             btn2.Location = new System.Drawing.Point(btn1.Location.X + btn1.Width + 10, 8);
             btn2.Size = new System.Drawing.Size(btnwidth + 15, btnheight);
             btn2.BackColor = Color.Transparent;
-            btn2.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/sets.bmp");
+            btn2.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/sets.bmp");
             btn2.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             this.toppanel.Controls.Add(btn2);
 

@@ -30,8 +30,8 @@ namespace EmpInfo
             // Image order matters: index 0 is the closed folder and index 1 the open one.
             // BindTreeView sets SelectedImageIndex = 1 on that basis, so both images must be added
             // before it runs.
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "\\img/Folder.ico"));
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "\\img/Folder1.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "/img/Folder.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "/img/Folder1.ico"));
            BindTreeView();
             GetAll();
 		}
@@ -81,14 +81,14 @@ namespace EmpInfo
             ch.setRowStyle(dataGridView1);
             int wit = 70;
             int hit = 25;
-            panel1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/zp_bg.png");
+            panel1.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/zp_bg.png");
             Button btn = new Button();
             btn.Text = " 新 增";
             btn.Location = new Point(40, 8);
             btn.Size = new Size(wit, hit);
             btn.ForeColor = Color.Black;
             btn.BackColor = Color.Transparent;
-            btn.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/addbtn.png");
+            btn.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/addbtn.png");
             panel1.Controls.Add(btn);
             btn.Click += new EventHandler(newbtn_Click);
             Button btn1 = new Button();
@@ -97,7 +97,7 @@ namespace EmpInfo
             btn1.ForeColor = Color.Black;
             btn1.BackColor = Color.Transparent;
             btn1.Location = new Point(btn.Location.X + btn.Width + 10, 8);
-            btn1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/deletebtn.png");
+            btn1.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/deletebtn.png");
             panel1.Controls.Add(btn1);
             btn1.Click += new EventHandler(deletebtn_Click);
             Button btn2 = new Button();
@@ -106,14 +106,14 @@ namespace EmpInfo
             btn2.Size = new Size(85, 25);
             btn2.ForeColor = Color.Black;
             btn2.BackColor = Color.Transparent;
-            btn2.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/eportbtn.png");
+            btn2.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/eportbtn.png");
             panel1.Controls.Add(btn2);
             btn2.Click += new EventHandler(eportbtn_Click);
             Button btn5 = new Button();
             btn5.Text = "打印";
             btn5.Location = new Point(btn2.Location.X + btn2.Width + 10, 8);
             btn5.Size = new Size(85, 25);
-            btn5.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/sets.bmp");
+            btn5.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/sets.bmp");
             btn5.ImageAlign = ContentAlignment.TopLeft;
             btn5.BackColor = Color.Transparent;
             panel1.Controls.Add(btn5);

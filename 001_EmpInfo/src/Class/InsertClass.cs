@@ -17,7 +17,7 @@ namespace EmpInfo.Class
     {
         private static SqlConnection connection = null;
 
-        private static readonly string constring = "Data Source=.;Initial Catalog=E-pinHrs;" + "integrated Security=true";
+        private static readonly string constring = System.Configuration.ConfigurationManager.ConnectionStrings["EpinHrs"].ConnectionString;
 
         public static void OpenSQL()
         {

@@ -202,7 +202,7 @@ namespace EmpInfo.empsys
         {
             // Image paths are taken relative to the program folder. A missing file makes
             // Image.FromFile throw and stops the rest of the form setup.
-            panel1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/zp_bg.png");
+            panel1.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/zp_bg.png");
             ch.setRowStyle(dataGridView1);
 
             Button createbtn = new Button();
@@ -210,7 +210,7 @@ namespace EmpInfo.empsys
             createbtn.Location = new Point(40, 8);
             createbtn.Size = new Size(85, 25);
             createbtn.BackColor = Color.WhiteSmoke;
-            createbtn.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_ydlbico.png");
+            createbtn.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/y_ydlbico.png");
             createbtn.ImageAlign = ContentAlignment.TopLeft;
             createbtn.TextAlign = ContentAlignment.MiddleRight;
             panel2.Controls.Add(createbtn);
@@ -223,7 +223,7 @@ namespace EmpInfo.empsys
             readbtn.Location = new Point(createbtn.Location.X + createbtn.Width + 10, 8);
             readbtn.Size = new Size(85, 25);
             readbtn.BackColor = Color.WhiteSmoke;
-            readbtn.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_jclbico.png");
+            readbtn.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/y_jclbico.png");
             readbtn.ImageAlign = ContentAlignment.TopLeft;
             readbtn.TextAlign = ContentAlignment.MiddleRight;
             panel2.Controls.Add(readbtn);
@@ -234,7 +234,7 @@ namespace EmpInfo.empsys
             eportbtn.Location = new Point(readbtn.Location.X + readbtn.Width + 10, 8);
             eportbtn.Size = new Size(85, 25);
             eportbtn.BackColor = Color.WhiteSmoke;
-            eportbtn.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_searchkqico.png");
+            eportbtn.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/y_searchkqico.png");
             eportbtn.ImageAlign = ContentAlignment.TopLeft;
             eportbtn.TextAlign = ContentAlignment.MiddleRight;
             panel2.Controls.Add(eportbtn);
@@ -245,7 +245,7 @@ namespace EmpInfo.empsys
             borbtn.Location = new Point(eportbtn.Location.X + eportbtn.Width + 10, 8);
             borbtn.Size = new Size(85, 25);
             borbtn.BackColor = Color.WhiteSmoke;
-            borbtn.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_jclbico.png");
+            borbtn.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/y_jclbico.png");
             borbtn.ImageAlign = ContentAlignment.TopLeft;
             borbtn.TextAlign = ContentAlignment.MiddleRight;
             panel2.Controls.Add(borbtn);
@@ -258,7 +258,7 @@ namespace EmpInfo.empsys
             eitbtn.Location = new Point(borbtn.Location.X + borbtn.Width + 10, 8);
             eitbtn.Size = new Size(85, 25);
             eitbtn.BackColor = Color.WhiteSmoke;
-            eitbtn.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_pdico.png");
+            eitbtn.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/y_pdico.png");
             eitbtn.ImageAlign = ContentAlignment.TopLeft;
             eitbtn.TextAlign = ContentAlignment.MiddleRight;
             panel2.Controls.Add(eitbtn);

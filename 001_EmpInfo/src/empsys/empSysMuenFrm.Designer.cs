@@ -71,7 +71,7 @@ namespace EmpInfo.empsys
         public EmpSysMuenFrm()
         {
             InitializeComponent();
-            left.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/left_bg.png");
+            left.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/left_bg.png");
             int height = right.Height;
             int width = right.Width;
 
@@ -108,7 +108,7 @@ namespace EmpInfo.empsys
             datala = new PictureBox();
             datala.Location = new Point(big_locationx, big_locationy);
             datala.Visible = true;
-            datala.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_dataup.png");
+            datala.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_dataup.png");
             datala.ForeColor = System.Drawing.Color.Black;
             datala.Size = new Size(big_sizex, big_sizey);
             datala.Font = new Font("隶书", 15f);
@@ -140,7 +140,7 @@ namespace EmpInfo.empsys
 
             yim1.Size = new System.Drawing.Size(ico_x, ico_y);
             yim1.Location = new System.Drawing.Point(ico_locationx, small_locationy);
-            yim1.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_peopleico.png");
+            yim1.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_peopleico.png");
             datamuen.Controls.Add(yim1);
 #endregion
 
@@ -172,7 +172,7 @@ namespace EmpInfo.empsys
             PictureBox yim2 = new PictureBox();
             yim2.Size = new System.Drawing.Size(ico_x, ico_y);
             yim2.Location = new System.Drawing.Point(ico_locationx, ygda.Location.Y + ygda.Height + 5);
-            yim2.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_jcico.png");
+            yim2.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_jcico.png");
             this.datamuen.Controls.Add(yim2);
 #endregion
 
@@ -202,7 +202,7 @@ namespace EmpInfo.empsys
             PictureBox yim3 = new PictureBox();
             yim3.Size = new System.Drawing.Size(ico_x, ico_y);
             yim3.Location = new System.Drawing.Point(ico_locationx, ygjc.Location.Y + ygjc.Height + 5);
-            yim3.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_ydico.png");
+            yim3.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_ydico.png");
             this.datamuen.Controls.Add(yim3);
 #endregion
 
@@ -230,7 +230,7 @@ namespace EmpInfo.empsys
             PictureBox yim4 = new PictureBox();
             yim4.Size = new System.Drawing.Size(ico_x, ico_y);
             yim4.Location = new System.Drawing.Point(ico_locationx, ygyd.Location.Y + ygyd.Height + 5);
-            yim4.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_pdico.png");
+            yim4.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_pdico.png");
             this.datamuen.Controls.Add(yim4);
             #endregion
 
@@ -243,7 +243,7 @@ namespace EmpInfo.empsys
             /// 员工档案列表查看
             /// </summary>
             lbtext = new PictureBox { Text = "列表查看", Location = new Point(big_locationx, datamuen.Location.Y + datamuen.Size.Height + 10),
-                Size = new Size(big_sizex, big_sizey),Visible=true,BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_lbup.png"), ForeColor = System.Drawing.Color.WhiteSmoke, Font = new Font("隶书", 15f) };
+                Size = new Size(big_sizex, big_sizey),Visible=true,BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_lbup.png"), ForeColor = System.Drawing.Color.WhiteSmoke, Font = new Font("隶书", 15f) };
             left.Controls.Add(lbtext);
             lbtext.Click += new EventHandler(lbtext_Click);
             lbtext.MouseEnter += new EventHandler(lbtext_MouseEnter);
@@ -272,7 +272,7 @@ namespace EmpInfo.empsys
             PictureBox yilm1 = new PictureBox();
             yilm1.Size = new System.Drawing.Size(ico_x, ico_y);
             yilm1.Location = new System.Drawing.Point(ico_locationx, small_locationy);
-            yilm1.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_ydico.png");
+            yilm1.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_ydico.png");
             this.lblookmuen.Controls.Add(yilm1);
 #endregion
             #endregion
@@ -297,7 +297,7 @@ namespace EmpInfo.empsys
             PictureBox yilm2 = new PictureBox();
             yilm2.Size = new System.Drawing.Size(ico_x, ico_y);
             yilm2.Location = new System.Drawing.Point(ico_locationx, dalb.Location.Y + dalb.Height + 5);
-            yilm2.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_jclbico.png");
+            yilm2.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_jclbico.png");
             this.lblookmuen.Controls.Add(yilm2);
 #endregion
 
@@ -321,7 +321,7 @@ namespace EmpInfo.empsys
             PictureBox yilm4 = new PictureBox();
             yilm4.Size = new System.Drawing.Size(ico_x, ico_y);
             yilm4.Location = new System.Drawing.Point(ico_locationx, jclb.Location.Y + jclb.Height + 5);
-            yilm4.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_ydlbico.png");
+            yilm4.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_ydlbico.png");
             this.lblookmuen.Controls.Add(yilm4);
 #endregion
 
@@ -344,7 +344,7 @@ namespace EmpInfo.empsys
             PictureBox yilm5 = new PictureBox();
             yilm5.Size = new System.Drawing.Size(ico_x, ico_y);
             yilm5.Location = new System.Drawing.Point(ico_locationx, ydlb.Location.Y + ydlb.Height + 5);
-            yilm5.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_pdlbico.png");
+            yilm5.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_pdlbico.png");
             this.lblookmuen.Controls.Add(yilm5);
 #endregion
 
@@ -356,7 +356,7 @@ namespace EmpInfo.empsys
             /// 考勤文字按钮
             /// </summary>
             kqtext = new PictureBox{Text = "考勤管理", Location = new Point(big_locationx, lblookmuen.Size.Height + lblookmuen.Location.Y + 10),
-                Size = new Size(big_sizex, big_sizey), ForeColor = System.Drawing.Color.WhiteSmoke,BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_kqup.png"),Visible=true,
+                Size = new Size(big_sizex, big_sizey), ForeColor = System.Drawing.Color.WhiteSmoke,BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_kqup.png"),Visible=true,
                 Font = new Font("隶书", 15f)};
             left.Controls.Add(kqtext);
 
@@ -385,7 +385,7 @@ namespace EmpInfo.empsys
             kqim1.Location = new System.Drawing.Point(ico_locationx, small_locationy);
             kqim1.Size = new System.Drawing.Size(ico_x, ico_y);
 
-            kqim1.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_readkqico.png");
+            kqim1.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_readkqico.png");
             this.kqdata.Controls.Add(kqim1);
             #endregion
 
@@ -412,7 +412,7 @@ namespace EmpInfo.empsys
             kqim2.Size = new System.Drawing.Size(ico_x, ico_y);
 
             kqim2.Location = new System.Drawing.Point(ico_locationx, readkq.Height + readkq.Location.Y + 5);
-            kqim2.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_coutkqico.png");
+            kqim2.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_coutkqico.png");
             this.kqdata.Controls.Add(kqim2);
             #endregion
 
@@ -436,7 +436,7 @@ namespace EmpInfo.empsys
             PictureBox kqim3 = new PictureBox();
             kqim3.Size = new System.Drawing.Size(ico_x, ico_y);
             kqim3.Location = new System.Drawing.Point(ico_locationx, zhizkq.Location.Y + zhizkq.Height + 5);
-            kqim3.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_updatekqico.png");
+            kqim3.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_updatekqico.png");
             this.kqdata.Controls.Add(kqim3);
             #endregion
 
@@ -464,7 +464,7 @@ namespace EmpInfo.empsys
             PictureBox kqim4 = new PictureBox();
             kqim4.Location = new System.Drawing.Point(ico_locationx, updatekq.Height + updatekq.Location.Y + 5);
             kqim4.Size = new System.Drawing.Size(ico_x, ico_y);
-            kqim4.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_searchkqico.png");
+            kqim4.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_searchkqico.png");
             this.kqdata.Controls.Add(kqim4);
 #endregion
 
@@ -476,7 +476,7 @@ namespace EmpInfo.empsys
             /// 综合分析文字按钮
             /// </summary>
             zhtext = new PictureBox{Text = "综合分析", Location = new Point(big_locationx, kqdata.Location.Y + kqdata.Size.Height + 10),
-                Size = new Size(big_sizex, big_sizey), ForeColor = System.Drawing.Color.WhiteSmoke,BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_zhup.png"),
+                Size = new Size(big_sizex, big_sizey), ForeColor = System.Drawing.Color.WhiteSmoke,BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_zhup.png"),
                 Font = new Font("隶书", 15f)};
             left.Controls.Add(zhtext);
             this.zhtext.Click += new System.EventHandler(this.zhtext_Click);
@@ -500,7 +500,7 @@ namespace EmpInfo.empsys
             PictureBox zhim1 = new PictureBox();
             zhim1.Size = new System.Drawing.Size(ico_x, ico_y);
             zhim1.Location = new System.Drawing.Point(ico_locationx, small_locationy);
-            zhim1.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_fxico.png");
+            zhim1.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_fxico.png");
             this.zhmuen.Controls.Add(zhim1);
             #endregion
 
@@ -528,7 +528,7 @@ namespace EmpInfo.empsys
             PictureBox zhim2 = new PictureBox();
             zhim2.Size = new System.Drawing.Size(ico_x, ico_y);
             zhim2.Location = new System.Drawing.Point(ico_locationx, zhfx.Location.Y + zhfx.Height + 5);
-            zhim2.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\img\y_ico/y_jgico.png");
+            zhim2.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/img/y_ico/y_jgico.png");
             this.zhmuen.Controls.Add(zhim2);
 #endregion
 
@@ -1269,12 +1269,12 @@ namespace EmpInfo.empsys
             if (zhmuen.Visible == true)
             {
                 zhmuen.Visible = false;
-                zhtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_zhdown.png");
+                zhtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_zhdown.png");
             }       
             else
             {
                 zhmuen.Visible = true;
-                zhtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_zhup.png");
+                zhtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_zhup.png");
             }
             
         }
@@ -1284,14 +1284,14 @@ namespace EmpInfo.empsys
             if (kqdata.Visible == true)
             {
                 kqdata.Visible = false;
-                kqtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_kqdown.png");
+                kqtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_kqdown.png");
                 zhtext.Location = new Point(zhtext.Location.X, zhtext.Location.Y - kqdata.Height);
                 zhmuen.Location = new Point(zhmuen.Location.X, zhmuen.Location.Y - kqdata.Height);
             }
             else
             {
                 kqdata.Visible = true;
-                kqtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_kqup.png");
+                kqtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_kqup.png");
                 zhtext.Location = new Point(zhtext.Location.X, zhtext.Location.Y + kqdata.Height);
                 zhmuen.Location = new Point(zhmuen.Location.X, zhmuen.Location.Y + kqdata.Height);
             }
@@ -1302,7 +1302,7 @@ namespace EmpInfo.empsys
             if (lblookmuen.Visible == true)
             {
                 lblookmuen.Visible = false;
-                lbtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_lbdown.png");
+                lbtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_lbdown.png");
                 kqtext.Location = new Point(kqtext.Location.X, kqtext.Location.Y - lblookmuen.Height);
                 kqdata.Location = new Point(kqdata.Location.X, kqdata.Location.Y - lblookmuen.Height);
                 zhtext.Location = new Point(zhtext.Location.X, zhtext.Location.Y - lblookmuen.Height);
@@ -1311,7 +1311,7 @@ namespace EmpInfo.empsys
             else
             {
                 lblookmuen.Visible = true;
-                lbtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_lbup.png");
+                lbtext.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_lbup.png");
                 kqtext.Location = new Point(kqtext.Location.X, kqtext.Location.Y + lblookmuen.Height);
                 kqdata.Location = new Point(kqdata.Location.X, kqdata.Location.Y + lblookmuen.Height);
                 zhtext.Location = new Point(zhtext.Location.X, zhtext.Location.Y + lblookmuen.Height);
@@ -1324,7 +1324,7 @@ namespace EmpInfo.empsys
             if (datamuen.Visible == true)
             {
                 datamuen.Visible = false;
-                datala.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_datadown.png");
+                datala.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_datadown.png");
                 lbtext.Location = new Point(lbtext.Location.X, lbtext.Location.Y - datamuen.Height);
                 lblookmuen.Location = new Point(lblookmuen.Location.X, lblookmuen.Location.Y - datamuen.Height);
                 kqtext.Location = new Point(kqtext.Location.X, kqtext.Location.Y - datamuen.Height);
@@ -1335,7 +1335,7 @@ namespace EmpInfo.empsys
             else
             {
                 datamuen.Visible = true;
-                datala.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/y_dataup.png");
+                datala.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_dataup.png");
                 lbtext.Location = new Point(lbtext.Location.X, lbtext.Location.Y + datamuen.Height);
                 lblookmuen.Location = new Point(lblookmuen.Location.X, lblookmuen.Location.Y + datamuen.Height);
                 kqtext.Location = new Point(kqtext.Location.X, kqtext.Location.Y + datamuen.Height);
