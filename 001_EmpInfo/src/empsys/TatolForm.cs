@@ -1531,11 +1531,11 @@ namespace EmpInfo.empsys
                         {
                             string structure = d.Tables[0].Rows[j][1].ToString().Trim();
                             string kqdate = d.Tables[0].Rows[j][3].ToString().Trim();
-                            // kdatetime is expected to look like yyyy-MM-dd. The third part
-                            // becomes the column suffix, so "2013-04-07" targets k07. A value with
-                            // fewer than two dashes makes split[2] throw.
+                            // kdatetime is expected to look like yyyy-MM-dd. The day number of
+                            // the third part becomes the column suffix, so "2013-04-07" targets
+                            // k7. A value with fewer than two dashes makes split[2] throw.
                             string[] split = kqdate.Split(new Char[] { '-' });
-                            string datetime = split[2];
+                            string datetime = Convert.ToInt32(split[2]).ToString();
                             string timesw = d.Tables[0].Rows[j][4].ToString().Trim();
                             string timexw = d.Tables[0].Rows[j][5].ToString().Trim();
                             string resultw = "";
@@ -1787,19 +1787,19 @@ namespace EmpInfo.empsys
             DateTime d2 = Convert.ToDateTime(str2);
             int date2H = d2.Hour;
             int date2M = d2.Minute;
-            // Clock-in before the start hour, or exactly at the start time, counts as present.
-            // Otherwise, a minute below start minute plus ckgong gives L. For example, with start
-            // 08:30 and ckgong 10, a clock-in at 08:35 gives L because 35 < 40, while 08:45 gives
-            // AB.
+            // Clock-in before the start hour, or in it up to the start minute, counts as present.
+            // Otherwise, in the start hour, a minute below start minute plus ckgong gives L. For
+            // example, with start 08:30 and ckgong 10, a clock-in at 08:35 gives L because
+            // 35 < 40, while 08:45 gives AB.
             if (date1H < swHours)
             {
                 daya = "√";
             }
-            else if (date1H == swHours && date1M == swMinute)
+            else if (date1H == swHours && date1M <= swMinute)
              {
                  daya = "√";
              }
-             else if (date1M < (swMinute + Convert.ToInt32(da.Tables[0].Rows[0][3])))
+             else if (date1H == swHours && date1M < (swMinute + Convert.ToInt32(da.Tables[0].Rows[0][3])))
              {
                  daya = "L";
              }
@@ -1807,13 +1807,16 @@ namespace EmpInfo.empsys
              {
                  daya = "AB";
              }
-            // The clock-out check assigns daya again, so the value returned is the one set by this
-            // block.
+            // The clock-out check applies only to a day whose clock-in was on time: L and AB stay.
+            if (daya != "√")
+            {
+                return daya;
+            }
             if (date2H > xwHours)
             {
                 daya = "√";
             }
-            else if (date2H == xwHours && date2M > xwMinute)
+            else if (date2H == xwHours && date2M >= xwMinute)
             {
                 daya = "√";
             }
