@@ -350,9 +350,10 @@ namespace EmpInfo
             // A root node or an inner node keeps tflag at 1.
             if (tflag == 2)
             {
-                // Access is granted when the company name appears as a substring of
-                // ManageRole.strinfo. A name contained inside another granted name also passes.
-                if (ManageRole.strinfo.Contains(tm1))
+                // Access is granted when the department's num and the company name both appear as
+                // substrings of ManageRole.strinfo. A name contained inside another granted name
+                // also passes.
+                if (ManageRole.strinfo.Contains(tm3) && ManageRole.strinfo.Contains(tm1))
                 {
                     sql1 = "select Jcnum as 工号,Jcname as 姓名,Jcom as 所在公司,Jcbm as 部门,Jclx as 类型,Jcjb as 级别,Jczt as 状态,Jcjlje as 奖励金额,Jccfje as 惩罚金额,Jccfrq as 奖惩日期,Jccxrq as 撤销日期,Jcnr as 奖惩内容,Jcyy as 奖惩原因,Jccxyy as 撤销原因,Jcpzbm as 审批部门,Jcpzr as 经办人 " +
                       " from Jctable where Jcom='" + tm1.Replace("'", "''") + "' and Jcbm='" + tm2.Replace("'", "''") + "'";
@@ -364,12 +365,11 @@ namespace EmpInfo
             }
             else
             {
-                // In this branch tm3 is still empty, because it is only filled for leaf nodes. The
-                // check therefore depends on tm1, and the query filters on Kbm with an empty tm2.
-                if (ManageRole.strinfo.Contains(tm3) && ManageRole.strinfo.Contains(tm1))
+                // A company node: the company name must appear in strinfo.
+                if (ManageRole.strinfo.Contains(tm1))
                 {
                     sql1 = "select Jcnum as 工号,Jcname as 姓名,Jcom as 所在公司,Jcbm as 部门,Jclx as 类型,Jcjb as 级别,Jczt as 状态,Jcjlje as 奖励金额,Jccfje as 惩罚金额,Jccfrq as 奖惩日期,Jccxrq as 撤销日期,Jcnr as 奖惩内容,Jcyy as 奖惩原因,Jccxyy as 撤销原因,Jcpzbm as 审批部门,Jcpzr as 经办人 " +
-                      " from Jctable where  Kbm='" + tm2.Replace("'", "''") + "'";
+                      " from Jctable where Jcom='" + tm1.Replace("'", "''") + "'";
                 }
                 else
                 {
@@ -547,10 +547,9 @@ namespace EmpInfo
         {
             try
             {
-                // Cell 8 is taken as the record date for the delete, while the double-click
-                // handler reads the date from cell 9. Which column a given index refers to depends
-                // on the column order of whatever table is bound to the grid.
-                string date = dataGridView1.CurrentRow.Cells[8].Value.ToString().Trim();
+                // Cell 9 is the record date, as in the double-click handler. Which column a given
+                // index refers to depends on the column order of whatever table is bound to the grid.
+                string date = dataGridView1.CurrentRow.Cells[9].Value.ToString().Trim();
                 string num = dataGridView1.CurrentRow.Cells[0].Value.ToString().Trim();
                 // Single quotes are doubled so a quote in the date or number stays inside the SQL
                 // literal. The row is matched on date plus employee number, so every row sharing
