@@ -130,6 +130,7 @@ namespace EmpInfo
 			{
 				this.NullInfo();
 				string strnum = this.jcgh.Text.Trim();
+				SelectJctable(strnum);
 			}
 		}
         public void SelectJctable(string strnum)
