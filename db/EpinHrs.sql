@@ -494,7 +494,7 @@ CREATE TABLE OneMonthtable (
 )
 GO
 
--- One day's attendance of one person (KdayForm, proc_selectday).
+-- One day's attendance of one person (no caller: KdayForm reads Timetable and KDetialtable).
 CREATE TABLE Daytable (
     daynum varchar(20) NULL,
     dayname varchar(50) NULL,
@@ -2390,13 +2390,15 @@ UPDATE KDetialtable SET kname = @kname, kpart = @kpart, k1 = @k1, k2 = @k2, k3 =
 WHERE knum = @knum AND ktime = @ktime
 GO
 
--- One person's days (KdayForm): @s1 = job number or name, @s2 = the month 'yyyy-MM'.
+-- KdayForm: the clock records (0) and the day codes (1) of employee @s1 (name) in the month @s2
+-- 'yyyy-MM', and the month's totals (2) of that employee, or of everybody when @s1 is ''.
 CREATE PROCEDURE proc_selectday @s1 varchar(50), @s2 varchar(20)
 AS
-SELECT daynum as 工号, dayname as 姓名, daybm as 部门, dayrq as 日期, daybc as 班次, dayqd as 签到,
-    daycd as 迟到, dayqt as 签退, dayzt as 早退, dayjg as 结果
-FROM Daytable WHERE (daynum = @s1 OR dayname = @s1) AND left(dayrq, 7) = @s2
-ORDER BY dayrq
+SELECT kdatetime, timesw, timexw FROM Timetable WHERE kname = @s1 AND partment = @s2 ORDER BY kdatetime
+SELECT * FROM KDetialtable WHERE kname = @s1 AND ktime = @s2
+SELECT Kqnum as 工号, Kqname as 姓名, Kqbm as 部门, Kqcqts as 出勤天数, Kqcd as 迟到, Kqzt as 早退,
+    Kqkgts as 旷工, Kqsjts as 事假, Kqbjts as 病假, Kqnj as 年假, Kqjbts as 加班, Kqccts as 出差
+FROM Kqtable WHERE Ktime1 = @s2 AND (@s1 = '' OR Kqname = @s1)
 GO
 
 -- 4.8 Transfers, contracts, rewards and penalties, overtime, leave, titles, marks -----------------
