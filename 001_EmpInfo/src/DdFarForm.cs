@@ -346,9 +346,9 @@ namespace EmpInfo
 
                 if (quanx == 2)                                         //说明是子级部门
                 {
-                    if (MenberClass.ManageRole.strinfo.Contains(name))
+                    if (MenberClass.ManageRole.strinfo.Contains(num) && MenberClass.ManageRole.strinfo.Contains(name))
                     {
-                        sql = @"select Jcnum as 工号,Jcname as 姓名,Jcom as 所在公司,Jcbm as 部门,Jclx as 类型,Jcjb as 级别,Jczt as 状态,Jcjlje as 奖励金额,Jccfje as 惩罚金额,Jccfrq as 奖惩日期,Jccxrq as 撤销日期,Jcnr as 奖惩内容,Jcyy as 奖惩原因,Jccxyy as 撤销原因,Jcpzbm as 审批部门,Jcpzr as 经办人 from Jctable where Dcom='" + name.Replace("'", "''") + "' and Dxbm='" + value.Replace("'", "''") + "'";
+                        sql = @"select Dghnum as 工号,Dname as 姓名,Dygzt as 异动编号,Dcom as 公司,Dbm as 原部门,Dbmgw as 原岗位,Dgwjb as 原岗位级别,Dxbm as 新部门,Dxbmgw as 新岗位,Dxgwjb as 新岗位级别,Dtdyy as 调动原因,Djbr as 经办人,Dtime as 调动时间 from Ddtable where Dcom='" + name.Replace("'", "''") + "' and Dxbm='" + value.Replace("'", "''") + "'";
                     }
 
                     else
@@ -359,11 +359,11 @@ namespace EmpInfo
                 }
                 else                                                           //说明是公司，而不是部门
                 {
-                    if (MenberClass.ManageRole.strinfo.Contains(num) && MenberClass.ManageRole.strinfo.Contains(name))
+                    if (MenberClass.ManageRole.strinfo.Contains(name))
                     {
                            
 
-                        sql = @"select Jcnum as 工号,Jcname as 姓名,Jcom as 所在公司,Jcbm as 部门,Jclx as 类型,Jcjb as 级别,Jczt as 状态,Jcjlje as 奖励金额,Jccfje as 惩罚金额,Jccfrq as 奖惩日期,Jccxrq as 撤销日期,Jcnr as 奖惩内容,Jcyy as 奖惩原因,Jccxyy as 撤销原因,Jcpzbm as 审批部门,Jcpzr as 经办人 from Jctable where  Kbm='" + value.Replace("'", "''") + "'";
+                        sql = @"select Dghnum as 工号,Dname as 姓名,Dygzt as 异动编号,Dcom as 公司,Dbm as 原部门,Dbmgw as 原岗位,Dgwjb as 原岗位级别,Dxbm as 新部门,Dxbmgw as 新岗位,Dxgwjb as 新岗位级别,Dtdyy as 调动原因,Djbr as 经办人,Dtime as 调动时间 from Ddtable where Dcom='" + name.Replace("'", "''") + "'";
 
                     }
                     else

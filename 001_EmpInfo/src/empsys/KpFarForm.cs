@@ -452,7 +452,7 @@ namespace EmpInfo.empsys
                 return;
             }
             string num = dataGridView1.CurrentRow.Cells[0].Value.ToString().Trim();
-            string date = dataGridView1.CurrentRow.Cells[9].Value.ToString().Trim();
+            string date = dataGridView1.CurrentRow.Cells[10].Value.ToString().Trim();
             DialogResult dr = MessageBox.Show("确定删除" + num + "  " + date + "此条信息", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (dr == DialogResult.Yes)
             {

@@ -41,7 +41,7 @@ namespace EmpInfo.empsys
             this.label8 = new System.Windows.Forms.Label();
             this.kpdj = new System.Windows.Forms.ComboBox();
             this.label9 = new System.Windows.Forms.Label();
-            this.kpfs = new System.Windows.Forms.ComboBox();
+            this.kpfs = new System.Windows.Forms.TextBox();
             this.label10 = new System.Windows.Forms.Label();
             this.kpr = new System.Windows.Forms.TextBox();
             this.label11 = new System.Windows.Forms.Label();
@@ -245,15 +245,10 @@ namespace EmpInfo.empsys
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(59, 12);
             this.label9.TabIndex = 10;
-            this.label9.Text = "考评方式:";
+            this.label9.Text = "考评分数:";
             // 
             // kpfs
             // 
-            this.kpfs.FormattingEnabled = true;
-            this.kpfs.Items.AddRange(new object[] {
-            "上级考评",
-            "360度考评",
-            "员工自评"});
             this.kpfs.Location = new System.Drawing.Point(137, 134);
             this.kpfs.Name = "kpfs";
             this.kpfs.Size = new System.Drawing.Size(120, 21);
@@ -396,7 +391,7 @@ namespace EmpInfo.empsys
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.ComboBox kpdj;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.ComboBox kpfs;
+        private System.Windows.Forms.TextBox kpfs;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.TextBox kpr;
         private System.Windows.Forms.Label label11;

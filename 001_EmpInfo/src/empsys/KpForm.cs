@@ -44,26 +44,21 @@ namespace EmpInfo.empsys
         public void GetValues(string key)
         {
             DataSet ds = kp.SelectKptable(key);
-            foreach (DataRow dr in ds.Tables[0].Rows)
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                if (dr["Knum"].ToString().Trim() != key)
-                {
-                    continue;
-                }
-                kpgh.Text = dr["Knum"].ToString().Trim();
-                kpname.Text = dr["Kname"].ToString().Trim();
-                kpcom.Text = dr["Kpcom"].ToString().Trim();
-                kpbm.Text = dr["Kbm"].ToString().Trim();
-                kpxm.Text = dr["Kkpxm"].ToString().Trim();
-                kpnr.Text = dr["Kkpnr"].ToString().Trim();
-                kpjg.Text = dr["Kkpjg"].ToString().Trim();
-                kpdj.Text = dr["Kkpdj"].ToString().Trim();
-                kpfs.Text = dr["Kkpfs"].ToString().Trim();
-                kpr.Text = dr["Kkpr"].ToString().Trim();
-                kprq.Text = dr["Kkprq"].ToString().Trim();
-                kpbz.Text = dr["Kbz"].ToString().Trim();
-                kpjbr.Text = dr["Kpjbr"].ToString().Trim();
-                break;
+                DataRow dr = ds.Tables[0].Rows[0];
+                kpgh.Text = dr[0].ToString().Trim();
+                kpname.Text = dr[1].ToString().Trim();
+                kpcom.Text = dr[2].ToString().Trim();
+                kpbm.Text = dr[3].ToString().Trim();
+                kpxm.Text = dr[4].ToString().Trim();
+                kpnr.Text = dr[5].ToString().Trim();
+                kpjg.Text = dr[6].ToString().Trim();
+                kpdj.Text = dr[7].ToString().Trim();
+                kpfs.Text = dr[8].ToString().Trim();
+                kpr.Text = dr[9].ToString().Trim();
+                kprq.Text = dr[10].ToString().Trim();
+                kpbz.Text = dr[11].ToString().Trim();
             }
         }
 
