@@ -65,7 +65,7 @@ namespace EmpInfo
                 ddtdyy.Text = dr["Dtdyy"].ToString().Trim();
                 ddjbr.Text = dr["Djbr"].ToString().Trim();
                 ddbh.Text = dr["Dygzt"].ToString().Trim();
-                ddtime.Text = dr["Dtime"].ToString().Trim();
+                ddtime.Value = Convert.ToDateTime(dr["Dtime"].ToString().Trim());
             }
         }
 

@@ -1230,6 +1230,7 @@ namespace EmpInfo
             // 
             // yiliaofw1
             // 
+            this.yiliaofw1.CustomFormat = "yyyy-MM-dd";
             this.yiliaofw1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.yiliaofw1.Location = new System.Drawing.Point(567, 46);
             this.yiliaofw1.Name = "yiliaofw1";
@@ -1238,6 +1239,7 @@ namespace EmpInfo
             // 
             // yiliaofw2
             // 
+            this.yiliaofw2.CustomFormat = "yyyy-MM-dd";
             this.yiliaofw2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.yiliaofw2.Location = new System.Drawing.Point(698, 45);
             this.yiliaofw2.Name = "yiliaofw2";
@@ -1246,6 +1248,7 @@ namespace EmpInfo
             // 
             // zhufangshijian
             // 
+            this.zhufangshijian.CustomFormat = "yyyy-MM-dd";
             this.zhufangshijian.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.zhufangshijian.Location = new System.Drawing.Point(344, 20);
             this.zhufangshijian.Name = "zhufangshijian";
@@ -1254,6 +1257,7 @@ namespace EmpInfo
             // 
             // sbshijian
             // 
+            this.sbshijian.CustomFormat = "yyyy-MM-dd";
             this.sbshijian.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.sbshijian.Location = new System.Drawing.Point(111, 20);
             this.sbshijian.Name = "sbshijian";
@@ -1589,6 +1593,7 @@ namespace EmpInfo
             // 
             // zcrq
             // 
+            this.zcrq.CustomFormat = "yyyy-MM-dd";
             this.zcrq.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.zcrq.Location = new System.Drawing.Point(568, 74);
             this.zcrq.Name = "zcrq";
@@ -1597,6 +1602,7 @@ namespace EmpInfo
             // 
             // syjs
             // 
+            this.syjs.CustomFormat = "yyyy-MM-dd";
             this.syjs.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.syjs.Location = new System.Drawing.Point(236, 46);
             this.syjs.Name = "syjs";
@@ -1605,6 +1611,7 @@ namespace EmpInfo
             // 
             // syks
             // 
+            this.syks.CustomFormat = "yyyy-MM-dd";
             this.syks.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.syks.Location = new System.Drawing.Point(69, 47);
             this.syks.Name = "syks";
@@ -1613,6 +1620,7 @@ namespace EmpInfo
             // 
             // htjs
             // 
+            this.htjs.CustomFormat = "yyyy-MM-dd";
             this.htjs.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.htjs.Location = new System.Drawing.Point(566, 21);
             this.htjs.Name = "htjs";
@@ -1621,6 +1629,7 @@ namespace EmpInfo
             // 
             // htks
             // 
+            this.htks.CustomFormat = "yyyy-MM-dd";
             this.htks.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.htks.Location = new System.Drawing.Point(400, 21);
             this.htks.Name = "htks";
@@ -1629,6 +1638,7 @@ namespace EmpInfo
             // 
             // sxjs
             // 
+            this.sxjs.CustomFormat = "yyyy-MM-dd";
             this.sxjs.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.sxjs.Location = new System.Drawing.Point(236, 21);
             this.sxjs.Name = "sxjs";
@@ -1637,6 +1647,7 @@ namespace EmpInfo
             // 
             // sxks
             // 
+            this.sxks.CustomFormat = "yyyy-MM-dd";
             this.sxks.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.sxks.Location = new System.Drawing.Point(69, 21);
             this.sxks.Name = "sxks";
@@ -2047,6 +2058,7 @@ namespace EmpInfo
             // 
             // jy32
             // 
+            this.jy32.CustomFormat = "yyyy-MM-dd";
             this.jy32.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.jy32.Location = new System.Drawing.Point(265, 71);
             this.jy32.Name = "jy32";
@@ -2055,6 +2067,7 @@ namespace EmpInfo
             // 
             // jy22
             // 
+            this.jy22.CustomFormat = "yyyy-MM-dd";
             this.jy22.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.jy22.Location = new System.Drawing.Point(266, 46);
             this.jy22.Name = "jy22";
@@ -2063,6 +2076,7 @@ namespace EmpInfo
             // 
             // jy12
             // 
+            this.jy12.CustomFormat = "yyyy-MM-dd";
             this.jy12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.jy12.Location = new System.Drawing.Point(266, 19);
             this.jy12.Name = "jy12";
@@ -2584,6 +2598,7 @@ namespace EmpInfo
             // 
             // tjPicker
             // 
+            this.tjPicker.CustomFormat = "yyyy-MM-dd";
             this.tjPicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.tjPicker.Location = new System.Drawing.Point(69, 102);
             this.tjPicker.Name = "tjPicker";
@@ -2601,6 +2616,7 @@ namespace EmpInfo
             // 
             // empbirth
             // 
+            this.empbirth.CustomFormat = "yyyy-MM-dd";
             this.empbirth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.empbirth.Location = new System.Drawing.Point(571, 46);
             this.empbirth.Name = "empbirth";

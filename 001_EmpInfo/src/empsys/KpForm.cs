@@ -57,7 +57,7 @@ namespace EmpInfo.empsys
                 kpdj.Text = dr[7].ToString().Trim();
                 kpfs.Text = dr[8].ToString().Trim();
                 kpr.Text = dr[9].ToString().Trim();
-                kprq.Text = dr[10].ToString().Trim();
+                kprq.Value = Convert.ToDateTime(dr[10].ToString().Trim());
                 kpbz.Text = dr[11].ToString().Trim();
             }
         }
