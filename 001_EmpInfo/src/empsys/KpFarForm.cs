@@ -89,7 +89,7 @@ namespace EmpInfo.empsys
             this.radioButton2.Size = new System.Drawing.Size(71, 16);
             this.radioButton2.TabIndex = 2;
             this.radioButton2.TabStop = true;
-            this.radioButton2.Text = "考评日期";
+            this.radioButton2.Text = "姓 名";
             this.radioButton2.UseVisualStyleBackColor = false;
             // 
             // textBox1
