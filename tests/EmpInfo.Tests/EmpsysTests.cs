@@ -320,7 +320,7 @@ namespace EmpInfo.Tests
             FileFrm f = Shown(new FileFrm());
             Modal(() => Call(f, "up_file_Click"), file: doc);
             DataGridView g = Grid(f);
-            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString().Trim() == name);
+            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => !r.IsNewRow && r.Cells[1].Value.ToString().Trim() == name);
             g.CurrentCell = row.Cells[0];
             Call(f, "borw_file_Click");
             Assert.EndsWith(name + ".swf", Get<AxShockwaveFlashObjects.AxShockwaveFlash>(f, "axFlash").Movie);

@@ -214,7 +214,7 @@ namespace EmpInfo.empsys
                 string[] fn = new string[] { };
                 // For "C:\docs\plan.v2.docx" this gives fileName "plan.v2.docx", FileExt "docx"
                 // and fn[0] "plan". A name without a dot makes FileExt the whole name.
-                fileName = Dialog.FileName.Substring(Dialog.FileName.LastIndexOf("\\") + 1);
+                fileName = Path.GetFileName(Dialog.FileName);
                 string FileExt = fileName.Substring(fileName.LastIndexOf(".") + 1).ToLower();
                 fn = fileName.Split('.');
                 titletext.Text = fn[0];
