@@ -302,11 +302,17 @@ namespace EmpInfo.empsys
             foreach (Process p1 in pp)//遍历进程
             {
                 // Only the first process named winword is killed, because the loop breaks after
-                // one match.
-                if (p1.ProcessName.ToLower() == "winword")
+                // one match. A process that ends while the list is read has no name: it is skipped.
+                try
                 {
-                    p1.Kill();
-                    break;
+                    if (p1.ProcessName.ToLower() == "winword")
+                    {
+                        p1.Kill();
+                        break;
+                    }
+                }
+                catch (InvalidOperationException)
+                {
                 }
 
             }
