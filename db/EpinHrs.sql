@@ -1496,8 +1496,10 @@ GO
 -- @SqlVal is a SET list ("Wcq=100,Wjb=20").
 CREATE PROCEDURE Gzinfotable_UpdateByGhAndTime @SqlVal varchar(300), @gh varchar(20), @time varchar(20)
 AS
-exec('update Gzinfotable set ' + @SqlVal + ' where Wnum=''' + replace(@gh, '''', '''''')
-    + ''' and moneytime=''' + replace(@time, '''', '''''') + '''')
+DECLARE @s varchar(1000)
+SET @s = 'update Gzinfotable set ' + @SqlVal + ' where Wnum=''' + replace(@gh, '''', '''''')
+    + ''' and moneytime=''' + replace(@time, '''', '''''') + ''''
+exec(@s)
 GO
 
 CREATE PROCEDURE Gzinfotable_UpdateGzhj @yfhj decimal(18,2), @sfhj decimal(18,2), @kfhj decimal(18,2),
@@ -2594,8 +2596,9 @@ GO
 CREATE PROCEDURE proc_updatelt @strnum varchar(50), @strname varchar(100), @strcname varchar(50),
     @strtelep varchar(50), @stremail varchar(200), @strbz varchar(2000)
 AS
-UPDATE Agetable SET strname = @strname FROM Agetable JOIN Lttableinfo ON Agetable.strname = Lttableinfo.strname
-WHERE Lttableinfo.strnum = @strnum
+DECLARE @old varchar(100)
+SELECT @old = strname FROM Lttableinfo WHERE strnum = @strnum
+UPDATE Agetable SET strname = @strname WHERE strname = @old
 UPDATE Lttableinfo SET strname = @strname, strcname = @strcname, strtelep = @strtelep, stremail = @stremail,
     strbz = @strbz
 WHERE strnum = @strnum
