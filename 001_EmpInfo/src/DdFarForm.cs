@@ -294,7 +294,7 @@ namespace EmpInfo
             InitializeComponent();
             
             this.Load += new EventHandler(DdFarForm_Load);                   //新添加
-            toppanel.BackgroundImage = Image.FromFile(Application.StartupPath + @"\img/zp_bg.png");//背景图片
+            toppanel.BackgroundImage = Image.FromFile(Application.StartupPath + @"/img/zp_bg.png");//背景图片
             this.lkFirst.Click += new EventHandler(lkFirst_Click);           //分页按钮触发事件
             this.lkPri.Click += new EventHandler(lkPri_Click);
             this.lkNext.Click += new EventHandler(lkNext_Click);
@@ -304,8 +304,8 @@ namespace EmpInfo
             this.treeView1.NodeMouseClick += new TreeNodeMouseClickEventHandler(treeView1_NodeMouseClick);
             MaximizeBox = false;    //解决双击重绘界面
             DataListView();
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + @"\img/Folder.ico"));
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + @"\img/Folder1.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + @"/img/Folder.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + @"/img/Folder1.ico"));
             GetTreeView();
         }
               
@@ -346,9 +346,9 @@ namespace EmpInfo
 
                 if (quanx == 2)                                         //说明是子级部门
                 {
-                    if (MenberClass.ManageRole.strinfo.Contains(name))
+                    if (MenberClass.ManageRole.strinfo.Contains(num) && MenberClass.ManageRole.strinfo.Contains(name))
                     {
-                        sql = @"select Jcnum as 工号,Jcname as 姓名,Jcom as 所在公司,Jcbm as 部门,Jclx as 类型,Jcjb as 级别,Jczt as 状态,Jcjlje as 奖励金额,Jccfje as 惩罚金额,Jccfrq as 奖惩日期,Jccxrq as 撤销日期,Jcnr as 奖惩内容,Jcyy as 奖惩原因,Jccxyy as 撤销原因,Jcpzbm as 审批部门,Jcpzr as 经办人 from Jctable where Dcom='" + name.Replace("'", "''") + "' and Dxbm='" + value.Replace("'", "''") + "'";
+                        sql = @"select Dghnum as 工号,Dname as 姓名,Dygzt as 异动编号,Dcom as 公司,Dbm as 原部门,Dbmgw as 原岗位,Dgwjb as 原岗位级别,Dxbm as 新部门,Dxbmgw as 新岗位,Dxgwjb as 新岗位级别,Dtdyy as 调动原因,Djbr as 经办人,Dtime as 调动时间 from Ddtable where Dcom='" + name.Replace("'", "''") + "' and Dxbm='" + value.Replace("'", "''") + "'";
                     }
 
                     else
@@ -359,11 +359,11 @@ namespace EmpInfo
                 }
                 else                                                           //说明是公司，而不是部门
                 {
-                    if (MenberClass.ManageRole.strinfo.Contains(num) && MenberClass.ManageRole.strinfo.Contains(name))
+                    if (MenberClass.ManageRole.strinfo.Contains(name))
                     {
                            
 
-                        sql = @"select Jcnum as 工号,Jcname as 姓名,Jcom as 所在公司,Jcbm as 部门,Jclx as 类型,Jcjb as 级别,Jczt as 状态,Jcjlje as 奖励金额,Jccfje as 惩罚金额,Jccfrq as 奖惩日期,Jccxrq as 撤销日期,Jcnr as 奖惩内容,Jcyy as 奖惩原因,Jccxyy as 撤销原因,Jcpzbm as 审批部门,Jcpzr as 经办人 from Jctable where  Kbm='" + value.Replace("'", "''") + "'";
+                        sql = @"select Dghnum as 工号,Dname as 姓名,Dygzt as 异动编号,Dcom as 公司,Dbm as 原部门,Dbmgw as 原岗位,Dgwjb as 原岗位级别,Dxbm as 新部门,Dxbmgw as 新岗位,Dxgwjb as 新岗位级别,Dtdyy as 调动原因,Djbr as 经办人,Dtime as 调动时间 from Ddtable where Dcom='" + name.Replace("'", "''") + "'";
 
                     }
                     else
@@ -424,13 +424,13 @@ namespace EmpInfo
             newbtn.Visible = true;
             newbtn.Location = new Point(40, 8);
             newbtn.Size = new Size(Btnwidth, Btnheight);
-            newbtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"\img\y_ico/addbtn.png");
+            newbtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"/img/y_ico/addbtn.png");
             newbtn.BackColor = Color.White;
             toppanel.Controls.Add(newbtn);
             newbtn.Click += new EventHandler(newbtn_Click);
 
             Button deletebtn = new Button();             //删除按钮
-            deletebtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"\img\y_ico/deletebtn.png");
+            deletebtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"/img/y_ico/deletebtn.png");
             deletebtn.Text = " 删 除";
             deletebtn.Size = new Size(Btnwidth, Btnheight);
             deletebtn.BackColor = Color.White;
@@ -442,7 +442,7 @@ namespace EmpInfo
             eportbtn.Text = "  导出Excel";
             eportbtn.Location = new Point(deletebtn.Location.X + deletebtn.Width + 10, 8);
             eportbtn.Size = new Size(85, 25);
-            eportbtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"\img\y_ico/eportbtn.png");
+            eportbtn.BackgroundImage = Image.FromFile(Application.StartupPath + @"/img/y_ico/eportbtn.png");
             eportbtn.BackColor = System.Drawing.Color.Transparent;
             toppanel.Controls.Add(eportbtn);
             eportbtn.Click += new EventHandler(eportbtn_Click);
@@ -452,7 +452,7 @@ namespace EmpInfo
             dayinbtn.Size = new Size(85, 25);
             dayinbtn.BackColor = System.Drawing.Color.Transparent;
             dayinbtn.Location = new Point(eportbtn.Location.X + eportbtn.Width + 10, 8);
-            dayinbtn.Image = Image.FromFile(Application.StartupPath + @"\img\y_ico/sets.bmp");
+            dayinbtn.Image = Image.FromFile(Application.StartupPath + @"/img/y_ico/sets.bmp");
             dayinbtn.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             toppanel.Controls.Add(dayinbtn);
             dayinbtn.Click += new EventHandler(dayinbtn_Click);
