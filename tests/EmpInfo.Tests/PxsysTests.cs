@@ -17,6 +17,8 @@ namespace EmpInfo.Tests
     public class PxsysTests
     {
         static readonly string K = "px" + DateTime.Now.ToString("HHmmssfff");
+        // job numbers are numeric, as EmpForm proposes them (the last one + 1)
+        static readonly string E1 = "7" + DateTime.Now.ToString("HHmmss") + "1", E2 = "7" + DateTime.Now.ToString("HHmmss") + "2";
         static bool seeded;
 
         public PxsysTests()
@@ -39,12 +41,12 @@ namespace EmpInfo.Tests
             foreach (var c in new[] { Tuple.Create("c1", 8), Tuple.Create("c2", 16), Tuple.Create("c3", 4) })
                 Exec("insert into Pxkctable (Num,KcName,Pxfl,KcTime) values (@p0,@p1,@p2,@p3)", K + c.Item1, K + "课" + c.Item1, K + "T", c.Item2);
             foreach (string e in new[] { "e1", "e2" })
-                Exec("insert into Epeotable (Gonghao,Ename,Epartm) values (@p0,@p1,'技术部')", K + e, K + e + "名");
+                Exec("insert into Epeotable (Gonghao,Ename,Epartm) values (@p0,@p1,'技术部')", e == "e1" ? E1 : E2, K + e + "名");
             foreach (string p in new[] { "P0", "P1" })   // P0 stays as seeded, P1 gets edited
             {
                 Exec("insert into EmpPxProjecttable (Num,PxName,Typebh,Pxstate,PxKc,Pxjg,Pxrs,Pxfy,Jsjg,PxEndDate) values (@p0,@p1,@p2,3,@p3,'机构',2,100,'张',@p4)",
                     K + p, K + p + "往期", K + "T", "'" + K + "c1','" + K + "c2',", "2026-01-01");
-                Exec("insert into PxEmpstable (Wnum,Wname,Wpart,Pnum,PxName) values (@p0,@p1,'技术部',@p2,@p3)", K + "e1", K + "e1名", K + p, K + p + "往期");
+                Exec("insert into PxEmpstable (Wnum,Wname,Wpart,Pnum,PxName) values (@p0,@p1,'技术部',@p2,@p3)", E1, K + "e1名", K + p, K + p + "往期");
             }
         }
 
@@ -149,9 +151,9 @@ namespace EmpInfo.Tests
             Assert.Equal("24", Ctl<TextBox>(x, "txtKs").Text);
             Dept(x, "技术部");
             ListBox emps = Ctl<ListBox>(x, "EmpList");
-            emps.SelectedValue = K + "e1";   // e1 took the template project already
+            emps.SelectedValue = E1;   // e1 took the template project already
             Assert.Equal(new[] { "该员工已包含在培训项目之中或该员工已参加过该培训项目!" }, Run(() => Click(x, "btnAddOne_Click")));
-            emps.SelectedValue = K + "e2";
+            emps.SelectedValue = E2;
             Assert.Empty(Run(() => Click(x, "btnAddOne_Click")));
             Ctl<TextBox>(x, "xname").Text = K + "新项目";
             Ctl<TextBox>(x, "txtrs").Text = "1";
@@ -164,7 +166,7 @@ namespace EmpInfo.Tests
             Assert.Equal(1, p["Pxrs"]);
             Assert.Equal("'" + K + "c1','" + K + "c2',", p["PxKc"].ToString());
             DataRow t = Q("select * from PxEmpstable where Pnum=@p0", pnum).Rows.Cast<DataRow>().Single();
-            Assert.Equal(K + "e2", t["Wnum"].ToString().Trim());
+            Assert.Equal(E2, t["Wnum"].ToString().Trim());
             Assert.Equal(24, t["Zks"]);
             x.Close();
         }
@@ -178,7 +180,7 @@ namespace EmpInfo.Tests
             Pick(g, "编号", K + "P1");
             Run(() => Click(list, "edit_Click"), f =>
             {
-                Ctl<ListBox>(f, "EmpList").SelectedValue = K + "e2";
+                Ctl<ListBox>(f, "EmpList").SelectedValue = E2;
                 Click(f, "lkAdd_LinkClicked");
                 Ctl<ComboBox>(f, "comKC").SelectedValue = K + "c3";
                 Click(f, "btnAddkc_Click");
@@ -280,11 +282,11 @@ namespace EmpInfo.Tests
             Ctl<TextBox>(pe, "textBox1").Text = K + "e1名";
             Click(pe, "ok_Click");
             DataGridView g = Ctl<DataGridView>(pe, "dgvEmp");
-            Pick(g, "工号", K + "e1");
+            Pick(g, "工号", E1);
             Ctl<TextBox>(pe, "txtSdks").Text = "6";
             Ctl<TextBox>(pe, "txtKsdf").Text = "90";
             Assert.Contains("保存成功!", Run(() => Click(pe, "save_Click")));
-            DataRow r = Q("select * from PxEmpstable where Wnum=@p0 and Pnum=@p1", K + "e1", K + "P0").Rows[0];
+            DataRow r = Q("select * from PxEmpstable where Wnum=@p0 and Pnum=@p1", E1, K + "P0").Rows[0];
             Assert.Equal(6, r["Sdks"]);
             Assert.Equal("90", r["Ksdf"]);
             Assert.Equal(1, r["InfoState"]);
@@ -297,12 +299,12 @@ namespace EmpInfo.Tests
             EmpPx px = Shell();
             PxDy dy = Menu<PxDy>(px, "pxdy_Click");
             Ctl<ComboBox>(dy, "comboBox1").SelectedValue = K + "P0";
-            Ctl<ComboBox>(dy, "cobEmp").SelectedValue = K + "e1";
+            Ctl<ComboBox>(dy, "cobEmp").SelectedValue = E1;
             Ctl<ComboBox>(dy, "cobKcpj").Text = "很满意";
             Ctl<TextBox>(dy, "txtYjjy").Text = K + "建议";
             Run(() => Click(dy, "add_Click"));
             DataRow r = Q("select * from PxDytable where Yjjy=@p0", K + "建议").Rows[0];
-            Assert.Equal(new object[] { K + "P0", K + "e1", "很满意", "满意" }, new[] { r["PxNum"], r["Enum"], r["Kcpj"], r["Pxpj"] });
+            Assert.Equal(new object[] { K + "P0", E1, "很满意", "满意" }, new[] { r["PxNum"], r["Enum"], r["Kcpj"], r["Pxpj"] });
             Assert.Equal(K + "e1名", Row(Ctl<DataGridView>(dy, "dgvDy"), "意见建议", K + "建议").Cells["员工姓名"].Value);
             px.Close();
         }
@@ -317,13 +319,13 @@ namespace EmpInfo.Tests
             Run(() => Click(yg, "add_Click"), f =>
             {
                 Ctl<ComboBox>(f, "cobPx").SelectedValue = K + "P0";
-                Ctl<ComboBox>(f, "cobEmp").SelectedValue = K + "e1";
+                Ctl<ComboBox>(f, "cobEmp").SelectedValue = E1;
                 Ctl<TextBox>(f, "txtTitle").Text = K + "标题";
                 f.GetType().GetField("fileName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, doc);
                 Click(f, "ok_Click");
             });
             DataRow z = Q("select * from Pxzjtable where Zjtitle=@p0", K + "标题").Rows[0];
-            Assert.Equal(K + "e1", z["Wnum"].ToString().Trim());
+            Assert.Equal(E1, z["Wnum"].ToString().Trim());
             Assert.Equal(K + "总结", V("select filename from File_stream where strid=@p0", z["ZjDoc"]));
             Ctl<ComboBox>(yg, "comboBox1").SelectedValue = K + "P0";
             Click(yg, "ok_Click");
@@ -380,7 +382,7 @@ namespace EmpInfo.Tests
             XjPx x = new XjPx();
             x.Show();
             Dept(x, "技术部");
-            Ctl<ListBox>(x, "EmpList").SelectedValue = K + "e1";
+            Ctl<ListBox>(x, "EmpList").SelectedValue = E1;
             Assert.Empty(Run(() => Click(x, "btnAddOne_Click")));
             Assert.Equal(new[] { "该员工已包含在培训项目之中或该员工已参加过该培训项目!" }, Run(() => Click(x, "btnAddOne_Click")));
             Assert.Equal("1", V("select count(*) from PxEmpstable where Pnum=@p0", (string)Get(x, "pnum")));
