@@ -84,7 +84,7 @@ namespace EmpInfo.ZhaoPin
             dgvjlbor.CellContentDoubleClick += new DataGridViewCellEventHandler(dgvjlbor_CellContentDoubleClick);
 
             //背景色设置
-            toppanel.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\img/zp_bg.png");
+            toppanel.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/zp_bg.png");
 
             //搜索框加载
             Label lb = new Label();
@@ -106,7 +106,7 @@ namespace EmpInfo.ZhaoPin
             searchbtn.Text = " 检  索";
             searchbtn.Size = new Size(80, 25);
             searchbtn.Location = new Point(infotext.Location.X + infotext.Width + 5, 13);
-            searchbtn.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\img\y_ico/searchbtn.png");
+            searchbtn.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_ico/searchbtn.png");
             searchbtn.BackColor = Color.White;
             searchbtn.FlatStyle = FlatStyle.Flat;
             searchbtn.ImageAlign = ContentAlignment.TopLeft;               //图片在左
@@ -119,7 +119,7 @@ namespace EmpInfo.ZhaoPin
             newbtn.Text = " 新 增";
             newbtn.Size = new Size(80, 25);
             newbtn.Location = new Point(searchbtn.Location.X + searchbtn.Width + 5, 13);
-            newbtn.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\img\y_ico/addbtn.png");
+            newbtn.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_ico/addbtn.png");
             newbtn.BackColor = Color.White;
             newbtn.FlatStyle = FlatStyle.Flat;
             newbtn.ImageAlign = ContentAlignment.TopLeft;               //图片在左
@@ -130,7 +130,7 @@ namespace EmpInfo.ZhaoPin
             deletebtn.Text = " 删  除";
             deletebtn.Size = new Size(80, 25);
             deletebtn.Location = new Point(newbtn.Location.X + newbtn.Width + 5, 13);
-            deletebtn.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\img\y_ico/deletebtn.png");
+            deletebtn.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_ico/deletebtn.png");
             deletebtn.BackColor = Color.White;
             deletebtn.FlatStyle = FlatStyle.Flat;
             deletebtn.ImageAlign = ContentAlignment.TopLeft;               //图片在左
@@ -142,7 +142,7 @@ namespace EmpInfo.ZhaoPin
             hxbtn.Text = " 候选人";
             hxbtn.Size = new Size(80, 25);
             hxbtn.Location = new Point(deletebtn.Location.X + deletebtn.Width + 5, 13);
-            hxbtn.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\img\y_ico/y_ygdnico.png");
+            hxbtn.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/y_ico/y_ygdnico.png");
             hxbtn.BackColor = Color.White;
             hxbtn.FlatStyle = FlatStyle.Flat;
             hxbtn.ImageAlign = ContentAlignment.TopLeft;               //图片在左

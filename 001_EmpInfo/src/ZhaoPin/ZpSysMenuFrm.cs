@@ -18,8 +18,8 @@ namespace EmpInfo.ZhaoPin
             InitializeComponent();
             // Images load from an img folder beside the executable. Image.FromFile throws if a
             // file is missing, so these files must ship with the program.
-            leftpanel.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/left_bg.png");
-            rightpanel.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/zp_rightbg.png");
+            leftpanel.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/left_bg.png");
+            rightpanel.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/zp_rightbg.png");
             // The menu is built in Load rather than here, so all items are created after
             // InitializeComponent has sized the panels.
             this.Load += new EventHandler(ZpSysMenuFrm_Load);
@@ -43,7 +43,7 @@ namespace EmpInfo.ZhaoPin
             // browse applicants 228, add applicant 253, headhunter header 283, headhunter list
             // 312.
             up_newp.Location = new Point(10, 10);
-            up_newp.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/z_jlup.png");
+            up_newp.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/z_jlup.png");
             leftpanel.Controls.Add(up_newp);
             
             //新增人才
@@ -65,7 +65,7 @@ namespace EmpInfo.ZhaoPin
             new_per_ico.Location = new Point(30, up_newp.Location.Y + up_newp.Height + 5);
             new_per_ico.Size = new Size(18, 18);
             new_per_ico.BackColor = Color.Transparent;
-            new_per_ico.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_fxico.png");
+            new_per_ico.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/y_fxico.png");
             leftpanel.Controls.Add(new_per_ico);
 
             //浏览人才
@@ -86,7 +86,7 @@ namespace EmpInfo.ZhaoPin
             linkico.Location = new Point(30, newp_lb.Location.Y + newp_lb.Height + 5);
             linkico.Size = new Size(18, 18);
             linkico.BackColor = Color.Transparent;
-            linkico.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_updatekqico.png");
+            linkico.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/y_updatekqico.png");
             leftpanel.Controls.Add(linkico);
 
 
@@ -95,7 +95,7 @@ namespace EmpInfo.ZhaoPin
             // The gap before a section header is 10 instead of 5, which separates the groups. The
             // value comes from linkico, and 64 + 18 + 10 = 92.
             up_zw_ky.Location = new Point(10, linkico.Location.Y + linkico.Height + 10);
-            up_zw_ky.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/z_zwup.png");
+            up_zw_ky.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/z_zwup.png");
             leftpanel.Controls.Add(up_zw_ky);
             //浏览职位
             borw_zw = new Label();
@@ -115,7 +115,7 @@ namespace EmpInfo.ZhaoPin
             fss.Location = new Point(30, up_zw_ky.Location.Y + up_zw_ky.Height + 5);
             fss.Size = new Size(18, 18);
             fss.BackColor = Color.Transparent;
-            fss.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_jclbico.png");
+            fss.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/y_jclbico.png");
             leftpanel.Controls.Add(fss);
             //增加职位
             add_zw = new Label();
@@ -137,7 +137,7 @@ namespace EmpInfo.ZhaoPin
             jsico.Location = new Point(30, fss.Location.Y + fss.Height + 5);
             jsico.Size = new Size(18, 18);
             jsico.BackColor = Color.Transparent;
-            jsico.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_fxico.png");
+            jsico.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/y_fxico.png");
             leftpanel.Controls.Add(jsico);
 
             //招聘计划
@@ -158,13 +158,13 @@ namespace EmpInfo.ZhaoPin
             bmico.Location = new Point(30, add_zw.Location.Y + add_zw.Height + 5);
             bmico.Size = new Size(18, 18);
             bmico.BackColor = Color.Transparent;
-            bmico.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_pdico.png");
+            bmico.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/y_pdico.png");
             leftpanel.Controls.Add(bmico);
             PictureBox up_mianshi = new PictureBox();
             up_mianshi.Size = new System.Drawing.Size(big_sizex, big_sizey);
             // 169 + 20 + 10 = 199.
             up_mianshi.Location = new Point(10,sz_bm.Location.Y + sz_bm.Height + 10);
-            up_mianshi.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/mianshi.png");
+            up_mianshi.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/mianshi.png");
             leftpanel.Controls.Add(up_mianshi);
             //浏览应聘者
             borw_yp = new Label();
@@ -186,7 +186,7 @@ namespace EmpInfo.ZhaoPin
             yqpo.Location = new Point(30, up_mianshi.Location.Y + up_mianshi.Height + 5);
             yqpo.Size = new Size(18, 18);
             yqpo.BackColor = Color.Transparent;
-            yqpo.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_peopleico.png");
+            yqpo.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/y_peopleico.png");
             leftpanel.Controls.Add(yqpo);
             //增加应聘者
             add_yp = new Label();
@@ -206,14 +206,14 @@ namespace EmpInfo.ZhaoPin
             daoco.Location = new Point(30, borw_yp.Location.Y + borw_yp.Height + 5);
             daoco.Size = new Size(18, 18);
             daoco.BackColor = Color.Transparent;
-            daoco.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/y_readkqico.png");
+            daoco.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/y_readkqico.png");
             leftpanel.Controls.Add(daoco);
 
             PictureBox up_ltr = new PictureBox();
             up_ltr.Size = new System.Drawing.Size(big_sizex, big_sizey);
             // 253 + 20 + 10 = 283.
             up_ltr.Location = new Point(10, add_yp.Location.Y + add_yp.Height + 10);
-            up_ltr.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/lietou.png");
+            up_ltr.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/lietou.png");
             leftpanel.Controls.Add(up_ltr);
             ////浏览猎头
             borw_lt = new Label();
@@ -233,7 +233,7 @@ namespace EmpInfo.ZhaoPin
             lico.Size = new Size(18, 18);
             lico.BackColor = Color.Transparent;
             // This icon uses the same image as the section header above it.
-            lico.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/lietou.png");
+            lico.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/lietou.png");
             leftpanel.Controls.Add(lico);
         }
         //猎头
