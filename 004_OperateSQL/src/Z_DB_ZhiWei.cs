@@ -49,7 +49,7 @@ namespace OperateSQL
         public static bool UpDataZhiWei(Z_ZhiWei zhiweiX)
         {
             string sql = "update Z_ZhiWei set Z_GongZuoZhiZe=@Z_GongZuoZhiZe,Z_GangWeiYaoQiu=@Z_GangWeiYaoQiu,Z_JiNengYaoQiu=@Z_JiNengYaoQiu," +
-               "Z_FuLiDaiYu=@Z_FuLiDaiYu,Z_ZhaoPinZhuangTai=@Z_ZhaoPinZhuangTai,Z_ZhaoPinRenShu=@Z_ZhaoPinRenShu,Z_BeiZhu=@Z_BeiZhu where Z_GongZuoZhiWei =@zwid";
+               "Z_FuLiDaiYu=@Z_FuLiDaiYu,Z_ZhaoPinZhuangTai=@Z_ZhaoPinZhuangTai,Z_ZhaoPinRenShu=@Z_ZhaoPinRenShu,Z_BeiZhu=@Z_BeiZhu where zwid =@zwid";
 
 
             SqlParameter[] paras = {
