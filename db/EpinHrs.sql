@@ -2594,8 +2594,7 @@ GO
 CREATE PROCEDURE proc_updatelt @strnum varchar(50), @strname varchar(100), @strcname varchar(50),
     @strtelep varchar(50), @stremail varchar(200), @strbz varchar(2000)
 AS
-UPDATE Agetable SET strname = @strname FROM Agetable JOIN Lttableinfo ON Agetable.strname = Lttableinfo.strname
-WHERE Lttableinfo.strnum = @strnum
+UPDATE Agetable SET strname = @strname WHERE strname IN (SELECT strname FROM Lttableinfo WHERE strnum = @strnum)
 UPDATE Lttableinfo SET strname = @strname, strcname = @strcname, strtelep = @strtelep, stremail = @stremail,
     strbz = @strbz
 WHERE strnum = @strnum
