@@ -2611,6 +2611,15 @@ AS
 UPDATE Zwtableinfo SET strpart = @strpart, strzw = @strzw WHERE strnum = @strnum
 GO
 
+-- One résumé with the columns of JlBorFrm's list (NewJlFrm loads it and hands it back as rntDt).
+CREATE PROCEDURE Z_JianLi_SelectById @JJID varchar(50)
+AS
+SELECT JJID AS 简历编号, J_Name AS 姓名, J_Sex AS 性别, J_Xueli AS 学历, J_Email AS 电子邮箱, J_DianHua AS 联系电话,
+    J_JianLiNeiRong AS 简历内容, YH_MianShiShiJian AS 初次面试时间
+FROM Z_JianLi LEFT JOIN Z_YingPin ON Z_JianLi.JJID = Z_YingPin.Y_ID
+WHERE JJID = @JJID
+GO
+
 CREATE PROCEDURE SbInfotable_ADDGhArray @Gonghao char(20), @Ylkjbl decimal(18,2), @Yljfjs decimal(18,2),
     @Ybkjbl decimal(18,2), @Ybjfjs decimal(18,2), @Sykjbl decimal(18,2), @Syjfjs decimal(18,2),
     @Gskjbl decimal(18,2), @Gsjfjs decimal(18,2), @Sckjbl decimal(18,2), @Scjfjs decimal(18,2),
