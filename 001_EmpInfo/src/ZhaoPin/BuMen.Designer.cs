@@ -127,7 +127,7 @@ namespace EmpInfo.ZhaoPin
             // 
             this.btnDel.Location = new System.Drawing.Point(190, 384);
             this.btnDel.Name = "btnDel";
-            this.btnDel.Size = new System.Drawing.Size(75, 23);
+            this.btnDel.Size = new System.Drawing.Size(95, 23);
             this.btnDel.TabIndex = 3;
             this.btnDel.Text = "删除部门计划";
             this.btnDel.UseVisualStyleBackColor = true;
