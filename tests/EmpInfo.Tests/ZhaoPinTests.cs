@@ -91,6 +91,14 @@ namespace EmpInfo.Tests
             Assert.Equal(K + "张三", Q("select J_Name from Z_JianLi where JJID='" + id + "'").Rows[0][0].ToString().Trim());
             Assert.Equal(new[] { id }, Column(jl.dgvjlbor, "简历编号"));
             Assert.True(nj.IsDisposed);
+            jl.dgvjlbor.CurrentCell = jl.dgvjlbor.Rows[0].Cells[1];
+            jl.GetType().GetMethod("dgvjlbor_CellContentDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(jl, new object[] { null, new DataGridViewCellEventArgs(1, 0) });
+            NewJlFrm edit = Open<NewJlFrm>();
+            Assert.Equal("本科", Ctl<ComboBox>(edit, "cobXueli").Text);
+            Ctl<TextBox>(edit, "txtTel").Text = "13900000000";
+            Dismiss(() => Ctl<Button>(edit, "btnOk").PerformClick());
+            Assert.Equal("13900000000", Q("select J_DianHua from Z_JianLi where JJID='" + id + "'").Rows[0][0]);
             menu.Close();
         }
 
