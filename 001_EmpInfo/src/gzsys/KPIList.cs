@@ -27,13 +27,13 @@ namespace EmpInfo.gzsys
         {
             // Image.FromFile throws when a file is missing, so every one of these images must sit
             // under the image folder beside the executable or the form cannot be built.
-            addrow.Image = Image.FromFile(Application.StartupPath + "\\image/add.png");
-            delRow.Image = Image.FromFile(Application.StartupPath + "\\image/del.png");
-            editData.Image = Image.FromFile(Application.StartupPath + "\\image/edit.gif");
-            saveData.Image = Image.FromFile(Application.StartupPath + "\\image/save.bmp");
-            glv.Image = Image.FromFile(Application.StartupPath + "\\image/glv.GIF");
-            Exist.Image = Image.FromFile(Application.StartupPath + "\\image/close.gif");
-            delData.Image = Image.FromFile(Application.StartupPath + "\\image/del2.gif");
+            addrow.Image = Image.FromFile(Application.StartupPath + "/image/add.png");
+            delRow.Image = Image.FromFile(Application.StartupPath + "/image/del.png");
+            editData.Image = Image.FromFile(Application.StartupPath + "/image/edit.gif");
+            saveData.Image = Image.FromFile(Application.StartupPath + "/image/save.bmp");
+            glv.Image = Image.FromFile(Application.StartupPath + "/image/glv.GIF");
+            Exist.Image = Image.FromFile(Application.StartupPath + "/image/close.gif");
+            delData.Image = Image.FromFile(Application.StartupPath + "/image/del2.gif");
         }
 
         /// <summary>
