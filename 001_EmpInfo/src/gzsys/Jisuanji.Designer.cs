@@ -84,7 +84,6 @@ namespace EmpInfo.gzsys
             this.btnDot.TabIndex = 34;
             this.btnDot.Text = ".";
             this.btnDot.UseVisualStyleBackColor = false;
-            this.btnDot.Click += new System.EventHandler(this.btnDot_Click);
             // 
             // btnPN
             // 
