@@ -1319,6 +1319,38 @@ INSERT INTO Othertable (mcname, omoney) VALUES (N'交通补助/月', 0)
 INSERT INTO Othertable (mcname, omoney) VALUES (N'通话补助/月', 0)
 GO
 
+-- The pay items GZRusetFrm lists for a pay row: zd = the name its edit knows, xm = the Gzinfotable
+-- column (the same names as the column captions below).
+INSERT INTO xmflagtable (zd, xm) VALUES (N'出勤工资', 'Wcq')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'加班费', 'Wjb')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'迟到扣除', 'Wcd')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'早退扣除', 'Wzt')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'事假', 'Wsj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'病假', 'Wbj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'旷工扣除', 'Wkg')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'项目奖金', 'Wxmjj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'岗位津贴', 'Wgwjt')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'绩效工资', 'Wjxgz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'计件工资', 'Wjsgz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'计时工资', 'Wjjgz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'餐补', 'Wcb')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'住房补助', 'Wzfbz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'交通补助', 'Wjtbz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'通话补助', 'Wthbz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'其他补助', 'Wqtbt')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'养老保险', 'Wylj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'医疗保险', 'Wybj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'生育保险', 'Wsyj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'失业保险', 'Wsyjj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'公积金', 'Wgjj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'社保总额', 'Wsbj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'个人所得税', 'Wgrsds')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'提前预支', 'Wtqyj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'扣发工资', 'Wkfgz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'应发合计', 'Wyfhj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'实际发放', 'Wsjff')
+GO
+
 -- ---------------------------------------------------------------------------------------------
 -- 3. Column captions of Gzinfotable (GzInfoShowSet lists them from syscolumns/sysproperties and
 --    uses each as a column alias, so every column has one; 发放月份/工号/姓名 are its fixed ones)
@@ -1444,14 +1476,30 @@ AS
 SELECT strnum, stryear, strmonth, strflag FROM flag_table WHERE strflag = @strflag
 GO
 
--- 计算总工资 (no caller yet): refreshes the report rows of account set @strnum in Temp_table,
--- one per pay row (employee and month). The item columns keep their defaults: the formulas
--- are evaluated by the report screen.
+-- 计算总工资 (GzManagerFrom, before a report of the set opens): refreshes the report rows of
+-- account set @strnum in Temp_table, one per pay row (employee and month), then fills the item
+-- columns in the order the items were added: an input item (输入项, 继承上月项) takes its initial
+-- value, a calculated item (计算项) its formula over the items before it (streng); tax items
+-- keep 0.
 CREATE PROCEDURE proc_total @strnum varchar(20)
 AS
+DECLARE @id int, @flag varchar(20), @type varchar(50), @eng varchar(1000), @csz decimal(18,2), @s varchar(2000)
 DELETE FROM Temp_table WHERE strnum = @strnum
 INSERT INTO Temp_table (strgh, strname, strpart, strdate, strnum)
 SELECT rtrim(Wnum), rtrim(Wname), rtrim(Wbm), moneytime, @strnum FROM Gzinfotable
+SELECT @id = min(id) FROM Formulatable WHERE strnum = @strnum AND strflag <> ''
+WHILE @id IS NOT NULL
+BEGIN
+    SELECT @flag = strflag, @type = strtype, @eng = streng, @csz = strcsz FROM Formulatable WHERE id = @id
+    SET @s = ''
+    IF @type = '计算项' AND len(isnull(@eng, '')) > 0
+        SET @s = 'update Temp_table set ' + @flag + ' = ' + @eng
+    IF @type = '输入项' OR @type = '继承上月项'
+        SET @s = 'update Temp_table set ' + @flag + ' = ' + cast(isnull(@csz, 0) as varchar(20))
+    IF len(@s) > 0
+        exec(@s + ' where strnum = ''' + replace(@strnum, '''', '''''') + '''')
+    SELECT @id = min(id) FROM Formulatable WHERE strnum = @strnum AND strflag <> '' AND id > @id
+END
 GO
 
 -- 4.2 Monthly pay ------------------------------------------------------------------------------

@@ -42,6 +42,11 @@ namespace Common
         {
             // This is zero with one decimal place. It is the base for every negative deduction.
             Decimal dz = new Decimal(0, 0, 0, false, 1);
+            // One instance serves every employee of a run: start each from zero, so an employee
+            // without insurance, attendance or tax rows does not keep the previous one's figures.
+            nw = new MenberClass.NewWage();
+            ylbl = ybbl = sybl = gsbl = scbl = gjjbl = 0;
+            yljs = ybjs = syjs = gsjs = scjs = gjjjs = 0.00m;
             string ghnumbers = ghnumber;
             string yearmonths = yearmonth;
             OperateSQL.OpSqlAction osa = new OperateSQL.OpSqlAction();
@@ -78,7 +83,7 @@ namespace Common
                     scjs = Util.ConvertStringToDecimal(ds.Tables[0].Rows[0]["Scjfjs"].ToString());
 
                     // The housing fund is computed here but kept out of sbjnhj, and it is
-                    // subtracted on its own in Wsjff.
+                    // taken off on its own in Wsjff.
                     gjjbl = Util.ConvertStringToDecimal(ds.Tables[0].Rows[0]["Gjjkjbl"].ToString());
                     gjjjs = Util.ConvertStringToDecimal(ds.Tables[0].Rows[0]["Gjjjfjs"].ToString());
 
@@ -144,8 +149,6 @@ namespace Common
 
                 if (ds.Tables[2].Rows.Count > 0)
                 {
-                    // nw is a field and is reused across calls, so values not set in this call
-                    // keep those from an earlier call on the same instance.
                     nw.Cq = Util.ConvertStringToDecimal(ds.Tables[2].Rows[0]["cq"].ToString());
                     nw.Sj = dz - Util.ConvertStringToDecimal(ds.Tables[2].Rows[0]["sj"].ToString());
                     nw.Kg = dz - Util.ConvertStringToDecimal(ds.Tables[2].Rows[0]["kg"].ToString());
@@ -198,9 +201,9 @@ namespace Common
                 nw.Wyfhj = nw.Cq + nw.Jb + nw.zfbz + nw.wcbz + nw.jtbz + nw.thbz;
 
                 nw.Wkfgz = nw.Sj + nw.Bj + nw.Kg + nw.Cd + nw.Zt;
-                // Wkfgz, Wsbj and Gjj are all stored negative, so the deductions are added, Gjj is
-                // subtracted, and Grs is subtracted.
-                nw.Wsjff = nw.Wyfhj + nw.Wkfgz - nw.Gjj + nw.Wsbj - nw.Grs;
+                // Wkfgz, Wsbj and Gjj are all stored negative, so they are added (which takes the
+                // deductions, insurance and housing fund off), and Grs is subtracted.
+                nw.Wsjff = nw.Wyfhj + nw.Wkfgz + nw.Gjj + nw.Wsbj - nw.Grs;
             }
             else
             {

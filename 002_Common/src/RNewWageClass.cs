@@ -56,9 +56,11 @@ namespace Common
             //Wsbj社保>>独立计算
             Decimal Wsbj = Wylj + Wybj + Wsyj + Wsyjj;
             //Wkfgz扣费工资
-            Decimal Wkfgz = Wcd + Wzt + Wsj + Wbj + Wkg + Wgrsds + Wylj + Wybj + Wsyj + Wgjj + Wsyjj + Wtqyj;
+            // Deductions, insurance and the housing fund are stored negative (as NewWage writes
+            // them), tax and advances positive, so the first are added and the last subtracted.
+            Decimal Wkfgz = Wcd + Wzt + Wsj + Wbj + Wkg;
             //Wsjff实发工资>>独立计算
-            Decimal Wsjff = Wyfhj - Wsbj - Wkfgz - Wgjj;
+            Decimal Wsjff = Wyfhj + Wkfgz + Wsbj + Wgjj - Wgrsds - Wtqyj;
             //更新数据库操作
             string sql = "update Gzinfotable set Wyfhj=" + Wyfhj + ",Wsbj=" + Wsbj + ",Wkfgz=" + Wkfgz + ",Wsjff=" + Wsjff + "where Wnum='" + Util.SqlEscape(strgh) + "' and  moneytime='" + Util.SqlEscape(strtime) + "'";
             // The return value is not checked, so an update that matches no row passes without

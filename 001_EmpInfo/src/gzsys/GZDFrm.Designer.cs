@@ -165,7 +165,7 @@ namespace EmpInfo.gzsys
             // 
             // dGvTotal
             // 
-            this.dGvTotal.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dGvTotal.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dGvTotal.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dGvTotal.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dGvTotal.Dock = System.Windows.Forms.DockStyle.Fill;

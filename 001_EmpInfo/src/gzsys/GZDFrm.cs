@@ -325,11 +325,9 @@ namespace EmpInfo.gzsys
                 int k = operate.UpdateData(strSql);
                 //关联修改
                 rnwage.RMoneyValues(gzvalues.Wnum, gzvalues.moneytime);
-
-                // Rebinding inside the loop replaces the grid's rows, so later iterations read the
-                // reloaded data rather than the user's pending edits.
-                this.BindDGV(gzvalues.moneytime);
             }
+            // Rebinding after the loop, so every row's pending edits are saved first.
+            this.BindDGV(gzvalues.moneytime);
         }
 
         private void tsBtnSet_Click(object sender, EventArgs e)

@@ -113,6 +113,7 @@ namespace EmpInfo.gzsys
             // 
             // dgvxx
             // 
+            this.dgvxx.AllowUserToAddRows = false;
             this.dgvxx.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvxx.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgvxx.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -127,6 +128,7 @@ namespace EmpInfo.gzsys
             // 
             // dgvgzinfo
             // 
+            this.dgvgzinfo.AllowUserToAddRows = false;
             this.dgvgzinfo.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvgzinfo.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgvgzinfo.BorderStyle = System.Windows.Forms.BorderStyle.None;

@@ -190,15 +190,15 @@ namespace EmpInfo.gzsys
                     // just written is included.
                     decimal hjva1 = Util.TurnToDecimal(table.Rows[0]["Wcd"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wzt"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wsj"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wbj"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wkg"].ToString());
                     // Earnings group: attendance pay, overtime, the allowances, post allowance,
-                    // project bonus, performance pay, piece pay and time pay. Wqtbt is not in this
-                    // sum even though it is selected and editable.
-                    decimal hjva2 = Util.TurnToDecimal(table.Rows[0]["Wcq"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjb"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wzfbz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjtbz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wthbz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wcb"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wgwjt"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wxmjj"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjxgz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjsgz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjjgz"].ToString());
+                    // project bonus, performance pay, piece pay, time pay and other allowance.
+                    decimal hjva2 = Util.TurnToDecimal(table.Rows[0]["Wcq"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjb"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wzfbz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjtbz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wthbz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wcb"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wgwjt"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wxmjj"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjxgz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjsgz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wjjgz"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wqtbt"].ToString());
                     // Insurance and housing fund group. Wsbj is not added here, so editing the
                     // social security total does not change the sums.
                     decimal hjva3 = Util.TurnToDecimal(table.Rows[0]["Wylj"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wybj"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wsyj"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wsyjj"].ToString()) + Util.TurnToDecimal(table.Rows[0]["Wgjj"].ToString());
-                    // All three groups are added as stored, whatever their signs. For example,
-                    // deductions 50, earnings 5000 and insurance 400 give 5450.
-                    decimal hjva4 = hjva2 + hjva1 + hjva3;
+                    // All three groups are added as stored (deductions and insurance are stored
+                    // negative) and the income tax is taken off. For example, deductions -50,
+                    // earnings 5000, insurance -400 and tax 12 give 4538.
+                    decimal hjva4 = hjva2 + hjva1 + hjva3 - Util.TurnToDecimal(table.Rows[0]["Wgrsds"].ToString());
                     // The sums are passed in the order earnings, grand sum, deductions, insurance.
                     // The detail grid is refreshed only when this update reports changed rows.
                     int gzs = operategz.UpdateGzhj(hjva2, hjva4, hjva1, hjva3, nm, time);

@@ -672,6 +672,7 @@ namespace EmpInfo.gzsys
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Timer timer1;
         private OperateSQL.OpSqlAction osa = new OperateSQL.OpSqlAction();
+        private OperateSQL.GzinfotableSQL operategz = new OperateSQL.GzinfotableSQL();
         private string server = System.Windows.Forms.Application.StartupPath;//程序当前路径
         private string userName = "";
         private string userRole = "";

@@ -44,12 +44,6 @@ namespace EmpInfo.gzsys
             lbNews.Text = "示例企业管理服务有限责任公司  网址:www.example-co.example  E-Mail:service@example-co.example  联系电话:000-00000000";
             #endregion
             {
-                //左边
-                this.Split.Panel1.BackgroundImage = Image.FromFile(server + "/image/back/left_bg.jpg");
-                Cssz.BackgroundImage = Image.FromFile(server + "/image/back/gzcs1.jpg");
-                p1.BackgroundImage = Image.FromFile(server + "/image/back/gzgl1.jpg");
-                p3.BackgroundImage = Image.FromFile(server + "/image/back/gzhz1.jpg");
-                p2.BackgroundImage = Image.FromFile(server + "/image/back/jxkh1.jpg");
                 //参数设置
                 gzzt.Image = Image.FromFile(server + "/image/back/gzzt.png");
                 gzsz.Image = Image.FromFile(server + "/image/back/gzsz.png");
@@ -288,6 +282,8 @@ namespace EmpInfo.gzsys
             }
             if (CheckQx("tjbb"))
             {
+                //计算总工资:按帐套的工资项目生成汇总数据
+                operategz.GetTotalMoney(e.Node.Parent.Name);
                 GzTotalFrm frm = new GzTotalFrm(e.Node.Parent.Text, e.Node.Text, comYear.Text, comMonth.Text);
                 frm.Show();
             }
@@ -305,7 +301,7 @@ namespace EmpInfo.gzsys
         /// <summary>
         /// 折叠菜单:隐藏或显示菜单项,下面的菜单随之移动
         /// </summary>
-        private void Fold(Panel head, Panel val, string img)
+        private void Fold(Panel head, Panel val)
         {
             int h = val.Visible ? -val.Height : val.Height;
             val.Visible = !val.Visible;
@@ -316,27 +312,26 @@ namespace EmpInfo.gzsys
                     p.Location = new Point(p.Location.X, p.Location.Y + h);
                 }
             }
-            head.BackgroundImage = Image.FromFile(server + "/image/back/" + img + (val.Visible ? "1.jpg" : "2.jpg"));
         }
 
         private void Cssz_Click(object sender, EventArgs e)
         {
-            Fold(Cssz, CsszVal, "gzcs");
+            Fold(Cssz, CsszVal);
         }
 
         private void p1_Click(object sender, EventArgs e)
         {
-            Fold(p1, GzscVal, "gzgl");
+            Fold(p1, GzscVal);
         }
 
         private void p3_Click(object sender, EventArgs e)
         {
-            Fold(p3, hzVal, "gzhz");
+            Fold(p3, hzVal);
         }
 
         private void p2_Click(object sender, EventArgs e)
         {
-            Fold(p2, cp, "jxkh");
+            Fold(p2, cp);
         }
 
         private void Split_SplitterMoving(object sender, SplitterCancelEventArgs e)

@@ -238,6 +238,7 @@ namespace EmpInfo.gzsys
             this.panel1.Name = "panel1";
             this.panel1.Size = new Size(0x146, 0x151);
             this.panel1.TabIndex = 4;
+            this.dgvGs.AllowUserToAddRows = false;
             this.dgvGs.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvGs.BackgroundColor = SystemColors.Window;
             this.dgvGs.BorderStyle = BorderStyle.None;

@@ -358,6 +358,7 @@ namespace EmpInfo.gzsys
             // 
             // dgvGztj
             // 
+            this.dgvGztj.AllowUserToAddRows = false;
             this.dgvGztj.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvGztj.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgvGztj.BorderStyle = System.Windows.Forms.BorderStyle.None;

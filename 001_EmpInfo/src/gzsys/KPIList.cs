@@ -343,18 +343,13 @@ namespace EmpInfo.gzsys
                 }
             }
             // In edit mode every changed cell is written to the database at once. Fields are read
-            // from cells by position, so the model gets whatever the BindDgv column order puts
-            // there.
+            // from cells by position in the BindDgv column order: 编号, 分类名称, KPI属性, KPI权重,
+            // 考核类型, 目标值, 备注. The row is keyed by its 编号 (KPItable.Num).
             if (btnName == tslEdit.Name)
             {
-                int id = Common.Util.ConvertStringToInt(dgvKpiList[0, RowIndex].Value.ToString());
-                model.ID = id;
-                model.Type = dgvKpiList[1, RowIndex].Value.ToString();
-                model.KpiName = dgvKpiList[2, RowIndex].Value.ToString();
-                model.KpiQz = Common.Util.ConvertStringToInt(dgvKpiList[3, RowIndex].Value.ToString());
-                model.Mbz = dgvKpiList[4, RowIndex].Value.ToString();
-                model.Memo = dgvKpiList[4, RowIndex].Value.ToString();
-                int r = dal.Update(model);
+                int r = dal.UpdateByNum(dgvKpiList[0, RowIndex].Value.ToString(), dgvKpiList[2, RowIndex].Value.ToString(),
+                    Common.Util.ConvertStringToInt(dgvKpiList[3, RowIndex].Value.ToString()), dgvKpiList[5, RowIndex].Value.ToString(),
+                    dgvKpiList[6, RowIndex].Value.ToString(), MenberClass.ManageRole.name ?? "");
                 if (r > 0)
                 {
                     MessageBox.Show("修改成功!", "提示");
