@@ -24,6 +24,7 @@ namespace EmpInfo.Tests
         private readonly Queue<Func<Form, Action>> steps = new Queue<Func<Form, Action>>();
         private readonly Timer answer = new Timer { Interval = 100 };
         private readonly HashSet<Form> answered = new HashSet<Form>();
+        private readonly List<Exception> failures = new List<Exception>();
         private readonly string lunch, bus;
 
         public GzsysTests()
@@ -54,7 +55,12 @@ namespace EmpInfo.Tests
                         Button b = ((Button[])Field(f, "buttons")).First(x => x != null);
                         act = () => b.PerformClick();
                     }
-                    if (act != null) { answered.Add(f); f.BeginInvoke(act); return; }
+                    if (act != null)
+                    {
+                        answered.Add(f);
+                        f.BeginInvoke((Action)(() => { try { act(); } catch (Exception ex) { failures.Add(ex); f.Close(); } }));
+                        return;
+                    }
                 }
             };
             answer.Start();
@@ -75,6 +81,7 @@ namespace EmpInfo.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             Sql("update Othertable set omoney=" + lunch + " where mcname=N'午餐补助/天'");
             Sql("update Othertable set omoney=" + bus + " where mcname=N'交通补助/月'");
+            Assert.Empty(failures);
         }
 
         private void Sql(string sql) => db.UpdateData(sql);
@@ -88,13 +95,13 @@ namespace EmpInfo.Tests
             }
         }
         private static T C<T>(object form, string name) => (T)Field(form, name);
-        private static void Call(object o, string name, object args = null)
+        private static void Call(object o, string name, object args = null, object sender = null)
         {
             for (Type t = o.GetType(); ; t = t.BaseType)
             {
                 MethodInfo m = t.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
                 if (m == null) continue;
-                m.Invoke(o, m.GetParameters().Length == 0 ? null : new[] { null, args ?? EventArgs.Empty });
+                m.Invoke(o, m.GetParameters().Length == 0 ? null : new[] { sender, args ?? EventArgs.Empty });
                 return;
             }
         }
@@ -215,6 +222,221 @@ namespace EmpInfo.Tests
             Assert.Equal(9000m, Dec("select Wyfhj from Gzinfotable where Wnum='GZ7001' and moneytime='" + Y + "-05'"));
             Assert.Equal(7247m, Dec("select Wsjff from Gzinfotable where Wnum='GZ7001' and moneytime='" + Y + "-05'"));
             Assert.Equal(4474.5m, Dec("select Wsjff from Gzinfotable where Wnum='GZ7002' and moneytime='" + Y + "-05'"));
+        }
+        [Fact]
+        public void GzztInfoKeepsAccountSetsWithTheirItemsAndCopiesThem()
+        {
+            GzztInfo frm = Shown(new GzztInfo());
+            On<GzztSet>(d => { C<TextBox>(d, "txtName").Text = "七号帐套"; C<Button>(d, "btnOk").PerformClick(); });
+            Call(frm, "tsmXjzt_Click");
+            string num = osa.GetVal("select Num from CntToConvertable where Name=N'七号帐套'");
+            DataGridView sets = C<DataGridView>(frm, "DgvZt");
+            Assert.Equal(num, Convert.ToString(sets.Rows[sets.Rows.Count - 1].Cells[0].Value));
+            sets.CurrentCell = sets.Rows[sets.Rows.Count - 1].Cells[1];
+            Assert.Equal(num, C<string>(frm, "ztNum"));
+            // an input item, a calculated one (formula by name, stored by column) and a year-end bonus tax item
+            On<GzxmAdd>(d => { C<TextBox>(d, "txtXmmc").Text = "基本"; C<TextBox>(d, "txtXsws").Text = "2"; C<TextBox>(d, "txtCsz").Text = "1000"; C<Button>(d, "btnOk").PerformClick(); });
+            Call(frm, "tsmZjxm_Click");
+            On<GzxmAdd>(d =>
+            {
+                C<TextBox>(d, "txtXmmc").Text = "双倍"; C<TextBox>(d, "txtXsws").Text = "2";
+                Pick(C<ComboBox>(d, "comXmlx"), "计算项");
+                C<Button>(d, "btnJsgs").PerformClick();
+                C<Button>(d, "btnOk").PerformClick();
+            });
+            On<Gzxmgs>(g => { C<RichTextBox>(g, "rtxtGsShow").Text = "基本*2"; C<Button>(g, "btnOk").PerformClick(); });
+            Call(frm, "tsmZjxm_Click");
+            On<GzxmAdd>(d =>
+            {
+                C<TextBox>(d, "txtXmmc").Text = "年终奖税"; C<TextBox>(d, "txtXsws").Text = "2";
+                Pick(C<ComboBox>(d, "comXmlx"), "所得税项");
+                C<Button>(d, "btnJsgs").Text = "年终奖个税设置";
+                C<Button>(d, "btnJsgs").PerformClick();
+                C<Button>(d, "btnOk").PerformClick();
+            });
+            On<Nzjgs>(n => { C<TextBox>(n, "txtQze").Text = "5000"; C<Button>(n, "btnOk").PerformClick(); });
+            Call(frm, "tsmZjxm_Click");
+            DataTable items = osa.GetDtBySql("select strname, strflag, strtype, streng, strchi, strcsz from Formulatable where strnum='" + num + "' order by id");
+            Assert.Equal(new[] { "xm1", "xm2", "xm3" }, items.Rows.Cast<DataRow>().Select(r => r["strflag"].ToString()));
+            Assert.Equal(new object[] { "基本*2", "xm1*2" }, new[] { items.Rows[1]["strchi"], items.Rows[1]["streng"] });
+            Assert.Equal(new object[] { "按年终奖个税税率自动计算", "xm1", 5000m }, new[] { items.Rows[2]["strchi"], items.Rows[2]["streng"], items.Rows[2]["strcsz"] });
+            Assert.Equal(3, C<DataGridView>(frm, "dgvZtxm").Rows.Count);
+            On<Gzxmtz>(t => { Assert.Equal("xm2", Convert.ToString(C<DataGridView>(t, "dgvXm").Rows[1].Cells["拓展字段"].Value)); t.Close(); });
+            Call(frm, "tsmGzxmtz_Click");
+            // a copy takes the items along; deleting it removes them
+            On<GzztSet>(d => { Pick(C<ComboBox>(d, "comZt"), "七号帐套"); C<TextBox>(d, "txtName").Text = "七号帐套副本"; C<Button>(d, "btnOk").PerformClick(); });
+            Call(frm, "tsmfzzt_Click");
+            string copy = osa.GetVal("select Num from CntToConvertable where Name=N'七号帐套副本'");
+            Assert.Equal("3", osa.GetVal("select count(*) from Formulatable where strnum='" + copy + "' and strflag in ('xm1','xm2','xm3')"));
+            sets.CurrentCell = Row(sets, 0, copy).Cells[1];
+            Call(frm, "tsmSczt_Click");
+            Assert.Equal("0", osa.GetVal("select count(*) from Formulatable where strnum='" + copy + "'"));
+            Assert.Equal("0", osa.GetVal("select count(*) from CntToConvertable where Num='" + copy + "'"));
+        }
+
+        [Fact]
+        public void GzTotalFrmSumsTheSetsItemsByDepartmentAndEmployee()
+        {
+            Sql("delete from CntToConvertable where Num='T701'");
+            Sql("delete from Formulatable where strnum='T701'");
+            Sql("insert into CntToConvertable (Num, Name) values ('T701', N'七号汇总帐套')");
+            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7011', 'T701', N'基本七', 'xm1', N'输入项', 1000, 1)");
+            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, streng, strcsz, visible) values ('T7012', 'T701', N'绩效七', 'xm10', N'计算项', 'xm1*2', 0, 1)");
+            Sql("delete from Gzinfotable where Wnum in ('GZ7011','GZ7012')");
+            Pay("GZ7011", Y + "-06", 3000);
+            Pay("GZ7012", Y + "-06", 3500);
+            GzManagerFrom m = Shown(new GzManagerFrom());
+            Pick(C<ComboBox>(m, "comYear"), Y);
+            Pick(C<ComboBox>(m, "comMonth"), "06");
+            TreeNode set = C<TreeView>(m, "tvZt").Nodes["T701"];
+            Call(m, "tvZt_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(set.Nodes[0], MouseButtons.Left, 2, 0, 0));
+            GzTotalFrm t = Application.OpenForms.OfType<GzTotalFrm>().Last();
+            DataGridViewRow part = Row(C<DataGridView>(t, "dgv_total"), 1, "薪资七部");
+            Assert.Equal(new[] { "2", "2000", "4000", "6000" }, new[] { "人数", "基本七", "绩效七", "合计" }.Select(c => Convert.ToDecimal(part.Cells[c].Value).ToString("0")));
+            Call(m, "tvZt_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(set.Nodes[1], MouseButtons.Left, 2, 0, 0));
+            t = Application.OpenForms.OfType<GzTotalFrm>().Last();
+            DataGridViewRow emp = Row(C<DataGridView>(t, "dgv_total"), 0, "GZ7012");
+            Assert.Equal(new[] { "1000", "2000", "3000" }, new[] { "基本七", "绩效七", "合计" }.Select(c => Convert.ToDecimal(emp.Cells[c].Value).ToString("0")));
+        }
+
+        [Fact]
+        public void GztjCountsTheYearAndItsQuartersWithChartsAndDepartments()
+        {
+            Sql("delete from Gzinfotable where Wnum in ('GZ7021','GZ7022')");
+            Pay("GZ7021", Y6 + "-01", 1000);
+            Pay("GZ7021", Y6 + "-02", 2000);
+            Pay("GZ7022", Y6 + "-01", 500);
+            Pay("GZ7022", Y6 + "-04", 800);
+            Gztj g = Shown(new Gztj());
+            DataGridView grid = C<DataGridView>(g, "dgvGztj");
+            Pick(C<ComboBox>(g, "comYear"), Y6);
+            Call(g, "btnCk_Click");
+            decimal Cell(string row, int col, string column) => Convert.ToDecimal(Row(grid, col, row).Cells[column].Value);
+            Assert.Equal(new[] { 1000m, 2000m, 0m, 3000m }, new[] { "一月", "二月", "四月", "总计" }.Select(c => Cell("GZ7021", 0, c)));
+            Assert.Equal(16, grid.Columns.Count);
+            Assert.NotNull(C<PictureBox>(g, "bzt").Image);
+            C<RadioButton>(g, "rbtnDyjd").Checked = true;
+            Call(g, "btnCk_Click");
+            Assert.Equal(7, grid.Columns.Count);
+            Assert.Equal(new[] { 1500m, 2000m, 0m, 3500m }, new[] { "一月", "二月", "三月", "总计" }.Select(c => Cell("合    计", 2, c)));
+            // the department tree keeps that department's rows and totals them again
+            TreeNode dept = C<TreeView>(g, "tvPart").Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "薪资七部");
+            Call(g, "tvPart_NodeMouseClick", new TreeNodeMouseClickEventArgs(dept, MouseButtons.Left, 1, 0, 0));
+            Assert.Equal(3, grid.Rows.Count);
+            Assert.Equal(3500m, Cell("合   计", 2, "总计"));
+            On<PrintPreview>(p => p.Close());
+            Call(g, "btnPrint_Click");
+            Assert.Empty(steps);
+        }
+
+        [Fact]
+        public void GzManagerFromHostsItsFormsAndChecksRights()
+        {
+            GzManagerFrom m = Shown(new GzManagerFrom());
+            Panel host = C<Panel>(m, "chicontrol");
+            Call(m, "gzzt_Click");
+            Assert.IsType<GzztInfo>(host.Controls.Cast<Control>().Single());
+            Call(m, "gzsc_Click");
+            Assert.IsType<GZRusetFrm>(host.Controls.Cast<Control>().Single());
+            On<GzSettings>(s => { Assert.NotNull(C<ToolStripMenuItem>(s, "toolStripMenuItem1").Image); s.Close(); });
+            Call(m, "gzsz_Click");
+            Call(m, "lbjsq_Click");
+            Assert.Single(Application.OpenForms.OfType<Jisuanji>());
+            MenberClass.ManageRole.strinfo = "gzsc,";
+            m = Shown(new GzManagerFrom());
+            Call(m, "gztj_Click");
+            Assert.Empty(C<Panel>(m, "chicontrol").Controls);
+            Assert.Contains("对不起,您没有此项操作权限", messages);
+        }
+
+        [Fact]
+        public void JisuanjiChainsOperationsAndTakesDecimals()
+        {
+            Jisuanji j = Shown(new Jisuanji());
+            void Keys(params string[] names) { foreach (string n in names) C<Button>(j, n).PerformClick(); }
+            Keys("btnval1", "btnval2", "btnAddition", "btnval3", "btnMultiplication", "btnval2", "btnEqual");
+            Assert.Equal("30", C<TextBox>(j, "txtValue").Text);
+            Keys("btnC", "btnval1", "btnDot", "btnval5", "btnDivision", "btnval3", "btnEqual");
+            Assert.Equal("0.5", C<TextBox>(j, "txtValue").Text);
+        }
+
+        [Fact]
+        public void KpiListFiltersAddsWithRebalancedWeightsAndEdits()
+        {
+            Sql("delete from KpiDutytable where Num='K71'");
+            Sql("insert into KpiDutytable (Num, Name, DutyNum, DutyName, PartNum, PartName, Gwrs, Gwpgfs, TopDuty, PartXs, KhType, Enum) values ('K71', N'七号考核', '71', N'薪资专员', 'G07', N'薪资七部', 2, 80, N'主管', 0.8, N'月考', 'GZ7031')");
+            Sql("delete from KPItable where DutyNum='71'");
+            Sql("insert into KPItable (Num, DutyName, KpiName, KpiQz, Mbz, Type, Memo, DutyNum, PartNum, KRA) values ('901', 'K71', N'出勤', 40, '0.9', N'月考', '', '71', 'G07', N'考勤')");
+            Sql("insert into KPItable (Num, DutyName, KpiName, KpiQz, Mbz, Type, Memo, DutyNum, PartNum, KRA) values ('902', 'K71', N'质量', 60, '0.8', N'月考', '', '71', 'G07', N'业务')");
+            KPIList k = Shown(new KPIList());
+            DataGridView g = C<DataGridView>(k, "dgvKpiList");
+            Call(k, "toolStripLabel1_Click");
+            SearchVal sv = Application.OpenForms.OfType<SearchVal>().Single();
+            Pick(C<ComboBox>(sv, "comFl"), "七号考核");
+            C<Button>(sv, "btnOk").PerformClick();
+            Assert.Equal(new[] { "出勤", "质量" }, g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["KPI属性"].Value)));
+            // edit: the changed row is written by its number
+            Pick(C<ToolStripComboBox>(k, "tsCobDuty").ComboBox, "七号考核");
+            Call(k, "tslEdit_Click", null, C<ToolStripLabel>(k, "tslEdit"));
+            g.CurrentCell = Row(g, 2, "出勤").Cells[5];
+            g.CurrentCell.Value = "0.95";
+            DataRow r901 = osa.GetDtBySql("select KpiName, Mbz, KpiQz, DutyName, Type from KPItable where Num='901'").Rows[0];
+            Assert.Equal(new object[] { "出勤", "0.95", 40, "K71", "月考" }, r901.ItemArray);
+            // add: the new row's weight is taken evenly from the rows above it
+            Call(k, "tslAdd_Click", null, C<ToolStripLabel>(k, "tslAdd"));
+            g.CurrentCell = g.Rows[g.Rows.Count - 1].Cells[2];
+            g.CurrentCell.Value = "20";
+            Assert.Equal(new[] { "30", "50", "20" }, g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[2].Value)));
+            // KpiXj: a position's KPIs are entered in its grid and numbered on saving
+            Sql("delete from KPItable where DutyNum='71'");
+            KpiXj x = Shown(new KpiXj());
+            Pick(C<ComboBox>(x, "comPart"), "薪资七部");
+            Call(x, "comDuty_SelectedIndexChanged");
+            DataGridView entry = C<DataGridView>(x, "DgvKpi");
+            DataTable kpis = (DataTable)entry.DataSource;
+            entry.DataSource = null;
+            kpis.Rows.Add("回款率", 70, "", "0.9", "1", "", "月", "月考", "业务", "", "", null);
+            kpis.Rows.Add("满意度", 30, "", "0.8", "1", "", "月", "月考", "服务", "", "", null);
+            entry.DataSource = kpis;
+            Call(x, "btnOk_Click");
+            DataTable saved = osa.GetDtBySql("select Num, KpiName, KpiQz, PartNum, DutyName from KPItable where DutyNum='71' order by Num");
+            Assert.Equal(new[] { "回款率", "满意度" }, saved.Rows.Cast<DataRow>().Select(r => r["KpiName"].ToString()));
+            Assert.Equal(new object[] { 70, "G07", "薪资专员" }, new[] { saved.Rows[0]["KpiQz"], saved.Rows[0]["PartNum"], saved.Rows[0]["DutyName"] });
+            Assert.Equal(Convert.ToInt32(saved.Rows[0]["Num"]) + 1, Convert.ToInt32(saved.Rows[1]["Num"]));
+        }
+
+        [Fact]
+        public void YgjxkhScoresAnEmployeeAndSavesThePerformancePay()
+        {
+            Employee("GZ7031", "孙七三", 5000, false);
+            Sql("delete from KpiDutytable where Num='K72'");
+            Sql("insert into KpiDutytable (Num, Name, DutyNum, DutyName, PartNum, PartName, Gwrs, Gwpgfs, TopDuty, PartXs, KhType, Enum) values ('K72', N'七号绩效', '72', N'薪资主办', 'G07', N'薪资七部', 2, 80, N'主管', 0.8, N'月考', 'GZ7031')");
+            Sql("delete from KPItable where DutyNum='72'");
+            Sql("insert into KPItable (Num, DutyName, KpiName, KpiQz, Type, DutyNum, PartNum, KRA) values ('911', 'K72', N'出勤', 40, N'月考', '72', 'G07', N'考勤')");
+            Sql("insert into KPItable (Num, DutyName, KpiName, KpiQz, Type, DutyNum, PartNum, KRA) values ('912', 'K72', N'质量', 60, N'月考', '72', 'G07', N'业务')");
+            string month = DateTime.Now.Year + "-03";
+            Sql("delete from Timetable where kname=N'孙七三'");
+            for (int i = 0; i < 11; i++) Sql("insert into Timetable (kname, part, partment, jtime) values (N'孙七三', N'薪资七部', '" + month + "', '" + month + "-1" + i + "')");
+            Sql("delete from JxProjecttable where Gongh='GZ7031'");
+            Ygjxkh y = Shown(new Ygjxkh());
+            Pick(C<ComboBox>(y, "cobKeType"), "月考");
+            Pick(C<ComboBox>(y, "ComMonth"), "03");
+            Pick(C<ComboBox>(y, "ComPart"), "薪资七部");
+            Pick(C<ComboBox>(y, "ComDuty"), "薪资主办");
+            Assert.Equal("孙七三", C<ComboBox>(y, "ComEmps").Text);
+            Call(y, "ComEmps_SelectedIndexChanged");
+            Assert.Equal(5000m, Convert.ToDecimal(C<TextBox>(y, "txtCql").Text));   // 11 of 22 days, as percent * 100
+            DataGridView kpi = C<DataGridView>(y, "DgvKPI");
+            Row(kpi, 3, "出勤").Cells["得分"].Value = "40";
+            Row(kpi, 3, "质量").Cells["得分"].Value = "30";
+            C<TextBox>(y, "txtBmrs").Text = "4";
+            Call(y, "btnJs_Click");
+            // personal factor 0.8 * 50 % + 0.8 * (0.8 / 4 * 2) = 0.72; 5000 * (0.72 + 0.70) * 0.8 + 500
+            Assert.Equal(0.72m, C<decimal>(y, "grkhxs"));
+            Assert.Equal(6180m, C<decimal>(y, "jxgz"));
+            Call(y, "btnOk_Click");
+            DataRow r = osa.GetDtBySql("select MonthID, Cql, Jxgz, Khdf, Gwmc from JxProjecttable where Gongh='GZ7031'").Rows[0];
+            Assert.Equal(new object[] { month, "50.0%", 6180m, 70m, "薪资主办" }, r.ItemArray);
         }
     }
 }

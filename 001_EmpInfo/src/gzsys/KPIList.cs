@@ -72,7 +72,7 @@ namespace EmpInfo.gzsys
                 // nm is pasted as is inside IN (...), so callers pass a whole subquery such as
                 // "select Num from KpiDutytable where Name='...'" and only escape the values
                 // inside it.
-                sql = sql + " and DutyName in ("+nm+")";
+                sql = sql + " and KPItable.DutyName in ("+nm+")";
             }
             else
             {
@@ -159,7 +159,7 @@ namespace EmpInfo.gzsys
             // Clearing btnName leaves both add and edit mode, so later cell changes are not
             // written anywhere.
             btnName = "";
-            dgvKpiList.DataSource = "";
+            dgvKpiList.DataSource = null;
             string val = tsCobDuty.ComboBox.Text.ToString();
             string type = tsCobKhType.ComboBox.Text.ToString();
             string sql = "select Num from KpiDutytable where Name='" + SqlText(val) + "'";
@@ -170,7 +170,7 @@ namespace EmpInfo.gzsys
             string num = tsCobDuty.ComboBox.SelectedValue.ToString();
             string type = tsCobKhType.Text;
             string sql = " where Type='" + SqlText(type) + "'";
-            sql = sql + " and DutyName in (" + num + ")";
+            sql = sql + " and KPItable.DutyName in ('" + SqlText(num) + "')";
             // This query has no 编号 column, so in add mode KPI权重 sits at column 2. The weight code
             // below relies on that.
             dt = osa.GetDtBySql("select [Name] as 分类名称,"
@@ -213,7 +213,7 @@ namespace EmpInfo.gzsys
         private void tslEdit_Click(object sender, EventArgs e)
         {
             btnName = ((ToolStripLabel)sender).Name.ToString();
-            dgvKpiList.DataSource = "";
+            dgvKpiList.DataSource = null;
             string val = tsCobDuty.ComboBox.Text.ToString();
             string type = tsCobKhType.ComboBox.Text.ToString();
             string sql = "select Num from KpiDutytable where Name='" + SqlText(val) + "'";
@@ -391,7 +391,7 @@ namespace EmpInfo.gzsys
             btnName = "";
             // The grid is unbound before rebinding. Clearing btnName means edits made afterwards
             // are not saved.
-            dgvKpiList.DataSource = "";
+            dgvKpiList.DataSource = null;
             string val = tsCobDuty.ComboBox.Text.ToString();
             string type = tsCobKhType.ComboBox.Text.ToString();
             string sql = "select Num from KpiDutytable where Name='" + SqlText(val) + "'";

@@ -629,9 +629,10 @@ namespace EmpInfo.gzsys
                 // Spreads the department coefficient over headcount and weights it by the
                 // position's headcount. For example, 0.8 / 10 people * 2 = 0.16.
                 decimal gwxs = (bmxs / bmrs) * ts;
-                // Each product is rounded to 2 places before adding. For example, with gwpg 0.5,
-                // the second term is round(0.5 * 0.16, 2) = 0.08.
-                grkhxs = Math.Round(gwpg * cql, 2) + Math.Round(gwpg * gwxs, 2);
+                // Each product is rounded to 2 places before adding. cql is a percentage (90.91),
+                // so it is taken as a fraction here. For example, with gwpg 0.5, the second term
+                // is round(0.5 * 0.16, 2) = 0.08.
+                grkhxs = Math.Round(gwpg * cql / 100, 2) + Math.Round(gwpg * gwxs, 2);
                 decimal jxjj = Util.ConvertStringToDecimal(txtJxjj.Text.ToString());
                 decimal gz = Util.ConvertStringToDecimal(txtJbxz.Text.ToString());
                 // KPI points are read as hundredths and added to the coefficient. The total is
