@@ -387,6 +387,11 @@ namespace EmpInfo.Tests
             g.CurrentCell = g.Rows[g.Rows.Count - 1].Cells[2];
             g.CurrentCell.Value = "20";
             Assert.Equal(new[] { "30", "50", "20" }, g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[2].Value)));
+            g.CurrentCell = g.Rows[2].Cells[1];
+            g.CurrentCell.Value = "效率";
+            Call(k, "saveData_Click");
+            Assert.Equal(new[] { "出勤 30", "质量 50", "效率 20" }, osa.GetDtBySql("select KpiName, KpiQz from KPItable where DutyName='K71' and Type=N'月考' order by Num")
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
             // KpiXj: a position's KPIs are entered in its grid and numbered on saving
             Sql("delete from KPItable where DutyNum='71'");
             KpiXj x = Shown(new KpiXj());

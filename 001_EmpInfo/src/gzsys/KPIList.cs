@@ -152,6 +152,7 @@ namespace EmpInfo.gzsys
         {
             if (dt.Rows.Count > 0)
             { 
+                saveData_Click(sender, e);
             }
         }
         private void toolStripLabel10_Click(object sender, EventArgs e)
@@ -313,11 +314,37 @@ namespace EmpInfo.gzsys
         {
             if (btnName == this.tslAdd.Name)
             {
+                dgvKpiList.EndEdit();
+                string duty = tsCobDuty.ComboBox.SelectedValue.ToString();
                 foreach (DataRow dr in dt.Rows)
                 { 
-                
+                    // A new row is added as a KPI of the chosen category; a row loaded from the
+                    // table keeps its name and gets its rebalanced weight.
+                    int qz = Common.Util.ConvertStringToInt(dr["KPI权重"].ToString());
+                    if (dr.RowState == DataRowState.Added)
+                    {
+                        string num = GetNumber();
+                        dal.AddShx(num, duty, dr["考核类型"].ToString(), dr["KPI属性"].ToString(), qz);
+                        dal.UpdateByNum(num, dr["KPI属性"].ToString(), qz, dr["目标值"].ToString(), dr["备注"].ToString(), MenberClass.ManageRole.name ?? "");
+                    }
+                    else if (dr["KPI权重"].ToString() != dr["KPI权重", DataRowVersion.Original].ToString())
+                    {
+                        DataConnection.Connection.Update("update KPItable set KpiQz=@qz where DutyName=@duty and Type=@type and KpiName=@name",
+                            new System.Data.SqlClient.SqlParameter("@qz", qz), new System.Data.SqlClient.SqlParameter("@duty", duty),
+                            new System.Data.SqlClient.SqlParameter("@type", dr["考核类型"].ToString()), new System.Data.SqlClient.SqlParameter("@name", dr["KPI属性"].ToString()));
+                    }
                 }
+                MessageBox.Show("保存成功!", "提示");
+                toolStripLabel10_Click(sender, e);
             }
+        }
+
+        //生成编号(同设置职位KPI)
+        private string GetNumber()
+        {
+            DataTable nt = osa.GetDtBySql("select Num from KPItable");
+            string num = nt.Rows.Count > 0 ? (Common.Util.ConvertStringToInt(nt.Rows[nt.Rows.Count - 1][0].ToString().Trim()) + 1).ToString() : "1";
+            return num.PadLeft(3, '0');
         }
 
         private void dgvKpiList_CellValueChanged(object sender, DataGridViewCellEventArgs e)
