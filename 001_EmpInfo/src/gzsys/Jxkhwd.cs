@@ -491,11 +491,11 @@ namespace EmpInfo.gzsys
                                 Filetemp = newfile.Split('.');
                                 string filename = Filetemp[0];
                                 //将文档转换为相应的动态文档
-                                ud.ConvertToswforpdf("swf", filename, NewFileName);
+                                ud.ConvertToswforpdf("swf", filename, OldFileName);
                                 //文档转换后存放的路径
                                 string webpath = Application.StartupPath + "\\swf\\" + Filetemp[0] + ".swf";
                                 string getpath = Application.StartupPath + "\\swf\\";
-                                FileStream fStream = new FileStream(NewFileName, FileMode.Open, FileAccess.Read);
+                                FileStream fStream = new FileStream(OldFileName, FileMode.Open, FileAccess.Read);
                                 // The file is read fully into memory, and also as Base64, for
                                 // storage in File_stream.
                                 int intlengthStr = (int)fStream.Length;
@@ -581,11 +581,11 @@ namespace EmpInfo.gzsys
                             Filetemp = newfile.Split('.');
                             string filename = Filetemp[0];
                             //将文档转换为相应的动态文档
-                            ud.ConvertToswforpdf("swf", filename, NewFileName);
+                            ud.ConvertToswforpdf("swf", filename, OldFileName);
                             //文档转换后存放的路径
                             string webpath = Application.StartupPath + "\\swf\\" + Filetemp[0] + ".swf";
                             string getpath = Application.StartupPath + "\\swf\\";
-                            FileStream fStream = new FileStream(NewFileName, FileMode.Open, FileAccess.Read);
+                            FileStream fStream = new FileStream(OldFileName, FileMode.Open, FileAccess.Read);
                             int intlengthStr = (int)fStream.Length;
                             BinaryReader binReader = new BinaryReader(fStream);
                             Byte[] bData = new Byte[fStream.Length];
