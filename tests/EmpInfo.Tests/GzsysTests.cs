@@ -30,13 +30,17 @@ namespace EmpInfo.Tests
         public GzsysTests()
         {
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            // Forms load art from Application.StartupPath too, which is the test host's folder here.
-            string art = Path.Combine(Environment.CurrentDirectory, "image");
-            foreach (string f in Directory.GetFiles(art, "*", SearchOption.AllDirectories))
+            // Forms load art and start the converter from Application.StartupPath too, which is the
+            // test host's folder here.
+            foreach (string dir in new[] { "image", "FlashPaper2.2" })
             {
-                string to = Path.Combine(Application.StartupPath, "image") + f.Substring(art.Length);
-                Directory.CreateDirectory(Path.GetDirectoryName(to));
-                if (!File.Exists(to)) File.Copy(f, to);
+                string from = Path.Combine(Environment.CurrentDirectory, dir);
+                foreach (string f in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+                {
+                    string to = Path.Combine(Application.StartupPath, dir) + f.Substring(from.Length);
+                    Directory.CreateDirectory(Path.GetDirectoryName(to));
+                    if (!File.Exists(to)) File.Copy(f, to);
+                }
             }
             MenberClass.ManageRole.name = "admin";
             MenberClass.ManageRole.qianx = "系统管理员";
@@ -112,6 +116,19 @@ namespace EmpInfo.Tests
             f.Show();
             Application.DoEvents();
             return f;
+        }
+        // Answers the next file dialog with this file.
+        private void FileAt(string file) => steps.Enqueue(f => f.GetType().Name != "DialogForm" ? null : (Action)(() =>
+        {
+            All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            ((Button)f.AcceptButton).PerformClick();
+        }));
+        private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        private static string Exported(string name)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "gz7-" + name + ".xls");
+            File.Delete(file);
+            return file;
         }
         private static void Pick(ComboBox c, string text) => c.SelectedIndex = c.FindStringExact(text);
         private static DataGridViewRow Row(DataGridView g, int col, string text) =>
@@ -263,6 +280,10 @@ namespace EmpInfo.Tests
             Assert.Equal(3, C<DataGridView>(frm, "dgvZtxm").Rows.Count);
             On<Gzxmtz>(t => { Assert.Equal("xm2", Convert.ToString(C<DataGridView>(t, "dgvXm").Rows[1].Cells["拓展字段"].Value)); t.Close(); });
             Call(frm, "tsmGzxmtz_Click");
+            string xls = Exported("items");
+            FileAt(xls);
+            Call(frm, "tsmToExcel_Click");
+            Assert.Contains("基本*2", File.ReadAllText(xls));
             // a copy takes the items along; deleting it removes them
             On<GzztSet>(d => { Pick(C<ComboBox>(d, "comZt"), "七号帐套"); C<TextBox>(d, "txtName").Text = "七号帐套副本"; C<Button>(d, "btnOk").PerformClick(); });
             Call(frm, "tsmfzzt_Click");
@@ -297,6 +318,10 @@ namespace EmpInfo.Tests
             t = Application.OpenForms.OfType<GzTotalFrm>().Last();
             DataGridViewRow emp = Row(C<DataGridView>(t, "dgv_total"), 0, "GZ7012");
             Assert.Equal(new[] { "1000", "2000", "3000" }, new[] { "基本七", "绩效七", "合计" }.Select(c => Convert.ToDecimal(emp.Cells[c].Value).ToString("0")));
+            string xls = Exported("total");
+            FileAt(xls);
+            Call(t, "eport_btn_Click");
+            Assert.Contains("GZ7012", File.ReadAllText(xls));
         }
 
         [Fact]
@@ -327,6 +352,10 @@ namespace EmpInfo.Tests
             On<PrintPreview>(p => p.Close());
             Call(g, "btnPrint_Click");
             Assert.Empty(steps);
+            string xls = Exported("stat");
+            FileAt(xls);
+            Call(g, "btnToExcel_Click");
+            Assert.Contains("GZ7022", File.ReadAllText(xls));
         }
 
         [Fact]
@@ -442,6 +471,42 @@ namespace EmpInfo.Tests
             Call(y, "btnOk_Click");
             DataRow r = osa.GetDtBySql("select MonthID, Cql, Jxgz, Khdf, Gwmc from JxProjecttable where Gongh='GZ7031'").Rows[0];
             Assert.Equal(new object[] { month, "50.0%", 6180m, 70m, "薪资主办" }, r.ItemArray);
+        }
+        [Fact]
+        public void JxkhwdUploadsShowsAndDeletesAnAppraisalDocument()
+        {
+            Employee("GZ7041", "周七四", 5000, false);
+            Sql("delete from KpiDutytable where Num='K73'");
+            Sql("insert into KpiDutytable (Num, Name, DutyNum, DutyName, PartNum, PartName, KhType, Enum) values ('K73', N'七号文档', '73', N'薪资文员', 'G07', N'薪资七部', N'月考', 'GZ7041')");
+            Sql("delete from JxProjecttable where Gongh='GZ7041'");
+            string doc = Path.Combine(Path.GetTempPath(), "gz7考核.txt");
+            File.WriteAllText(doc, "七月考核意见");
+            Jxkhwd w = Shown(new Jxkhwd());
+            Pick(C<ComboBox>(w, "cobKeType"), "月考");
+            Pick(C<ComboBox>(w, "ComPart"), "薪资七部");
+            Pick(C<ComboBox>(w, "ComDuty"), "薪资文员");
+            Call(w, "ComDuty_SelectedIndexChanged");
+            Call(w, "ComEmps_SelectedIndexChanged");
+            Pick(C<ComboBox>(w, "comYear"), Y);
+            Pick(C<ComboBox>(w, "ComMonth"), "04");
+            FileAt(doc);
+            Call(w, "btnXz_Click");
+            Call(w, "btnSc_Click");
+            Assert.Contains("上传保存数据成功!", messages);
+            string jxfj = osa.GetVal("select Jxfj from JxProjecttable where Gongh='GZ7041' and MonthID='" + Y + "-04'");
+            DataRow file = osa.GetDtBySql("select filename, filetype, FileStream from File_stream where strid='" + jxfj + "'").Rows[0];
+            Assert.Equal(new object[] { "gz7考核", "txt" }, new[] { file["filename"], file["filetype"] });
+            Assert.Equal(File.ReadAllBytes(doc), (byte[])file["FileStream"]);
+            ListBox docs = C<ListBox>(w, "lbDoc");
+            Assert.Equal(new[] { "gz7考核" }, docs.Items.Cast<object>().Select(docs.GetItemText));
+            docs.SelectedIndex = 0;
+            AxShockwaveFlashObjects.AxShockwaveFlash show = C<AxShockwaveFlashObjects.AxShockwaveFlash>(w, "axShowDoc");
+            show.Movie = "";
+            Call(w, "btnCk_Click");
+            Assert.EndsWith("gz7考核.swf", show.Movie);
+            Call(w, "btnDeldoc_Click");
+            Assert.Contains("删除文档成功!", messages);
+            Assert.Equal("0", osa.GetVal("select count(*) from JxProjecttable where Gongh='GZ7041'"));
         }
     }
 }
