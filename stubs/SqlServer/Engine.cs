@@ -25,6 +25,7 @@ namespace SqlServerStandIn
     {
         readonly Dictionary<string, (string type, object v)> d = new Dictionary<string, (string, object)>(StringComparer.OrdinalIgnoreCase);
         public void Declare(string n, string type, object v) => d[n] = (type, Values.Convert(type, v, null));
+        public string TypeOf(string n) => d.TryGetValue(n, out var x) ? x.type : null;
         public bool TryGet(string n, out object v) { v = d.TryGetValue(n, out var x) ? x.v : null; return d.ContainsKey(n); }
         public void Set(string n, object v)
         {
@@ -35,7 +36,12 @@ namespace SqlServerStandIn
 
     class Engine
     {
-        class Flow : Exception { public string Kind; public int Value; }
+        class Flow : Exception
+        {
+            public string Kind;
+            public int Value;
+            public override string Message => Kind + " outside a loop or procedure.";
+        }
 
         static readonly object DefaultArg = new object();
         static readonly Dictionary<string, (List<Param> ps, List<St> body)> Procs = new Dictionary<string, (List<Param>, List<St>)>();
@@ -118,6 +124,7 @@ SELECT object_id(@level1name), isnull((SELECT colid FROM syscolumns WHERE id = o
                     string proc = s.Name;
                     if (proc.StartsWith("@") && sc.TryGet(proc, out var pn)) proc = Convert.ToString(pn);
                     int ret = Call(proc, args);
+                    if (s.Ret != null) sc.Set(s.Ret, (long)ret);
                     if (depth == 0)
                     {
                         Out?.ReturnStatus(ret);
@@ -240,7 +247,14 @@ SELECT object_id(@level1name), isnull((SELECT colid FROM syscolumns WHERE id = o
                 }
                 a = rest;
             }
-            var rs = Query(new Translator(a).All(), sc, out int changes);
+            if (a[0].Is("UPDATE")) a = UpdateFrom(a);
+            var tr = new Translator(a);
+            var rs = Query(tr.All(), sc, out int changes);
+            for (int i = 0; rs != null && i < rs.Decl.Length; i++)
+            {
+                if (rs.Decl[i] == null && tr.CastTypes.TryGetValue(rs.Names[i], out string type)) rs.Decl[i] = type;
+                if (rs.Decl[i] == null && (tr.VarColumns.TryGetValue(rs.Names[i], out string v) || rs.Names[i].StartsWith("@"))) rs.Decl[i] = sc.TypeOf(v ?? rs.Names[i]);
+            }
             if (targets.Count > 0)
             {
                 if (rs.Rows.Count > 0)
@@ -262,6 +276,50 @@ SELECT object_id(@level1name), isnull((SELECT colid FROM syscolumns WHERE id = o
             }
         }
 
+        // UPDATE t SET .. FROM t [a] JOIN x ON c WHERE w -> UPDATE t [AS a] SET .. FROM x WHERE (c) AND (w):
+        // SQLite's UPDATE .. FROM must not name the target again
+        static List<Tok> UpdateFrom(List<Tok> a)
+        {
+            int set = a.FindIndex(x => x.Is("SET")), from = -1, where = a.Count;
+            for (int i = set, d = 0; i < a.Count; i++)
+            {
+                if (a[i].Is("(")) d++;
+                else if (a[i].Is(")")) d--;
+                else if (d == 0 && a[i].Is("FROM") && from < 0) from = i;
+                else if (d == 0 && a[i].Is("WHERE") && from > 0) { where = i; break; }
+            }
+            if (from < 0) return a;
+            int k = from + 1;
+            while (k + 2 < a.Count && a[k + 1].Is(".")) k += 2;
+            string target = a[set - 1].Text, table = a[k].Text, alias = null;
+            k++;
+            if (k < where && a[k].Is("AS")) k++;
+            if (k < where && (a[k].Kind == K.Name || (a[k].Kind == K.Word && !new[] { "JOIN", "INNER", "LEFT", "WHERE" }.Any(a[k].Is)))) alias = a[k++].Text;
+            if (!target.Equals(table, StringComparison.OrdinalIgnoreCase) && !target.Equals(alias, StringComparison.OrdinalIgnoreCase)) return a;
+            Tok W(string text) => new Tok(K.Word, text, 0, 0);
+            var r = new List<Tok> { a[0], new Tok(K.Name, table, 0, 0) };
+            if (alias != null) r.AddRange(new[] { W("AS"), new Tok(K.Name, alias, 0, 0) });
+            r.AddRange(a.GetRange(set, from - set + 1));
+            if (k < where && a[k].Is(",")) k++;
+            if (k < where && a[k].Is("INNER")) k++;
+            var cond = new List<Tok>();
+            if (k < where && a[k].Is("JOIN"))
+            {
+                int on = a.FindIndex(k, x => x.Is("ON")), end = on + 1;
+                for (int d = 0; end < where && (d > 0 || !(a[end].Is("JOIN") || a[end].Is("INNER") || a[end].Is("LEFT"))); end++)
+                    d += a[end].Is("(") ? 1 : a[end].Is(")") ? -1 : 0;
+                r.AddRange(a.GetRange(k + 1, on - k - 1));
+                r.AddRange(a.GetRange(end, where - end));
+                cond.Add(new Tok(K.Op, "(", 0, 0));
+                cond.AddRange(a.GetRange(on + 1, end - on - 1));
+                cond.Add(new Tok(K.Op, ")", 0, 0));
+            }
+            else r.AddRange(a.GetRange(k, where - k));
+            if (cond.Count > 0) { r.Add(W("WHERE")); r.AddRange(cond); }
+            if (where < a.Count) { r.Add(W(cond.Count > 0 ? "AND" : "WHERE")); r.AddRange(a.GetRange(where + 1, a.Count - where - 1)); }
+            return r;
+        }
+
         void Done(ushort cmd) => Out?.Done((byte)(depth > 0 ? 0xFF : 0xFD), 0x11, cmd, rowCount);
 
         void Ddl(List<Tok> a)
@@ -270,11 +328,7 @@ SELECT object_id(@level1name), isnull((SELECT colid FROM syscolumns WHERE id = o
             string w1 = a[0].Up, w2 = a.Count > 1 ? a[1].Up : "";
             int n = 2;
             if (a.Count > 3 && a[2].Is("IF") && a[3].Is("EXISTS")) n = 4;
-            if (w1 == "CREATE" && w2 == "TABLE")
-            {
-                if (a[2].Text.StartsWith("#")) Script("DROP TABLE IF EXISTS temp." + Translator.Quote(a[2].Text));
-                Script(tr.CreateTable(2));
-            }
+            if (w1 == "CREATE" && w2 == "TABLE") Script(tr.CreateTable(2));
             else if (w1 == "CREATE" && w2 == "VIEW")
             {
                 int i = a.FindIndex(x => x.Is("AS"));
