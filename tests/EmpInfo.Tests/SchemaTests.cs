@@ -65,7 +65,7 @@ namespace EmpInfo.Tests
                 Assert.Equal(new[] { 300m, 200m, 150m, 100m }, new[] { w.zfbz, w.wcbz, w.jtbz, w.thbz });
                 Assert.Equal(new[] { 8000m, -400m, -400m, 800m, -100m, -50m, 0m }, new[] { w.Cq, w.Sj, w.Kg, w.Jb, w.Cd, w.Zt, w.Bj });
                 Assert.Equal(320.6m, w.Grs);    // 8700 - 3500 - 944 = 4256: band 1500-4500, 10 %, less 105
-                Assert.Equal(new[] { 9550m, -950m, 8135.4m }, new[] { w.Wyfhj, w.Wkfgz, w.Wsjff });
+                Assert.Equal(new[] { 9550m, -950m, 6535.4m }, new[] { w.Wyfhj, w.Wkfgz, w.Wsjff });   // net pay takes the housing fund off
             }
             finally { db.UpdateData("update Othertable set omoney=0"); }
         }
