@@ -494,7 +494,7 @@ CREATE TABLE OneMonthtable (
 )
 GO
 
--- One day's attendance of one person (KdayForm, proc_selectday).
+-- One day's attendance of one person (no caller: KdayForm reads Timetable and KDetialtable).
 CREATE TABLE Daytable (
     daynum varchar(20) NULL,
     dayname varchar(50) NULL,
@@ -1165,6 +1165,18 @@ CREATE TABLE CptiTable (
 )
 GO
 
+-- Assessment results: one row per finished assessment (Cpxuanxiang writes, CepingList reads).
+CREATE TABLE CpjgTable (
+    Num varchar(20) NOT NULL,
+    Cpnum varchar(20) NULL,
+    Cpname varchar(100) NULL,
+    Ename varchar(20) NULL,
+    Tishu int NULL DEFAULT 0,
+    Defen int NULL DEFAULT 0,
+    CpDate varchar(20) NULL
+)
+GO
+
 -- Target of Test_ADD.
 CREATE TABLE Testtable (
     id int IDENTITY(1,1) PRIMARY KEY,
@@ -1320,6 +1332,38 @@ INSERT INTO Othertable (mcname, omoney) VALUES (N'交通补助/月', 0)
 INSERT INTO Othertable (mcname, omoney) VALUES (N'通话补助/月', 0)
 GO
 
+-- The pay items GZRusetFrm lists for a pay row: zd = the name its edit knows, xm = the Gzinfotable
+-- column (the same names as the column captions below).
+INSERT INTO xmflagtable (zd, xm) VALUES (N'出勤工资', 'Wcq')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'加班费', 'Wjb')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'迟到扣除', 'Wcd')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'早退扣除', 'Wzt')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'事假', 'Wsj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'病假', 'Wbj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'旷工扣除', 'Wkg')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'项目奖金', 'Wxmjj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'岗位津贴', 'Wgwjt')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'绩效工资', 'Wjxgz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'计件工资', 'Wjsgz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'计时工资', 'Wjjgz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'餐补', 'Wcb')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'住房补助', 'Wzfbz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'交通补助', 'Wjtbz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'通话补助', 'Wthbz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'其他补助', 'Wqtbt')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'养老保险', 'Wylj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'医疗保险', 'Wybj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'生育保险', 'Wsyj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'失业保险', 'Wsyjj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'公积金', 'Wgjj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'社保总额', 'Wsbj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'个人所得税', 'Wgrsds')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'提前预支', 'Wtqyj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'扣发工资', 'Wkfgz')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'应发合计', 'Wyfhj')
+INSERT INTO xmflagtable (zd, xm) VALUES (N'实际发放', 'Wsjff')
+GO
+
 -- ---------------------------------------------------------------------------------------------
 -- 3. Column captions of Gzinfotable (GzInfoShowSet lists them from syscolumns/sysproperties and
 --    uses each as a column alias, so every column has one; 发放月份/工号/姓名 are its fixed ones)
@@ -1445,14 +1489,30 @@ AS
 SELECT strnum, stryear, strmonth, strflag FROM flag_table WHERE strflag = @strflag
 GO
 
--- 计算总工资 (no caller yet): refreshes the report rows of account set @strnum in Temp_table,
--- one per pay row (employee and month). The item columns keep their defaults: the formulas
--- are evaluated by the report screen.
+-- 计算总工资 (GzManagerFrom, before a report of the set opens): refreshes the report rows of
+-- account set @strnum in Temp_table, one per pay row (employee and month), then fills the item
+-- columns in the order the items were added: an input item (输入项, 继承上月项) takes its initial
+-- value, a calculated item (计算项) its formula over the items before it (streng); tax items
+-- keep 0.
 CREATE PROCEDURE proc_total @strnum varchar(20)
 AS
+DECLARE @id int, @flag varchar(20), @type varchar(50), @eng varchar(1000), @csz decimal(18,2), @s varchar(2000)
 DELETE FROM Temp_table WHERE strnum = @strnum
 INSERT INTO Temp_table (strgh, strname, strpart, strdate, strnum)
 SELECT rtrim(Wnum), rtrim(Wname), rtrim(Wbm), moneytime, @strnum FROM Gzinfotable
+SELECT @id = min(id) FROM Formulatable WHERE strnum = @strnum AND strflag <> ''
+WHILE @id IS NOT NULL
+BEGIN
+    SELECT @flag = strflag, @type = strtype, @eng = streng, @csz = strcsz FROM Formulatable WHERE id = @id
+    SET @s = ''
+    IF @type = '计算项' AND len(isnull(@eng, '')) > 0
+        SET @s = 'update Temp_table set ' + @flag + ' = ' + @eng
+    IF @type = '输入项' OR @type = '继承上月项'
+        SET @s = 'update Temp_table set ' + @flag + ' = ' + cast(isnull(@csz, 0) as varchar(20))
+    IF len(@s) > 0
+        exec(@s + ' where strnum = ''' + replace(@strnum, '''', '''''') + '''')
+    SELECT @id = min(id) FROM Formulatable WHERE strnum = @strnum AND strflag <> '' AND id > @id
+END
 GO
 
 -- 4.2 Monthly pay ------------------------------------------------------------------------------
@@ -2393,13 +2453,15 @@ UPDATE KDetialtable SET kname = @kname, kpart = @kpart, k1 = @k1, k2 = @k2, k3 =
 WHERE knum = @knum AND ktime = @ktime
 GO
 
--- One person's days (KdayForm): @s1 = job number or name, @s2 = the month 'yyyy-MM'.
+-- KdayForm: the clock records (0) and the day codes (1) of employee @s1 (name) in the month @s2
+-- 'yyyy-MM', and the month's totals (2) of that employee, or of everybody when @s1 is ''.
 CREATE PROCEDURE proc_selectday @s1 varchar(50), @s2 varchar(20)
 AS
-SELECT daynum as 工号, dayname as 姓名, daybm as 部门, dayrq as 日期, daybc as 班次, dayqd as 签到,
-    daycd as 迟到, dayqt as 签退, dayzt as 早退, dayjg as 结果
-FROM Daytable WHERE (daynum = @s1 OR dayname = @s1) AND left(dayrq, 7) = @s2
-ORDER BY dayrq
+SELECT kdatetime, timesw, timexw FROM Timetable WHERE kname = @s1 AND partment = @s2 ORDER BY kdatetime
+SELECT * FROM KDetialtable WHERE kname = @s1 AND ktime = @s2
+SELECT Kqnum as 工号, Kqname as 姓名, Kqbm as 部门, Kqcqts as 出勤天数, Kqcd as 迟到, Kqzt as 早退,
+    Kqkgts as 旷工, Kqsjts as 事假, Kqbjts as 病假, Kqnj as 年假, Kqjbts as 加班, Kqccts as 出差
+FROM Kqtable WHERE Ktime1 = @s2 AND (@s1 = '' OR Kqname = @s1)
 GO
 
 -- 4.8 Transfers, contracts, rewards and penalties, overtime, leave, titles, marks -----------------
@@ -2612,6 +2674,15 @@ GO
 CREATE PROCEDURE proc_updatezw @strnum varchar(50), @strpart varchar(50), @strzw varchar(50)
 AS
 UPDATE Zwtableinfo SET strpart = @strpart, strzw = @strzw WHERE strnum = @strnum
+GO
+
+-- One résumé with the columns of JlBorFrm's list (NewJlFrm loads it and hands it back as rntDt).
+CREATE PROCEDURE Z_JianLi_SelectById @JJID varchar(50)
+AS
+SELECT JJID AS 简历编号, J_Name AS 姓名, J_Sex AS 性别, J_Xueli AS 学历, J_Email AS 电子邮箱, J_DianHua AS 联系电话,
+    J_JianLiNeiRong AS 简历内容, YH_MianShiShiJian AS 初次面试时间
+FROM Z_JianLi LEFT JOIN Z_YingPin ON Z_JianLi.JJID = Z_YingPin.Y_ID
+WHERE JJID = @JJID
 GO
 
 CREATE PROCEDURE SbInfotable_ADDGhArray @Gonghao char(20), @Ylkjbl decimal(18,2), @Yljfjs decimal(18,2),

@@ -301,8 +301,8 @@ namespace EmpInfo
             DataBindinfo();
             // The icons are added before BindTreeView, which receives the list; index 1 is later
             // used as the selected image in Load.
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "\\img/Folder.ico"));
-            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "\\img/Folder1.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "/img/Folder.ico"));
+            myImageList.Images.Add(Image.FromFile(Application.StartupPath + "/img/Folder1.ico"));
 
             p_class.BindTreeView(treeView1, myImageList);
             //绑定双击事件
@@ -350,9 +350,10 @@ namespace EmpInfo
             // A root node or an inner node keeps tflag at 1.
             if (tflag == 2)
             {
-                // Access is granted when the company name appears as a substring of
-                // ManageRole.strinfo. A name contained inside another granted name also passes.
-                if (ManageRole.strinfo.Contains(tm1))
+                // Access is granted when the department's num and the company name both appear as
+                // substrings of ManageRole.strinfo. A name contained inside another granted name
+                // also passes.
+                if (ManageRole.strinfo.Contains(tm3) && ManageRole.strinfo.Contains(tm1))
                 {
                     sql1 = "select Jcnum as 工号,Jcname as 姓名,Jcom as 所在公司,Jcbm as 部门,Jclx as 类型,Jcjb as 级别,Jczt as 状态,Jcjlje as 奖励金额,Jccfje as 惩罚金额,Jccfrq as 奖惩日期,Jccxrq as 撤销日期,Jcnr as 奖惩内容,Jcyy as 奖惩原因,Jccxyy as 撤销原因,Jcpzbm as 审批部门,Jcpzr as 经办人 " +
                       " from Jctable where Jcom='" + tm1.Replace("'", "''") + "' and Jcbm='" + tm2.Replace("'", "''") + "'";
@@ -364,12 +365,11 @@ namespace EmpInfo
             }
             else
             {
-                // In this branch tm3 is still empty, because it is only filled for leaf nodes. The
-                // check therefore depends on tm1, and the query filters on Kbm with an empty tm2.
-                if (ManageRole.strinfo.Contains(tm3) && ManageRole.strinfo.Contains(tm1))
+                // A company node: the company name must appear in strinfo.
+                if (ManageRole.strinfo.Contains(tm1))
                 {
                     sql1 = "select Jcnum as 工号,Jcname as 姓名,Jcom as 所在公司,Jcbm as 部门,Jclx as 类型,Jcjb as 级别,Jczt as 状态,Jcjlje as 奖励金额,Jccfje as 惩罚金额,Jccfrq as 奖惩日期,Jccxrq as 撤销日期,Jcnr as 奖惩内容,Jcyy as 奖惩原因,Jccxyy as 撤销原因,Jcpzbm as 审批部门,Jcpzr as 经办人 " +
-                      " from Jctable where  Kbm='" + tm2.Replace("'", "''") + "'";
+                      " from Jctable where Jcom='" + tm1.Replace("'", "''") + "'";
                 }
                 else
                 {
@@ -426,7 +426,7 @@ namespace EmpInfo
             int btnheight = 25;
 
             //*添加菜单控件*//
-            this.toppanel.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img/zp_bg.png");
+            this.toppanel.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/zp_bg.png");
             #region 菜单控件*/
             //添加按钮控件：增加
             Button newbtn = new Button();
@@ -434,7 +434,7 @@ namespace EmpInfo
             newbtn.Location = new System.Drawing.Point(40, 8);
             newbtn.Size = new System.Drawing.Size(btnwidth, btnheight);
             newbtn.BackColor = Color.Transparent;
-            newbtn.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/addbtn.png");
+            newbtn.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/addbtn.png");
             this.toppanel.Controls.Add(newbtn);
             //添加按钮控件：删除
             Button delbtn = new Button();
@@ -444,7 +444,7 @@ namespace EmpInfo
             // Each button is placed 10 pixels to the right of the previous one. For example,
             // newbtn at X 40 with width 70 puts delbtn at 120.
             delbtn.Location = new System.Drawing.Point(newbtn.Location.X + newbtn.Width + 10, 8);
-            delbtn.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/deletebtn.png");
+            delbtn.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/deletebtn.png");
             this.toppanel.Controls.Add(delbtn);
 
             //添加按钮控件：导出Excel
@@ -453,7 +453,7 @@ namespace EmpInfo
             btn1.Location = new System.Drawing.Point(delbtn.Location.X + delbtn.Width + 10, 8);
             btn1.Size = new System.Drawing.Size(btnwidth + 15, btnheight);
             btn1.BackColor = Color.Transparent;
-            btn1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\img\\y_ico/eportbtn.png");
+            btn1.BackgroundImage = Image.FromFile(Application.StartupPath + "/img/y_ico/eportbtn.png");
             this.toppanel.Controls.Add(btn1);
 
             //添加按钮控件：打印
@@ -462,7 +462,7 @@ namespace EmpInfo
             btn2.Location = new System.Drawing.Point(btn1.Location.X + btn1.Width + 10, 8);
             btn2.Size = new System.Drawing.Size(btnwidth + 15, btnheight);
             btn2.BackColor = Color.Transparent;
-            btn2.Image = Image.FromFile(Application.StartupPath + "\\img\\y_ico/sets.bmp");
+            btn2.Image = Image.FromFile(Application.StartupPath + "/img/y_ico/sets.bmp");
             btn2.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             this.toppanel.Controls.Add(btn2);
 
@@ -547,10 +547,9 @@ namespace EmpInfo
         {
             try
             {
-                // Cell 8 is taken as the record date for the delete, while the double-click
-                // handler reads the date from cell 9. Which column a given index refers to depends
-                // on the column order of whatever table is bound to the grid.
-                string date = dataGridView1.CurrentRow.Cells[8].Value.ToString().Trim();
+                // Cell 9 is the record date, as in the double-click handler. Which column a given
+                // index refers to depends on the column order of whatever table is bound to the grid.
+                string date = dataGridView1.CurrentRow.Cells[9].Value.ToString().Trim();
                 string num = dataGridView1.CurrentRow.Cells[0].Value.ToString().Trim();
                 // Single quotes are doubled so a quote in the date or number stays inside the SQL
                 // literal. The row is matched on date plus employee number, so every row sharing

@@ -312,5 +312,74 @@ namespace EmpInfo.Tests
                 Connection.Update("delete from Epeotable where Gonghao = 'T10TX'");
             }
         }
+
+        [Fact]
+        public void LoginChecksTheNameAndThePasswordHashAndSetsTheTrimmedRole()
+        {
+            var login = new LoginForm();
+            ManageRole.name = "t10_before";
+            Assert.Equal("用户名称不存在!", login.CheckUser("t10_nobody", "123456"));
+            Assert.Equal("登录密码错误!", login.CheckUser("admin", "12345"));
+            Assert.Equal("t10_before", ManageRole.name);
+            Assert.Equal("", login.CheckUser("admin", "123456"));
+            Assert.Equal(new object[] { "admin", "系统管理员", 3 }, new object[] { ManageRole.name, ManageRole.qianx, ManageRole.rolenum });
+            Assert.Equal(Sql("select strinfo from Menbertable where Mname = 'admin'").Rows[0][0], ManageRole.strinfo);
+            Assert.StartsWith("xtsz,", ManageRole.strinfo);
+
+            Ctl<TextBox>(login, "txtName").Text = "admin";
+            Ctl<TextBox>(login, "txtPwd").Text = "bad";
+            Assert.Equal(new[] { "msg:登录提示" }, Dialogs(() => Call(login, "btnOk_Click")));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is MuenSysFrm);
+            Ctl<TextBox>(login, "txtPwd").Text = "123456";
+            Assert.Empty(Dialogs(() => Call(login, "btnOk_Click")));
+            Form main = Application.OpenForms.Cast<Form>().Single(f => f is MuenSysFrm);
+            Assert.True(main.Visible);
+            main.Dispose();
+            login.Dispose();
+        }
+
+        [Fact]
+        public void TilesOpenTheModules()
+        {
+            new LoginForm().CheckUser("admin", "123456");
+            var main = new MuenSysFrm();
+            main.Show();
+            foreach (string[] tile in new[] { new[] { "ygptb", "EmpSysMuenFrm" }, new[] { "zpptb", "ZpSysMenuFrm" }, new[] { "pxptb", "EmpPx" },
+                new[] { "gzptb", "GzManagerFrom" }, new[] { "yearptb", "Yearfrm" }, new[] { "hrptb", "HRDownFrm" } })
+            {
+                Call(main, tile[0] + "_Click");
+                Assert.Equal(new[] { tile[1] }, main.MdiChildren.Select(f => f.GetType().Name));
+                Assert.True(main.MdiChildren[0].Visible);
+            }
+            Call(main, "cpptb_Click");
+            Form cp = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "Cpxuanxiang");
+            Assert.True(cp.Visible && cp.MdiParent == null);
+            cp.Dispose();
+            main.Dispose();
+        }
+
+        [Fact]
+        public void MenuItemsOpenTheirFormsAndTheRightsXtszAndSjwhGateThem()
+        {
+            string[] items = { "tmUserGl", "tmUserAdd", "tmPartSet", "tsmDutySet", "考勤设置ToolStripMenuItem", "考勤标记ToolStripMenuItem", "gz_sz", "dw_sz", "关于软件ToolStripMenuItem" };
+            Func<string, List<string>> open = strinfo =>
+            {
+                ManageRole.strinfo = strinfo;
+                var main = new MuenSysFrm();
+                List<string> seen = Dialogs(() => { foreach (string i in items) Ctl<ToolStripMenuItem>(main, i).PerformClick(); });
+                main.Dispose();
+                return seen;
+            };
+            Assert.Equal(new[] { "UserList", "SysUserAdd", "MenberForm", "DutySet", "SzForm", "JgbjForm", "GzSFrm", "LxForm", "AboutSoftWare" }, open("xtsz,sjwh,"));
+            const string no = "msg:操作提示";
+            Assert.Equal(new[] { no, no, no, "DutySet", no, no, "GzSFrm", "LxForm", "AboutSoftWare" }, open("lookda,"));
+
+            var frm = new MuenSysFrm();
+            Ctl<ToolStripMenuItem>(frm, "tx_btn").PerformClick();
+            Form tx = Application.OpenForms.Cast<Form>().Single(f => f is TxFrm);
+            Assert.True(tx.Visible);
+            tx.Dispose();
+            frm.Dispose();
+        }
     }
 }

@@ -214,7 +214,7 @@ namespace EmpInfo.empsys
                 string[] fn = new string[] { };
                 // For "C:\docs\plan.v2.docx" this gives fileName "plan.v2.docx", FileExt "docx"
                 // and fn[0] "plan". A name without a dot makes FileExt the whole name.
-                fileName = Dialog.FileName.Substring(Dialog.FileName.LastIndexOf("\\") + 1);
+                fileName = Path.GetFileName(Dialog.FileName);
                 string FileExt = fileName.Substring(fileName.LastIndexOf(".") + 1).ToLower();
                 fn = fileName.Split('.');
                 titletext.Text = fn[0];
@@ -302,11 +302,17 @@ namespace EmpInfo.empsys
             foreach (Process p1 in pp)//遍历进程
             {
                 // Only the first process named winword is killed, because the loop breaks after
-                // one match.
-                if (p1.ProcessName.ToLower() == "winword")
+                // one match. A process that ends while the list is read has no name: it is skipped.
+                try
                 {
-                    p1.Kill();
-                    break;
+                    if (p1.ProcessName.ToLower() == "winword")
+                    {
+                        p1.Kill();
+                        break;
+                    }
+                }
+                catch (InvalidOperationException)
+                {
                 }
 
             }

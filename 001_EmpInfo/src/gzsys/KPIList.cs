@@ -27,13 +27,13 @@ namespace EmpInfo.gzsys
         {
             // Image.FromFile throws when a file is missing, so every one of these images must sit
             // under the image folder beside the executable or the form cannot be built.
-            addrow.Image = Image.FromFile(Application.StartupPath + "\\image/add.png");
-            delRow.Image = Image.FromFile(Application.StartupPath + "\\image/del.png");
-            editData.Image = Image.FromFile(Application.StartupPath + "\\image/edit.gif");
-            saveData.Image = Image.FromFile(Application.StartupPath + "\\image/save.bmp");
-            glv.Image = Image.FromFile(Application.StartupPath + "\\image/glv.GIF");
-            Exist.Image = Image.FromFile(Application.StartupPath + "\\image/close.gif");
-            delData.Image = Image.FromFile(Application.StartupPath + "\\image/del2.gif");
+            addrow.Image = Image.FromFile(Application.StartupPath + "/image/add.png");
+            delRow.Image = Image.FromFile(Application.StartupPath + "/image/del.png");
+            editData.Image = Image.FromFile(Application.StartupPath + "/image/edit.gif");
+            saveData.Image = Image.FromFile(Application.StartupPath + "/image/save.bmp");
+            glv.Image = Image.FromFile(Application.StartupPath + "/image/glv.GIF");
+            Exist.Image = Image.FromFile(Application.StartupPath + "/image/close.gif");
+            delData.Image = Image.FromFile(Application.StartupPath + "/image/del2.gif");
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace EmpInfo.gzsys
                 // nm is pasted as is inside IN (...), so callers pass a whole subquery such as
                 // "select Num from KpiDutytable where Name='...'" and only escape the values
                 // inside it.
-                sql = sql + " and DutyName in ("+nm+")";
+                sql = sql + " and KPItable.DutyName in ("+nm+")";
             }
             else
             {
@@ -152,6 +152,7 @@ namespace EmpInfo.gzsys
         {
             if (dt.Rows.Count > 0)
             { 
+                saveData_Click(sender, e);
             }
         }
         private void toolStripLabel10_Click(object sender, EventArgs e)
@@ -159,7 +160,7 @@ namespace EmpInfo.gzsys
             // Clearing btnName leaves both add and edit mode, so later cell changes are not
             // written anywhere.
             btnName = "";
-            dgvKpiList.DataSource = "";
+            dgvKpiList.DataSource = null;
             string val = tsCobDuty.ComboBox.Text.ToString();
             string type = tsCobKhType.ComboBox.Text.ToString();
             string sql = "select Num from KpiDutytable where Name='" + SqlText(val) + "'";
@@ -170,7 +171,7 @@ namespace EmpInfo.gzsys
             string num = tsCobDuty.ComboBox.SelectedValue.ToString();
             string type = tsCobKhType.Text;
             string sql = " where Type='" + SqlText(type) + "'";
-            sql = sql + " and DutyName in (" + num + ")";
+            sql = sql + " and KPItable.DutyName in ('" + SqlText(num) + "')";
             // This query has no 编号 column, so in add mode KPI权重 sits at column 2. The weight code
             // below relies on that.
             dt = osa.GetDtBySql("select [Name] as 分类名称,"
@@ -213,7 +214,7 @@ namespace EmpInfo.gzsys
         private void tslEdit_Click(object sender, EventArgs e)
         {
             btnName = ((ToolStripLabel)sender).Name.ToString();
-            dgvKpiList.DataSource = "";
+            dgvKpiList.DataSource = null;
             string val = tsCobDuty.ComboBox.Text.ToString();
             string type = tsCobKhType.ComboBox.Text.ToString();
             string sql = "select Num from KpiDutytable where Name='" + SqlText(val) + "'";
@@ -313,11 +314,37 @@ namespace EmpInfo.gzsys
         {
             if (btnName == this.tslAdd.Name)
             {
+                dgvKpiList.EndEdit();
+                string duty = tsCobDuty.ComboBox.SelectedValue.ToString();
                 foreach (DataRow dr in dt.Rows)
                 { 
-                
+                    // A new row is added as a KPI of the chosen category; a row loaded from the
+                    // table keeps its name and gets its rebalanced weight.
+                    int qz = Common.Util.ConvertStringToInt(dr["KPI权重"].ToString());
+                    if (dr.RowState == DataRowState.Added)
+                    {
+                        string num = GetNumber();
+                        dal.AddShx(num, duty, dr["考核类型"].ToString(), dr["KPI属性"].ToString(), qz);
+                        dal.UpdateByNum(num, dr["KPI属性"].ToString(), qz, dr["目标值"].ToString(), dr["备注"].ToString(), MenberClass.ManageRole.name ?? "");
+                    }
+                    else if (dr["KPI权重"].ToString() != dr["KPI权重", DataRowVersion.Original].ToString())
+                    {
+                        DataConnection.Connection.Update("update KPItable set KpiQz=@qz where DutyName=@duty and Type=@type and KpiName=@name",
+                            new System.Data.SqlClient.SqlParameter("@qz", qz), new System.Data.SqlClient.SqlParameter("@duty", duty),
+                            new System.Data.SqlClient.SqlParameter("@type", dr["考核类型"].ToString()), new System.Data.SqlClient.SqlParameter("@name", dr["KPI属性"].ToString()));
+                    }
                 }
+                MessageBox.Show("保存成功!", "提示");
+                toolStripLabel10_Click(sender, e);
             }
+        }
+
+        //生成编号(同设置职位KPI)
+        private string GetNumber()
+        {
+            DataTable nt = osa.GetDtBySql("select Num from KPItable");
+            string num = nt.Rows.Count > 0 ? (Common.Util.ConvertStringToInt(nt.Rows[nt.Rows.Count - 1][0].ToString().Trim()) + 1).ToString() : "1";
+            return num.PadLeft(3, '0');
         }
 
         private void dgvKpiList_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -343,18 +370,13 @@ namespace EmpInfo.gzsys
                 }
             }
             // In edit mode every changed cell is written to the database at once. Fields are read
-            // from cells by position, so the model gets whatever the BindDgv column order puts
-            // there.
+            // from cells by position in the BindDgv column order: 编号, 分类名称, KPI属性, KPI权重,
+            // 考核类型, 目标值, 备注. The row is keyed by its 编号 (KPItable.Num).
             if (btnName == tslEdit.Name)
             {
-                int id = Common.Util.ConvertStringToInt(dgvKpiList[0, RowIndex].Value.ToString());
-                model.ID = id;
-                model.Type = dgvKpiList[1, RowIndex].Value.ToString();
-                model.KpiName = dgvKpiList[2, RowIndex].Value.ToString();
-                model.KpiQz = Common.Util.ConvertStringToInt(dgvKpiList[3, RowIndex].Value.ToString());
-                model.Mbz = dgvKpiList[4, RowIndex].Value.ToString();
-                model.Memo = dgvKpiList[4, RowIndex].Value.ToString();
-                int r = dal.Update(model);
+                int r = dal.UpdateByNum(dgvKpiList[0, RowIndex].Value.ToString(), dgvKpiList[2, RowIndex].Value.ToString(),
+                    Common.Util.ConvertStringToInt(dgvKpiList[3, RowIndex].Value.ToString()), dgvKpiList[5, RowIndex].Value.ToString(),
+                    dgvKpiList[6, RowIndex].Value.ToString(), MenberClass.ManageRole.name ?? "");
                 if (r > 0)
                 {
                     MessageBox.Show("修改成功!", "提示");
@@ -396,7 +418,7 @@ namespace EmpInfo.gzsys
             btnName = "";
             // The grid is unbound before rebinding. Clearing btnName means edits made afterwards
             // are not saved.
-            dgvKpiList.DataSource = "";
+            dgvKpiList.DataSource = null;
             string val = tsCobDuty.ComboBox.Text.ToString();
             string type = tsCobKhType.ComboBox.Text.ToString();
             string sql = "select Num from KpiDutytable where Name='" + SqlText(val) + "'";
