@@ -3,6 +3,9 @@
 // exists) and then tests/EmpInfo.Tests/StandIn.sql. It points the "EpinHrs" connection string of this
 // test process (tests/EmpInfo.Tests/App.config) at that port, so DataConnection.Connection
 // and everything above it reach the stand-in. The server stops when the tests end.
+// The forms load their art, XML/QxList.xml and the converter from Application.StartupPath, which under
+// `dotnet test` is the test host's folder: the output folder's copies go there for the run, and what the
+// run adds to that folder is removed at the end.
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -25,10 +28,20 @@ namespace EmpInfo.Tests
     {
         private readonly Process server;
         private readonly string file = Path.Combine(Path.GetTempPath(), "EpinHrs-" + Guid.NewGuid().ToString("N") + ".db");
+        private readonly string[] hostEntries = Directory.GetFileSystemEntries(System.Windows.Forms.Application.StartupPath);
 
         public DatabaseFixture()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
+            string output = AppDomain.CurrentDomain.BaseDirectory, host = System.Windows.Forms.Application.StartupPath;
+            Environment.CurrentDirectory = output;
+            foreach (string art in new[] { "img", "image", "XML", "FlashPaper2.2" }.Select(d => Path.Combine(output, d)).Where(Directory.Exists)
+                .SelectMany(d => Directory.GetFiles(d, "*", SearchOption.AllDirectories)))
+            {
+                string to = Path.Combine(host, art.Substring(output.Length).TrimStart('/'));
+                Directory.CreateDirectory(Path.GetDirectoryName(to));
+                if (!File.Exists(to)) File.Copy(art, to);
+            }
+            string root = output;
             while (!File.Exists(Path.Combine(root, "EmpInfo.sln"))) root = Path.GetDirectoryName(root);
             string dll = Directory.GetFiles(Path.Combine(root, "stubs", "SqlServer", "bin"), "SqlServer.dll", SearchOption.AllDirectories)
                 .OrderBy(File.GetLastWriteTimeUtc).Last();
@@ -71,6 +84,8 @@ namespace EmpInfo.Tests
             server.Kill();
             server.WaitForExit();
             foreach (string f in new[] { file, file + "-wal", file + "-shm" }) File.Delete(f);
+            foreach (string added in Directory.GetFileSystemEntries(System.Windows.Forms.Application.StartupPath).Except(hostEntries))
+                if (Directory.Exists(added)) Directory.Delete(added, true); else File.Delete(added);
         }
     }
 }

@@ -20,19 +20,8 @@ namespace EmpInfo.Tests
         private const string AllRights = "xgsj,addda,addjc,addyd,addpd,lookda,lookjc,lookyd,lookpd,readkq,prkq,updatekq,lookkq,zhfx,jgfx,总公司-001,总公司-002,总公司-003,总公司-004,总公司-005,";
         private static readonly BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-        // The forms load their art from Application.StartupPath, which under `dotnet test` is the test
-        // host's folder: the art of the output folder is copied there.
         public EmpsysTests()
         {
-            string from = AppDomain.CurrentDomain.BaseDirectory;
-            Environment.CurrentDirectory = from;
-            foreach (string file in new[] { "img", "image", "FlashPaper2.2" }.Select(d => Path.Combine(from, d)).Where(Directory.Exists)
-                .SelectMany(d => Directory.GetFiles(d, "*", SearchOption.AllDirectories)))
-            {
-                string to = Application.StartupPath + file.Substring(from.TrimEnd('/').Length);
-                Directory.CreateDirectory(Path.GetDirectoryName(to));
-                if (!File.Exists(to)) File.Copy(file, to);
-            }
             Login(AllRights);
         }
 

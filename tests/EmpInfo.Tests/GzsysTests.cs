@@ -29,19 +29,6 @@ namespace EmpInfo.Tests
 
         public GzsysTests()
         {
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            // Forms load art and start the converter from Application.StartupPath too, which is the
-            // test host's folder here.
-            foreach (string dir in new[] { "image", "FlashPaper2.2" })
-            {
-                string from = Path.Combine(Environment.CurrentDirectory, dir);
-                foreach (string f in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
-                {
-                    string to = Path.Combine(Application.StartupPath, dir) + f.Substring(from.Length);
-                    Directory.CreateDirectory(Path.GetDirectoryName(to));
-                    if (!File.Exists(to)) File.Copy(f, to);
-                }
-            }
             MenberClass.ManageRole.name = "admin";
             MenberClass.ManageRole.qianx = "系统管理员";
             MenberClass.ManageRole.strinfo = "sbcs,btcs,gzsc,jscs,jjcs,jssc,ptjx,gljx,kpisz,tjbb,";

@@ -23,14 +23,6 @@ namespace EmpInfo.Tests
 
         public PxsysTests()
         {
-            // EmpPx and the lists load image/ from Application.StartupPath, the test host's folder
-            string from = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string file in Directory.GetFiles(Path.Combine(from, "image"), "*", SearchOption.AllDirectories))
-            {
-                string to = Path.Combine(Application.StartupPath, file.Substring(from.Length).TrimStart('/'));
-                Directory.CreateDirectory(Path.GetDirectoryName(to));
-                if (!File.Exists(to)) File.Copy(file, to);
-            }
             MenberClass.ManageRole.name = "admin";
             MenberClass.ManageRole.qianx = "系统管理员";
             MenberClass.ManageRole.strinfo = "pxjh,pxfl,pxlb,pxkc,pxyg,pxzj,";

@@ -16,19 +16,8 @@ namespace EmpInfo.Tests
     [Collection("Database")]
     public class StartTests
     {
-        // The forms read their art and XML/QxList.xml from Application.StartupPath, which under `dotnet test`
-        // is the test host's folder: the output folder's copies go there.
         public StartTests()
         {
-            string from = AppDomain.CurrentDomain.BaseDirectory;
-            Environment.CurrentDirectory = from;
-            foreach (string file in new[] { "img", "image", "XML" }.Select(d => Path.Combine(from, d)).Where(Directory.Exists)
-                .SelectMany(d => Directory.GetFiles(d, "*", SearchOption.AllDirectories)))
-            {
-                string to = Application.StartupPath + file.Substring(from.TrimEnd('/').Length);
-                Directory.CreateDirectory(Path.GetDirectoryName(to));
-                if (!File.Exists(to)) File.Copy(file, to);
-            }
             ManageRole.name = "admin";
             ManageRole.qianx = "系统管理员";
             ManageRole.strinfo = "xtsz,sjwh,";

@@ -18,14 +18,6 @@ namespace EmpInfo.Tests
 
         public ZhaoPinTests()
         {
-            // the forms load img/ from Application.StartupPath, the test host's folder under `dotnet test`
-            string from = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string file in Directory.GetFiles(Path.Combine(from, "img"), "*", SearchOption.AllDirectories))
-            {
-                string to = Path.Combine(Application.StartupPath, file.Substring(from.Length).TrimStart('/'));
-                Directory.CreateDirectory(Path.GetDirectoryName(to));
-                if (!File.Exists(to)) File.Copy(file, to);
-            }
             MenberClass.ManageRole.name = "admin";
             MenberClass.ManageRole.qianx = "系统管理员";
             MenberClass.ManageRole.strinfo = "peocen,zwcen,ypcen";
