@@ -510,7 +510,7 @@ namespace EmpInfo
                     this.ksbz.Text = datarow[48].ToString().Trim();
                     this.khyh.Text=datarow[49].ToString().Trim();
                     this.gzzh.Text=datarow[50].ToString().Trim();
-                    this.ylzh.Text=datarow[9].ToString().Trim();
+                    this.ylzh.Text=datarow[55].ToString().Trim();
                     this.ybzh.Text=datarow[51].ToString().Trim();
                     this.syh.Text = datarow[52].ToString().Trim();
                     this.syzh.Text=datarow[53].ToString().Trim();

@@ -459,7 +459,7 @@ namespace EmpInfo
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.menuStrip1);
-            this.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 7);
+            this.ForeColor = System.Drawing.Color.FromArgb(0, 0, 7);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.IsMdiContainer = true;
             this.MainMenuStrip = this.menuStrip1;

@@ -163,11 +163,6 @@ namespace EmpInfo
                 return;
             }
             string name = dgvUser.CurrentRow.Cells["用户名称"].Value.ToString().Trim();
-            if (name == ManageRole.name)
-            {
-                MessageBox.Show("不能删除当前登录的用户!", "删除提示");
-                return;
-            }
             if (MessageBox.Show("确定删除用户 " + name + " ？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 if (dal.Delete(name) > 0)

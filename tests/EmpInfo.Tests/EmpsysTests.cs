@@ -108,6 +108,8 @@ namespace EmpInfo.Tests
             Get<TextBox>(add, "jbgztext").Text = "3000";
             Get<TextBox>(add, "jy11").Text = "示例大学";
             Get<ComboBox>(add, "jy14").Text = "本科";
+            Get<TextBox>(add, "empgj").Text = "江苏";
+            Get<TextBox>(add, "ylzh").Text = "YL001";
             Assert.Contains("保存成功！", Modal(() => Call(add, "保存ToolStripMenuItem2_Click")));
             add.Close();
             Assert.Equal("示例大学", Sql("select Lbyxx from Estudytable where Lghnum = '" + gh + "'").Rows[0][0].ToString().Trim());
@@ -115,6 +117,7 @@ namespace EmpInfo.Tests
             EmpForm edit = Shown(new EmpForm(gh));
             Assert.Equal("档案甲", Get<TextBox>(edit, "empname").Text);
             Assert.Equal("本科", Get<ComboBox>(edit, "jy14").Text);
+            Assert.Equal("YL001", Get<TextBox>(edit, "ylzh").Text);
             Get<TextBox>(edit, "empname").Text = "档案乙";
             Assert.Contains("更新成功！", Modal(() => Call(edit, "返回ToolStripMenuItem2_Click")));
             edit.Close();
