@@ -200,9 +200,9 @@ namespace DataConnection
             return First(Fill(CommandType.Text, sql, prs, null)).Rows.Count > 0;
         }
 
-        public static DataTable SelectForDataTable(string sql)
+        public static DataTable SelectForDataTable(string sql, params SqlParameter[] prs)
         {
-            return First(Fill(CommandType.Text, sql, null, null));
+            return First(Fill(CommandType.Text, sql, prs, null));
         }
     }
 }

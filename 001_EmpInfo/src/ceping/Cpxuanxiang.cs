@@ -1,9 +1,9 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Common;
 using MenberClass;
-using EmpInfo.pxsys;
 
 namespace EmpInfo.ceping
 {
@@ -113,10 +113,11 @@ namespace EmpInfo.ceping
                 }
                 df += das[i];
             }
-            DataTable dt = PxSql.GetDt("select num from CpbhTable where cepingtable=@cepingtable", "@cepingtable", cpName);
+            DataTable dt = DataConnection.Connection.SelectForDataTable("select num from CpbhTable where cepingtable=@cepingtable", new SqlParameter("@cepingtable", cpName));
             string cpnum = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString().Trim() : "";
-            PxSql.Exec("insert into CpjgTable (Num,Cpnum,Cpname,Ename,Tishu,Defen,CpDate) values (@Num,@Cpnum,@Cpname,@Ename,@Tishu,@Defen,@CpDate)",
-                "@Num", Util.GetOrderId(), "@Cpnum", cpnum, "@Cpname", cpName, "@Ename", ManageRole.name ?? "", "@Tishu", das.Length, "@Defen", df, "@CpDate", DateTime.Now.ToString("yyyy-MM-dd HH:mm"));
+            DataConnection.Connection.Update("insert into CpjgTable (Num,Cpnum,Cpname,Ename,Tishu,Defen,CpDate) values (@Num,@Cpnum,@Cpname,@Ename,@Tishu,@Defen,@CpDate)",
+                new SqlParameter("@Num", Util.GetOrderId()), new SqlParameter("@Cpnum", cpnum), new SqlParameter("@Cpname", cpName), new SqlParameter("@Ename", ManageRole.name ?? ""),
+                new SqlParameter("@Tishu", das.Length), new SqlParameter("@Defen", df), new SqlParameter("@CpDate", DateTime.Now.ToString("yyyy-MM-dd HH:mm")));
             MessageBox.Show("测评完成，您的得分为 " + df + " 分(满分 " + das.Length * 5 + " 分)", "测评提示");
             tis = new string[0];
             das = new int[0];

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
@@ -65,9 +66,9 @@ namespace EmpInfo.gzsys
             string strsql = "select Gonghao,Ename from Epeotable";
             if (obj != "请选择" && obj != "System.Data.DataRowView" && obj != "")
             {
-                strsql += " where Epartm='" + SqlText(obj) + "'";
+                strsql += " where Epartm=@Epartm";
             }
-            emp = osa.GetDtBySql(strsql);
+            emp = DataConnection.Connection.SelectForDataTable(strsql, new SqlParameter("@Epartm", obj));
             EmpList.DataSource = emp;
             EmpList.DisplayMember = "Ename";
             EmpList.ValueMember = "Gonghao";
@@ -126,12 +127,14 @@ namespace EmpInfo.gzsys
                 return;
             }
             StringBuilder arr = new StringBuilder();
-            foreach (DataRow dr in sel.Rows)
+            SqlParameter[] prs = new SqlParameter[sel.Rows.Count];
+            for (int i = 0; i < prs.Length; i++)
             {
-                arr.Append("'" + SqlText(dr["Gonghao"].ToString()) + "',");
+                arr.Append("@p" + i + ",");
+                prs[i] = new SqlParameter("@p" + i, sel.Rows[i]["Gonghao"].ToString());
             }
             string ghArr = arr.ToString();
-            table = osa.GetDtBySql("select Gonghao as 工号,Ename as 姓名,Epartm as 部门,Gzgzlb as 工资类别,DqJbgz as 基本工资 from Epeotable where Gonghao in (" + ghArr.Remove(ghArr.Length - 1, 1) + ")");
+            table = DataConnection.Connection.SelectForDataTable("select Gonghao as 工号,Ename as 姓名,Epartm as 部门,Gzgzlb as 工资类别,DqJbgz as 基本工资 from Epeotable where Gonghao in (" + ghArr.Remove(ghArr.Length - 1, 1) + ")", prs);
             if (Getempinfo != null)
             {
                 Getempinfo(this, EventArgs.Empty);

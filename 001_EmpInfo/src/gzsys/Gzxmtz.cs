@@ -1,8 +1,8 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using OperateSQL;
 
 namespace EmpInfo.gzsys
 {
@@ -11,7 +11,6 @@ namespace EmpInfo.gzsys
     /// </summary>
     public partial class Gzxmtz : Form
     {
-        OpSqlAction osa = new OpSqlAction();
         string ztNum = "";
 
         public Gzxmtz(string set)
@@ -24,8 +23,8 @@ namespace EmpInfo.gzsys
 
         private void BindXm()
         {
-            string sql = "select strname as 工资项目,strflag as 拓展字段,strtype as 项目类型,strchi as 计算公式,streng as 公式代码 from Formulatable where strnum='" + (ztNum ?? "").Replace("'", "''") + "' order by id asc";
-            dgvXm.DataSource = osa.GetDtBySql(sql);
+            string sql = "select strname as 工资项目,strflag as 拓展字段,strtype as 项目类型,strchi as 计算公式,streng as 公式代码 from Formulatable where strnum=@strnum order by id asc";
+            dgvXm.DataSource = DataConnection.Connection.SelectForDataTable(sql, new SqlParameter("@strnum", ztNum ?? ""));
         }
 
         private void btnQx_Click(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Common;
@@ -29,11 +30,6 @@ namespace EmpInfo.gzsys
             InitializeComponent();
             act = mode;
             InitForm(num, name);
-        }
-
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
         }
 
         private void InitForm(string num, string name)
@@ -95,7 +91,8 @@ namespace EmpInfo.gzsys
                 MessageBox.Show("请选择要复制的帐套!", "保存提示");
                 return;
             }
-            int rec = Util.ConvertStringToInt(osa.GetVal("select count(*) from CntToConvertable where Name='" + SqlText(ztmc) + "' and Num<>'" + SqlText(txtNum.Text.Trim()) + "'"));
+            int rec = Util.ConvertStringToInt(DataConnection.Connection.SelectForDataTable("select count(*) from CntToConvertable where Name=@Name and Num<>@Num",
+                new SqlParameter("@Name", ztmc), new SqlParameter("@Num", txtNum.Text.Trim())).Rows[0][0].ToString());
             if (rec > 0)
             {
                 MessageBox.Show("该帐套名称已存在!", "保存提示");
@@ -109,7 +106,7 @@ namespace EmpInfo.gzsys
                 if (act == 3)
                 {
                     //复制原帐套的工资项目
-                    DataTable xm = osa.GetDtBySql("select * from Formulatable where strnum='" + SqlText(comZt.SelectedValue.ToString()) + "' order by id asc");
+                    DataTable xm = DataConnection.Connection.SelectForDataTable("select * from Formulatable where strnum=@strnum order by id asc", new SqlParameter("@strnum", comZt.SelectedValue.ToString()));
                     for (int i = 0; i < xm.Rows.Count; i++)
                     {
                         DataRow dr = xm.Rows[i];

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
 using OperateSQL;
@@ -42,7 +43,7 @@ namespace EmpInfo.pxsys
         private void cobPx_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cobPx.SelectedValue == null || cobPx.SelectedValue is DataRowView) return;
-            emps = PxSql.GetDt("select rtrim(Wnum) as Wnum,rtrim(Wname) as Wname,Wpart from PxEmpstable where Pnum=@Pnum", "@Pnum", cobPx.SelectedValue.ToString());
+            emps = DataConnection.Connection.SelectForDataTable("select rtrim(Wnum) as Wnum,rtrim(Wname) as Wname,Wpart from PxEmpstable where Pnum=@Pnum", new SqlParameter("@Pnum", cobPx.SelectedValue.ToString()));
             cobEmp.DataSource = emps;
             cobEmp.DisplayMember = "Wname";
             cobEmp.ValueMember = "Wnum";

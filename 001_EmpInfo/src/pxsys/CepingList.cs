@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using OperateSQL;
 
@@ -43,7 +44,7 @@ namespace EmpInfo.pxsys
             {
                 sql += " and Ename=@Ename";
             }
-            dgvCp.DataSource = PxSql.GetDt(sql + " order by CpDate desc", "@Cpnum", num, "@Ename", ename);
+            dgvCp.DataSource = DataConnection.Connection.SelectForDataTable(sql + " order by CpDate desc", new SqlParameter("@Cpnum", num), new SqlParameter("@Ename", ename));
         }
 
         private void ok_Click(object sender, EventArgs e)

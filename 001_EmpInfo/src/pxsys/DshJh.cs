@@ -27,7 +27,7 @@ namespace EmpInfo.pxsys
 
         private void DataBind()
         {
-            DataTable dt = PxSql.GetDt("select Num as 编号,PlanName as 计划名称,Pxjg as 培训机构,Pxrs as 培训人数,Pxfy as 培训费用,Zzr as 负责人,PxType as 培训分类,PlanDis as 计划描述 from EmpPxPlantable where PlanState is null or PlanState=0");
+            DataTable dt = DataConnection.Connection.SelectForDataTable("select Num as 编号,PlanName as 计划名称,Pxjg as 培训机构,Pxrs as 培训人数,Pxfy as 培训费用,Zzr as 负责人,PxType as 培训分类,PlanDis as 计划描述 from EmpPxPlantable where PlanState is null or PlanState=0");
             dgvPlan.DataSource = dt;
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -18,7 +19,7 @@ namespace EmpInfo.pxsys
         {
             InitializeComponent();
             this.TopMost = true;
-            DataTable dt = PxSql.GetDt("select filename,filetype,FileStream from File_stream where strid=@strid", "@strid", path);
+            DataTable dt = DataConnection.Connection.SelectForDataTable("select filename,filetype,FileStream from File_stream where strid=@strid", new SqlParameter("@strid", path));
             if (dt.Rows.Count == 0 || dt.Rows[0]["FileStream"] == DBNull.Value)
             {
                 lbName.Text = "附件不存在!";

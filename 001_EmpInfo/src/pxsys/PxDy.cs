@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using OperateSQL;
 using MenberClass;
@@ -57,14 +58,14 @@ namespace EmpInfo.pxsys
         {
             string sql = "select Num as 编号,PxName as 培训项目,Ename as 员工姓名,Epart as 部门,Pxpj as 培训评价,Fzrpj as 负责人评价,Kcpj as 课程评价,Jgpj as 机构评价,Yjjy as 意见建议,DyWj as 调研问卷,Editer as 填写人 from PxDytable";
             string pnum = comboBox1.SelectedValue == null ? "000" : comboBox1.SelectedValue.ToString();
-            dgvDy.DataSource = pnum != "000" ? PxSql.GetDt(sql + " where PxNum=@PxNum", "@PxNum", pnum) : PxSql.GetDt(sql);
+            dgvDy.DataSource = pnum != "000" ? DataConnection.Connection.SelectForDataTable(sql + " where PxNum=@PxNum", new SqlParameter("@PxNum", pnum)) : DataConnection.Connection.SelectForDataTable(sql);
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox1.SelectedValue == null || comboBox1.SelectedValue is DataRowView) return;
             //该项目的参训员工
-            emps = PxSql.GetDt("select rtrim(Wnum) as Wnum,rtrim(Wname) as Wname,Wpart from PxEmpstable where Pnum=@Pnum", "@Pnum", comboBox1.SelectedValue.ToString());
+            emps = DataConnection.Connection.SelectForDataTable("select rtrim(Wnum) as Wnum,rtrim(Wname) as Wname,Wpart from PxEmpstable where Pnum=@Pnum", new SqlParameter("@Pnum", comboBox1.SelectedValue.ToString()));
             cobEmp.DataSource = emps;
             cobEmp.DisplayMember = "Wname";
             cobEmp.ValueMember = "Wnum";

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using OperateSQL;
 using MenberClass;
@@ -56,7 +57,7 @@ namespace EmpInfo.pxsys
             {
                 sql += " and rtrim(Wname)=@Wname";
             }
-            dgvEmp.DataSource = PxSql.GetDt(sql, "@Pnum", pnum, "@Wname", ename);
+            dgvEmp.DataSource = DataConnection.Connection.SelectForDataTable(sql, new SqlParameter("@Pnum", pnum), new SqlParameter("@Wname", ename));
         }
 
         private void dgvEmp_CellClick(object sender, DataGridViewCellEventArgs e)

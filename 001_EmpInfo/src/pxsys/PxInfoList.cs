@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using OperateSQL;
 
@@ -23,7 +24,7 @@ namespace EmpInfo.pxsys
         {
             string sql = "select p.Num as 编号,p.PxName as 培训项目,t.TypeName as 培训分类,p.Pxjg as 培训机构,p.Pxdd as 培训地点,p.Pxrs as 培训人数,p.Pxfy as 培训费用,p.Jsjg as 负责人,p.Pxzq as 课时,p.PxStartDate as 开始时间,p.PxEndDate as 结束时间,p.Editer as 录入人 from EmpPxProjecttable p left join EmpPxTypetable t on t.Num=p.Typebh";
             string name = txtFind.Text.Trim();
-            DataTable dt = name != "" ? PxSql.GetDt(sql + " where p.PxName like @PxName", "@PxName", "%" + name + "%") : PxSql.GetDt(sql);
+            DataTable dt = name != "" ? DataConnection.Connection.SelectForDataTable(sql + " where p.PxName like @PxName", new SqlParameter("@PxName", "%" + name + "%")) : DataConnection.Connection.SelectForDataTable(sql);
             dgvPx.DataSource = dt;
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Text;
@@ -47,7 +48,7 @@ namespace EmpInfo.pxsys
         {
             string sql = "select Num as 编号,PlanName as 计划名称,Pxjg as 培训机构,Pxrs as 培训人数,Pxfy as 培训费用,Zzr as 负责人,PxType as 培训分类,PlanDis as 计划描述,case PlanState when 2 then '已通过' when 1 then '未通过' else '待审核' end as 审核状态,Shr as 审核人,PxKc,Planfj from EmpPxPlantable";
             string name = txtFind.Text.Trim();
-            DataTable dt2 = name != "" ? PxSql.GetDt(sql + " where PlanName like @PlanName", "@PlanName", "%" + name + "%") : PxSql.GetDt(sql);
+            DataTable dt2 = name != "" ? DataConnection.Connection.SelectForDataTable(sql + " where PlanName like @PlanName", new SqlParameter("@PlanName", "%" + name + "%")) : DataConnection.Connection.SelectForDataTable(sql);
             //附件图标列,附件编号放在隐藏列
             dt2.Columns.Add("附件", typeof(Image));
             foreach (DataRow dr in dt2.Rows)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace EmpInfo.pxsys
@@ -41,12 +42,12 @@ namespace EmpInfo.pxsys
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             string sql = "select k.Num as 课程编号,k.KcName as 课程名称,t.TypeName as 培训分类,k.Kckhfs as 考核方式,k.Kcfzr as 负责人,k.KcTime as 课时 from Pxkctable k left join EmpPxTypetable t on t.Num=k.Pxfl";
-            List<object> prs = new List<object>();
+            List<SqlParameter> prs = new List<SqlParameter>();
             if (act != 3)
             {
                 //项目的课程列表 'a','b',
                 string tb = act == 0 ? "EmpPxProjecttable" : "EmpPxPlantable";
-                DataTable dt = PxSql.GetDt("select PxKc from " + tb + " where Num=@Num", "@Num", pxNm);
+                DataTable dt = DataConnection.Connection.SelectForDataTable("select PxKc from " + tb + " where Num=@Num", new SqlParameter("@Num", pxNm));
                 string kc = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
                 List<string> ins = new List<string>();
                 foreach (string s in kc.Split(','))
@@ -55,8 +56,7 @@ namespace EmpInfo.pxsys
                     if (n != "")
                     {
                         ins.Add("@k" + ins.Count);
-                        prs.Add("@k" + (ins.Count - 1));
-                        prs.Add(n);
+                        prs.Add(new SqlParameter("@k" + (ins.Count - 1), n));
                     }
                 }
                 sql += " where k.Num in (" + (ins.Count > 0 ? string.Join(",", ins.ToArray()) : "''") + ")";
@@ -66,7 +66,7 @@ namespace EmpInfo.pxsys
             {
                 lbInfo.Text = "全部课程:";
             }
-            kcList = PxSql.GetDt(sql, prs.ToArray());
+            kcList = DataConnection.Connection.SelectForDataTable(sql, prs.ToArray());
             //选择列,项目原有课程默认选中
             DataColumn col = new DataColumn("选择", typeof(bool));
             col.DefaultValue = act != 3;

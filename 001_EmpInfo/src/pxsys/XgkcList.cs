@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using OperateSQL;
 using MenberClass;
@@ -45,11 +46,11 @@ namespace EmpInfo.pxsys
             DataTable dt;
             if (name != "")
             {
-                dt = PxSql.GetDt(sql + " where k.KcName like @KcName", "@KcName", "%" + name + "%");
+                dt = DataConnection.Connection.SelectForDataTable(sql + " where k.KcName like @KcName", new SqlParameter("@KcName", "%" + name + "%"));
             }
             else
             {
-                dt = PxSql.GetDt(sql);
+                dt = DataConnection.Connection.SelectForDataTable(sql);
             }
             dgvKc.DataSource = dt;
         }
