@@ -138,25 +138,15 @@ namespace EmpInfo.Tests
             Sql("insert into Gzinfotable (Wnum, Wname, Wbm, moneytime, Wsjff) values ('" + gh + "', N'员工" + gh + "', N'薪资七部', '" + month + "', " + net + ")");
 
         [Fact]
-        public void NewWageTakesInsuranceAllowancesTaxBandAndNetPay()
+        public void NewWageStartsEachEmployeeFromZeroAndTakesTheLowestTaxBand()
         {
+            // SchemaTests covers a month with insurance and the middle tax band; here one instance pays an
+            // insured employee and then one without insurance rows: nothing carries over; 850 taxed at 3 %
             Employee("GZ7001", "钱七一", 8700, true, Y + "-03");
             Employee("GZ7002", "钱七二", 4350, false, Y + "-03");
             Common.NewWage nwage = new Common.NewWage();
-            MenberClass.NewWage w = nwage.NewWageAction("GZ7001", Y + "-03");
-            // insurance: 0 - base * rate / 100; Wsbj leaves out 工伤 and the housing fund
-            Assert.Equal(new[] { -320m, -80m, -40m, -20m, -20m, -400m }, new[] { w.Yl, w.Yb, w.Sy, w.Gs, w.Sc, w.Gjj });
-            Assert.Equal(-460m, w.Wsbj);
-            // allowances: lunch per day attended, transport per month; attendance at 8700 / 21.75 a day
-            Assert.Equal(new[] { 300m, 200m, 0m, 0m }, new[] { w.wcbz, w.jtbz, w.zfbz, w.thbz });
-            Assert.Equal(new[] { 8000m, 400m, -400m, -100m }, new[] { w.Cq, w.Jb, w.Sj, w.Cd });
-            // tax: 8700 - 3500 - 460 = 4740 lies in 4500..9000 at 20 %, less 555
-            Assert.Equal(393m, w.Grs);
-            Assert.Equal(8900m, w.Wyfhj);
-            Assert.Equal(-500m, w.Wkfgz);
-            Assert.Equal(8900m - 500m - 460m - 400m - 393m, w.Wsjff);
-            // the next employee, on the same instance, has no insurance: nothing carries over; 850 at 3 %
-            w = nwage.NewWageAction("GZ7002", Y + "-03");
+            Assert.Equal(-460m, nwage.NewWageAction("GZ7001", Y + "-03").Wsbj);
+            MenberClass.NewWage w = nwage.NewWageAction("GZ7002", Y + "-03");
             Assert.Equal(new[] { 0m, 0m, 0m }, new[] { w.Yl, w.Gjj, w.Wsbj });
             Assert.Equal(25.5m, w.Grs);
             Assert.Equal(4000m + 200m + 300m + 200m - 250m - 25.5m, w.Wsjff);
