@@ -31,10 +31,17 @@ namespace Common
             Process[] processes = Process.GetProcesses();
             foreach (Process p in processes)
             {
-                if (p.ProcessName.ToLower() == "winword")
+                // A process that ends while the list is read has no name: it is skipped.
+                try
                 {
-                    p.Kill();
-                    break;
+                    if (p.ProcessName.ToLower() == "winword")
+                    {
+                        p.Kill();
+                        break;
+                    }
+                }
+                catch (System.InvalidOperationException)
+                {
                 }
             }
             poffice.Close();

@@ -25,6 +25,7 @@ namespace EmpInfo.empsys
         OperateSQL.File_Stream dal = new File_Stream();
         DataConnection.Connection operate = new Connection();
         Common.ControlHelp ch = new Common.ControlHelp();
+        Common.UpDownFile updown = new Common.UpDownFile();
         private string strid = "";
         private string fileName = "";
         private string path = @"\192.168.1.23\upfile";
@@ -197,7 +198,7 @@ namespace EmpInfo.empsys
             else
             {
                 fullpath = GetWord(strid);
-                ConvertToswforpdf("swf", fn, fullpath);
+                updown.ConvertToswforpdf("swf", fn, fullpath);
                 Thread.Sleep(10000);
                 this.axFlash.Movie = Application.StartupPath + @"\swf\" + fn + ".swf";
             }
@@ -220,7 +221,7 @@ namespace EmpInfo.empsys
                 titletext.Text = fn[0];
                 // The SWF is named after the title text, which is fn[0]. borw_file_Click later
                 // looks it up by the stored filename, so the two must stay equal.
-                ConvertToswforpdf("swf", titletext.Text.Trim(),Dialog.FileName);
+                updown.ConvertToswforpdf("swf", titletext.Text.Trim(),Dialog.FileName);
                 string savepath = Application.StartupPath + @"\swf\"+fn[0]+ ".swf";
                 string savepath1 = Application.StartupPath + @"\swf\";
                 FileStream fs = new FileStream(Dialog.FileName, FileMode.Open, FileAccess.Read);
@@ -302,17 +303,11 @@ namespace EmpInfo.empsys
             foreach (Process p1 in pp)//遍历进程
             {
                 // Only the first process named winword is killed, because the loop breaks after
-                // one match. A process that ends while the list is read has no name: it is skipped.
-                try
+                // one match.
+                if (p1.ProcessName.ToLower() == "winword")
                 {
-                    if (p1.ProcessName.ToLower() == "winword")
-                    {
-                        p1.Kill();
-                        break;
-                    }
-                }
-                catch (InvalidOperationException)
-                {
+                    p1.Kill();
+                    break;
                 }
 
             }

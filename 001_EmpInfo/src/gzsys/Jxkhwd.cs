@@ -678,7 +678,7 @@ namespace EmpInfo.gzsys
                 else
                 {
                     path = GetWord(strId);
-                    ConvertToswforpdf("swf",titole,path);
+                    ud.ConvertToswforpdf("swf",titole,path);
                     // Gives the converter time to produce the .swf before the Flash control loads
                     // it. The UI is frozen for 20 seconds.
                     Thread.Sleep(20000);
