@@ -195,7 +195,6 @@ namespace EmpInfo.yearsys
             this.Controls.Add(this.dgvDoc);
             this.Controls.Add(this.bottompanel);
             this.Controls.Add(this.toppanel);
-            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Name = "HRDownFrm";
             this.Text = "人力资源";
             this.toppanel.ResumeLayout(false);

@@ -323,7 +323,6 @@ namespace EmpInfo.yearsys
             this.Controls.Add(this.rightpanel);
             this.Controls.Add(this.dgvYear);
             this.Controls.Add(this.toppanel);
-            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Name = "Yearfrm";
             this.Text = "年度计划";
             this.toppanel.ResumeLayout(false);
