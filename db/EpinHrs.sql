@@ -1040,7 +1040,7 @@ CREATE TABLE PxDytable (
 )
 GO
 
--- Units (单位设置).
+-- Headhunters (猎头列表).
 CREATE TABLE Lttableinfo (
     strnum varchar(50) NOT NULL PRIMARY KEY,
     strname varchar(100) NULL,
@@ -1173,9 +1173,8 @@ GO
 -- 2. Seed rows for a first start
 -- ---------------------------------------------------------------------------------------------
 
--- The company (also the first unit of 单位设置) and its departments; the administrator's data scope names them.
+-- The company (the first unit of 单位设置) and its departments; the administrator's data scope names them.
 INSERT INTO Agetable (strname) VALUES (N'总公司')
-INSERT INTO Lttableinfo (strnum, strname, strczr, strtime) VALUES ('001', N'总公司', 'admin', '2024-01-01')
 INSERT INTO Parttable (num, Part, DutyNum, Eidter) VALUES ('001', N'总经办', '', 'admin')
 INSERT INTO Parttable (num, Part, DutyNum, Eidter) VALUES ('002', N'人事部', '', 'admin')
 INSERT INTO Parttable (num, Part, DutyNum, Eidter) VALUES ('003', N'财务部', '', 'admin')
@@ -2524,22 +2523,17 @@ INSERT INTO sy_table (uname, pwd, com_name, c_name, email, logintime, lasttime, 
 VALUES (@uname, @pwd, @com_name, @c_name, @email, @logintime, @lasttime, @flag, @role, @r_values)
 GO
 
--- A unit (单位设置); its name joins the company list (Agetable) the other screens offer.
+-- A headhunter (猎头列表).
 CREATE PROCEDURE proc_insertlt @strnum varchar(50), @strname varchar(100), @strcname varchar(50),
     @strtelep varchar(50), @stremail varchar(200), @strbz varchar(2000), @strczr varchar(50), @strtime varchar(50)
 AS
 INSERT INTO Lttableinfo (strnum, strname, strcname, strtelep, stremail, strbz, strczr, strtime)
 VALUES (@strnum, @strname, @strcname, @strtelep, @stremail, @strbz, @strczr, @strtime)
-IF NOT EXISTS (SELECT * FROM Agetable WHERE strname = @strname)
-    INSERT INTO Agetable (strname) VALUES (@strname)
 GO
 
 CREATE PROCEDURE proc_updatelt @strnum varchar(50), @strname varchar(100), @strcname varchar(50),
     @strtelep varchar(50), @stremail varchar(200), @strbz varchar(2000)
 AS
-DECLARE @old varchar(100)
-SELECT @old = strname FROM Lttableinfo WHERE strnum = @strnum
-UPDATE Agetable SET strname = @strname WHERE strname = @old
 UPDATE Lttableinfo SET strname = @strname, strcname = @strcname, strtelep = @strtelep, stremail = @stremail,
     strbz = @strbz
 WHERE strnum = @strnum

@@ -14,7 +14,7 @@ namespace EmpInfo
 		public PeoLbFrom()
 		{
 			InitializeComponent();
-            this.dataGridView1.CellContentDoubleClick += new DataGridViewCellEventHandler(dataGridView1_CellContentDoubleClick);
+            this.dataGridView1.CellDoubleClick += new DataGridViewCellEventHandler(dataGridView1_CellContentDoubleClick);
             MaximizeBox = false;
             // Setting the index fires comboBox1_SelectedIndexChanged, which is already wired by
             // InitializeComponent, so Databindepeo loads the permission-filtered list here. GetAll
@@ -69,6 +69,7 @@ namespace EmpInfo
         #endregion
         private void dataGridView1_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // Column 0 holds 工号 because every select on this screen lists Gonghao first. Changing
             // that column order would open the wrong record.
             string gonghao = dataGridView1.CurrentRow.Cells[0].Value.ToString().Trim();

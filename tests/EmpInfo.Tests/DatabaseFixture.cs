@@ -1,8 +1,7 @@
 // DatabaseFixture: starts stubs/SqlServer, the stand-in for SQL Server, once for every test class marked
-// [Collection("Database")]: on a free port, with a fresh database file made from db/EpinHrs.sql (when it
-// exists) and then tests/EmpInfo.Tests/StandIn.sql. It points the "EpinHrs" connection string of this
-// test process (tests/EmpInfo.Tests/App.config) at that port, so DataConnection.Connection
-// and everything above it reach the stand-in. The server stops when the tests end.
+// [Collection("Database")]: on a free port, with a fresh database file made from db/EpinHrs.sql. It points
+// the "EpinHrs" connection string of this test process (tests/EmpInfo.Tests/App.config) at that port, so
+// DataConnection.Connection and everything above it reach the stand-in. The server stops when the tests end.
 // The forms load their art, XML/QxList.xml and the converter from Application.StartupPath, which under
 // `dotnet test` is the test host's folder: the output folder's copies go there for the run, and what the
 // run adds to that folder is removed at the end.
@@ -45,13 +44,11 @@ namespace EmpInfo.Tests
             while (!File.Exists(Path.Combine(root, "EmpInfo.sln"))) root = Path.GetDirectoryName(root);
             string dll = Directory.GetFiles(Path.Combine(root, "stubs", "SqlServer", "bin"), "SqlServer.dll", SearchOption.AllDirectories)
                 .OrderBy(File.GetLastWriteTimeUtc).Last();
-            string schemas = string.Concat(new[] { "db/EpinHrs.sql", "tests/EmpInfo.Tests/StandIn.sql" }
-                .Select(s => Path.Combine(root, s)).Where(File.Exists).Select(s => " --schema \"" + s + "\""));
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
-            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --db \"" + file + "\"" + schemas)
+            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --db \"" + file + "\" --schema \"" + Path.Combine(root, "db", "EpinHrs.sql") + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,

@@ -150,9 +150,12 @@ namespace EmpInfo.Tests
             Ctl<TextBox>(x, "xname").Text = K + "新项目";
             Ctl<TextBox>(x, "txtrs").Text = "1";
             Ctl<TextBox>(x, "fy").Text = "300";
+            Ctl<DateTimePicker>(x, "dtpStart").Value = new DateTime(2026, 12, 13);
+            Ctl<DateTimePicker>(x, "dtpEnd").Value = new DateTime(2026, 12, 31);
             Assert.Contains("添加培训项目成功!", Run(() => Click(x, "ok_Click")));
             string pnum = (string)Get(x, "pnum");
             DataRow p = Q("select * from EmpPxProjecttable where Num=@p0", pnum).Rows[0];
+            Assert.Equal(new[] { new DateTime(2026, 12, 13), new DateTime(2026, 12, 31) }, new[] { "PxStartDate", "PxEndDate" }.Select(c => Convert.ToDateTime(p[c])));
             Assert.Equal(K + "T", p["Typebh"].ToString());
             Assert.Equal(24, p["Pxzq"]);
             Assert.Equal(1, p["Pxrs"]);
@@ -160,6 +163,19 @@ namespace EmpInfo.Tests
             DataRow t = Q("select * from PxEmpstable where Pnum=@p0", pnum).Rows.Cast<DataRow>().Single();
             Assert.Equal(E2, t["Wnum"].ToString().Trim());
             Assert.Equal(24, t["Zks"]);
+            x.Close();
+        }
+
+        [Fact]
+        public void FeeBoxEmptiedAndTypedAgain()
+        {
+            XjPx x = new XjPx();
+            x.Show();
+            TextBox fy = Ctl<TextBox>(x, "fy");
+            fy.Text = "";
+            Assert.Equal("", fy.Text);
+            fy.Text = "12.5";
+            Assert.Equal("12.5", fy.Text);
             x.Close();
         }
 

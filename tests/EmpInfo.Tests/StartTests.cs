@@ -196,19 +196,21 @@ namespace EmpInfo.Tests
         {
             var frm = new LxForm();
             frm.Show();
-            Ctl<TextBox>(frm, "txtNum").Text = "9101";
             Ctl<TextBox>(frm, "txtName").Text = "t10单位";
-            Ctl<TextBox>(frm, "txtCname").Text = "张三";
             Dialogs(() => Call(frm, "btnSave_Click"));
-            Assert.Equal(new object[] { "t10单位", "张三", "admin" }, Sql("select strname, strcname, strczr from Lttableinfo where strnum = '9101'").Rows[0].ItemArray);
+            Ctl<TextBox>(frm, "txtName").Text = "t10单位";
+            Dialogs(() => Call(frm, "btnSave_Click"));
             Assert.Equal(1, Sql("select * from Agetable where strname = 't10单位'").Rows.Count);
 
-            Select(Ctl<DataGridView>(frm, "dgvLt"), 0, "9101", "dgvLt_CellClick");
+            Select(Ctl<DataGridView>(frm, "dgvLt"), 0, "t10单位", "dgvLt_CellClick");
             Ctl<TextBox>(frm, "txtName").Text = "t10单位改";
             Dialogs(() => Call(frm, "btnSave_Click"));
-            Assert.Equal("t10单位改", Sql("select strname from Lttableinfo where strnum = '9101'").Rows[0][0]);
-            Assert.Equal(new[] { 0, 1 }, new[] { "t10单位", "t10单位改" }.Select(n => Sql("select * from Agetable where strname = '" + n + "'").Rows.Count));
             frm.Close();
+            Assert.Equal(new[] { 0, 1 }, new[] { "t10单位", "t10单位改" }.Select(n => Sql("select * from Agetable where strname = '" + n + "'").Rows.Count));
+            var emp = new EmpForm(null);
+            Assert.Contains("t10单位改", Ctl<ComboBox>(emp, "empgs").Items.Cast<string>());
+            emp.Dispose();
+            Assert.Equal(0, Sql("select * from Lttableinfo where strname like 't10单位%'").Rows.Count);
         }
 
         [Fact]

@@ -84,8 +84,8 @@ namespace EmpInfo.Tests
             Assert.Equal(new[] { id }, Column(jl.dgvjlbor, "简历编号"));
             Assert.True(nj.IsDisposed);
             jl.dgvjlbor.CurrentCell = jl.dgvjlbor.Rows[0].Cells[1];
-            jl.GetType().GetMethod("dgvjlbor_CellContentDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(jl, new object[] { null, new DataGridViewCellEventArgs(1, 0) });
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(jl.dgvjlbor, new object[] { new DataGridViewCellEventArgs(1, 0) });   // the grid's double-click on the row
             NewJlFrm edit = Open<NewJlFrm>();
             Assert.Equal("本科", Ctl<ComboBox>(edit, "cobXueli").Text);
             Ctl<TextBox>(edit, "txtTel").Text = "13900000000";
@@ -226,6 +226,13 @@ namespace EmpInfo.Tests
             DataRow row = Q("select strtelep,strczr from Lttableinfo where strnum='" + id + "'").Rows[0];
             Assert.Equal(new object[] { "021-2", "admin" }, row.ItemArray);
             menu.Close();
+            LxForm units = new LxForm();
+            units.Show();
+            Assert.DoesNotContain(K + "猎头公司", Column(Ctl<DataGridView>(units, "dgvLt"), "单位名称"));
+            units.Dispose();
+            EmpForm emp = new EmpForm(null);
+            Assert.DoesNotContain(K + "猎头公司", Ctl<ComboBox>(emp, "empgs").Items.Cast<string>());
+            emp.Dispose();
         }
 
         [Fact]

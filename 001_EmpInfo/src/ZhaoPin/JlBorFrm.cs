@@ -81,7 +81,7 @@ namespace EmpInfo.ZhaoPin
         private void JlBorFrm_Load(object sender, EventArgs e)
         {
             DataBind();
-            dgvjlbor.CellContentDoubleClick += new DataGridViewCellEventHandler(dgvjlbor_CellContentDoubleClick);
+            dgvjlbor.CellDoubleClick += new DataGridViewCellEventHandler(dgvjlbor_CellContentDoubleClick);
 
             //背景色设置
             toppanel.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/img/zp_bg.png");

@@ -265,7 +265,7 @@ namespace EmpInfo.gzsys {
             this.DgvZt.RowTemplate.Height = 23;
             this.DgvZt.Size = new System.Drawing.Size(236, 599);
             this.DgvZt.TabIndex = 0;
-            this.DgvZt.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvZt_CellContentDoubleClick);
+            this.DgvZt.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvZt_CellContentDoubleClick);
             this.DgvZt.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvZt_CellEnter);
             // 
             // cms1

@@ -410,6 +410,7 @@ namespace EmpInfo.gzsys
 
         private void DgvZt_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             string strzh = DgvZt.Rows[DgvZt.CurrentCell.RowIndex].Cells[0].Value.ToString();
             string strname = DgvZt.Rows[DgvZt.CurrentRow.Index].Cells[1].Value.ToString();
             GzztSet ztxg = new GzztSet(strzh, strname, 2);

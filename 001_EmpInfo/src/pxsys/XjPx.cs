@@ -401,7 +401,7 @@ namespace EmpInfo.pxsys
 
         private void txtrs_TextChanged(object sender, EventArgs e)
         {
-            if (!System.Text.RegularExpressions.Regex.IsMatch((sender as TextBox).Text, "^[0-9]*$"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch((sender as TextBox).Text, "^[0-9]*$") && (sender as TextBox).Text != ((sender as TextBox).Tag as string ?? ""))
             {
                 int idx = (sender as TextBox).SelectionStart;
                 (sender as TextBox).Text = (sender as TextBox).Tag as string;
@@ -412,8 +412,9 @@ namespace EmpInfo.pxsys
         private void fy_TextChanged(object sender, EventArgs e)
         {
             // Accepts only numbers with at least one non-zero digit: "12", "0.5" and "12.50" pass,
-            // while "0", "0.00" and "-1" fall back to the Tag text.
-            if (!System.Text.RegularExpressions.Regex.IsMatch((sender as TextBox).Text, @"^(([0-9]+\.[0-9]*[1-9][0-9]*)|([0-9]*[1-9][0-9]*\.[0-9]+)|([0-9]*[1-9][0-9]*))$"))
+            // while "0", "0.00" and "-1" fall back to the Tag text (set only when the text differs: Mono
+            // raises TextChanged again for the same text).
+            if (!System.Text.RegularExpressions.Regex.IsMatch((sender as TextBox).Text, @"^(([0-9]+\.[0-9]*[1-9][0-9]*)|([0-9]*[1-9][0-9]*\.[0-9]+)|([0-9]*[1-9][0-9]*))$") && (sender as TextBox).Text != ((sender as TextBox).Tag as string ?? ""))
             {
                 int idx = (sender as TextBox).SelectionStart;
                 (sender as TextBox).Text = (sender as TextBox).Tag as string;
