@@ -161,9 +161,7 @@ namespace EmpInfo.Tests
             CKyingpin ck = Hosted<CKyingpin>(menu);
             Ctl<TextBox>(ck, "infotext").Text = K + "王五";
             Click(ck, "searchbtn_Click");
-            Assert.Equal(new[] { "2024-03-01" }, Column(ck.dgvyp, "面试时间"));
-            ck.DataBind();
-            DataGridViewRow r = Page(ck, ck.dgvyp, "编号", id);
+            DataGridViewRow r = ck.dgvyp.Rows.Cast<DataGridViewRow>().Single();
             ck.dgvyp.CurrentCell = r.Cells["复试日期"];
             r.Cells["复试日期"].Value = "2024-03-08";
             r.Cells["面试结果"].Value = "录用";

@@ -80,7 +80,7 @@ namespace EmpInfo.ZhaoPin
         }
 
         /// <summary>
-        /// 按姓名检索，不分页；检索结果的列与列表不同（含性别、学历，无部门），只供查看。
+        /// 按姓名检索，不分页；检索结果的列与列表相同，可同样修改。
         /// 条件为空时回到全部应聘者
         /// </summary>
         private void searchbtn_Click(object sender, EventArgs e)
@@ -91,7 +91,6 @@ namespace EmpInfo.ZhaoPin
                 return;
             }
             dgvyp.DataSource = Z_DB_YingPin.selectYingPinName(infotext.Text.Trim());
-            dgvyp.ReadOnly = true;
         }
 
         private void dgvyp_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
