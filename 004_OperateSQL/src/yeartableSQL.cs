@@ -75,7 +75,7 @@ namespace OperateSQL
         /// <returns></returns>
         public bool update(yeartable model)
         {
-            string sa = "update Yeartable set strtitle=@strtitle,stradd=@stradd,strtime=@strtime,strpeople=@strpeople,strinpeo=@strinpeo,strmd=@strmd,strthing=@strthing";
+            string sa = "update Yeartable set strtitle=@strtitle,stradd=@stradd,strtime=@strtime,strpeople=@strpeople,strinpeo=@strinpeo,strmd=@strmd,strthing=@strthing,strpath=@strpath";
                sa+=" where strnum=@strnum";
             SqlParameter[] parameters ={
                                            new SqlParameter("@strnum",SqlDbType.VarChar,50),
@@ -85,7 +85,8 @@ namespace OperateSQL
                                            new SqlParameter("@strpeople",SqlDbType.VarChar,100),
                                            new SqlParameter("@strinpeo",SqlDbType.VarChar,200),
                                            new SqlParameter("@strmd",SqlDbType.VarChar,200),
-                                            new SqlParameter("@strthing",SqlDbType.Text)
+                                            new SqlParameter("@strthing",SqlDbType.Text),
+                                           new SqlParameter("@strpath",SqlDbType.VarChar,200)
                                        };
                 parameters[0].Value=model.strnum;
                 parameters[1].Value=model.strtitle;
@@ -95,6 +96,7 @@ namespace OperateSQL
                 parameters[5].Value=model.strinpeo;
                 parameters[6].Value=model.strmd;
                 parameters[7].Value=model.strthing;
+                parameters[8].Value=model.strpath;
             return Connection.Update(sa,parameters);
         }
         #endregion

@@ -248,8 +248,9 @@ namespace EmpInfo.Tests
             Select(Ctl<DataGridView>(frm, "dgvYear"), 0, num, "dgvYear_CellClick");
             Assert.Equal("年度培训", Ctl<TextBox>(frm, "txtThing").Text);
             Ctl<TextBox>(frm, "txtTitle").Text = "t10年度计划改";
+            Ctl<TextBox>(frm, "txtPath").Text = "/tmp/t10年度计划.doc";   // as 浏览 sets it
             Dialogs(() => Call(frm, "btnSave_Click"));
-            Assert.Equal(new object[] { "t10年度计划改", "年度培训", "admin" }, Sql("select strtitle, strthing, strczr from Yeartable where strnum = '" + num + "'").Rows[0].ItemArray);
+            Assert.Equal(new object[] { "t10年度计划改", "年度培训", "admin", "/tmp/t10年度计划.doc" }, Sql("select strtitle, strthing, strczr, strpath from Yeartable where strnum = '" + num + "'").Rows[0].ItemArray);
             frm.Close();
         }
 
