@@ -2132,12 +2132,11 @@ UPDATE PxEmpstable SET Wname = @Wname, Wpart = @Wpart, PxName = @PxName, Kcmc = 
 WHERE Wnum = @Wnum AND Pnum = @Pnum
 GO
 
--- Both callers (AddEmpsAndKc, XjPx) go through PxEmpstable.UpdateKc(courses, project, hours),
--- which puts the course list in @Pnum and the project number in @Kcmc: the trainees of project
--- @Kcmc get course list @Pnum and @zks hours.
+-- Both callers (AddEmpsAndKc, XjPx) go through PxEmpstable.UpdateKc(courses, project, hours):
+-- the trainees of project @Pnum get course list @Kcmc and @zks hours.
 CREATE PROCEDURE PxEmpstable_KcUpdate @Pnum varchar(20), @Kcmc varchar(300), @zks int
 AS
-UPDATE PxEmpstable SET Kcmc = @Pnum, Zks = @zks WHERE Pnum = @Kcmc
+UPDATE PxEmpstable SET Kcmc = @Kcmc, Zks = @zks WHERE Pnum = @Pnum
 GO
 
 -- 反馈 of one trainee.

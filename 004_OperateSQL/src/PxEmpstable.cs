@@ -68,8 +68,8 @@ namespace OperateSQL
 			array[0] = new System.Data.SqlClient.SqlParameter("@Pnum", System.Data.SqlDbType.VarChar, 20);
 			array[1] = new System.Data.SqlClient.SqlParameter("@Kcmc", System.Data.SqlDbType.VarChar, 300);
 			array[2] = new System.Data.SqlClient.SqlParameter("@zks", System.Data.SqlDbType.Int, 4);
-			array[0].Value = kc;
-			array[1].Value = pm;
+			array[0].Value = pm;
+			array[1].Value = kc;
 			array[2].Value = ks;
 			return this.conn.ExcuteNonQuery(System.Data.CommandType.StoredProcedure, "PxEmpstable_KcUpdate", array);
 		}

@@ -160,6 +160,7 @@ namespace EmpInfo.Tests
             DataRow t = Q("select * from PxEmpstable where Pnum=@p0", pnum).Rows.Cast<DataRow>().Single();
             Assert.Equal(E2, t["Wnum"].ToString().Trim());
             Assert.Equal(24, t["Zks"]);
+            Assert.Equal("'" + K + "c1','" + K + "c2'", t["Kcmc"]);
             x.Close();
         }
 
