@@ -1195,6 +1195,14 @@ GO
 INSERT INTO SZtable (stime, xtime, chit, ckgong, zaot, zkgong) VALUES ('08:30', '17:30', 30, 10, 10, 30)
 GO
 
+-- One assessment for 员工测评 (PublicClass.TreeViewcp lists it with its questions by num); each
+-- question is answered on Cpxuanxiang's scale, 完全不符合 = 1 point to 完全符合 = 5.
+INSERT INTO CpbhTable (num, cepingtable) VALUES ('001', N'职业素质测评')
+INSERT INTO CptiTable (num, cpti) VALUES ('001', N'我能按时完成分配给我的工作')
+INSERT INTO CptiTable (num, cpti) VALUES ('001', N'我乐于与同事合作解决问题')
+INSERT INTO CptiTable (num, cpti) VALUES ('001', N'我愿意学习新的知识和技能')
+GO
+
 -- Income tax bands above the 3500 threshold that NewWage deducts.
 INSERT INTO Taxtable (TaxLevel, MinTax, MaxTax, TaxRate, RemoveNum, Editer) VALUES (1, 0, 1500, 3, 0, 'admin')
 INSERT INTO Taxtable (TaxLevel, MinTax, MaxTax, TaxRate, RemoveNum, Editer) VALUES (2, 1500, 4500, 10, 105, 'admin')

@@ -333,27 +333,26 @@ namespace EmpInfo.Tests
         [Fact]
         public void AssessmentIsTakenAndItsResultListed()
         {
-            Exec("insert into CpbhTable (num,cepingtable) values (@p0,@p1)", K + "C", K + "测评");
-            Exec("insert into CptiTable (num,cpti) values (@p0,'我喜欢学习新技能')", K + "C");
-            Exec("insert into CptiTable (num,cpti) values (@p0,'我愿意承担责任')", K + "C");
             EmpPx px = Shell();
             List<string> msgs = Run(() => Click(px, "lbStart_Click"), f =>
             {
                 TreeView tv = Ctl<TreeView>(f, "tvCp");
-                tv.SelectedNode = tv.Nodes.Cast<TreeNode>().Single(n => n.Text == K + "测评");
+                tv.SelectedNode = tv.Nodes.Cast<TreeNode>().Single(n => n.Text == "职业素质测评");   // seeded by db/EpinHrs.sql
                 Click(f, "btnStart_Click");
                 Ctl<RadioButton>(f, "rb5").Checked = true;
                 Click(f, "btnNext_Click");
                 Ctl<RadioButton>(f, "rb3").Checked = true;
+                Click(f, "btnNext_Click");
+                Ctl<RadioButton>(f, "rb4").Checked = true;
                 Click(f, "btnOk_Click");
                 f.Close();
             });
-            Assert.Contains("测评完成，您的得分为 8 分(满分 10 分)", msgs);
+            Assert.Contains("测评完成，您的得分为 12 分(满分 15 分)", msgs);
             CepingList cl = Menu<CepingList>(px, "lbRes_Click");
-            Ctl<ComboBox>(cl, "comboBox1").SelectedValue = K + "C";
+            Ctl<ComboBox>(cl, "comboBox1").SelectedValue = "001";
             Click(cl, "ok_Click");
             DataGridViewRow r = Ctl<DataGridView>(cl, "dgvCp").Rows.Cast<DataGridViewRow>().Single();
-            Assert.Equal(new object[] { "admin", 8, 2 }, new[] { r.Cells["员工姓名"].Value, r.Cells["得分"].Value, r.Cells["题数"].Value });
+            Assert.Equal(new object[] { "admin", 12, 3 }, new[] { r.Cells["员工姓名"].Value, r.Cells["得分"].Value, r.Cells["题数"].Value });
             px.Close();
         }
 
