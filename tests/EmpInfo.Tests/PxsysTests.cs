@@ -222,6 +222,26 @@ namespace EmpInfo.Tests
         }
 
         [Fact]
+        public void NewPlanTakesOnlyTheAttachmentUploadedForIt()
+        {
+            Exec("insert into EmpPxPlantable (Num,PlanName,Planfj) values (@p0,@p1,@p2)", K + "J", K + "有附件", K + "F");
+            string doc = Path.Combine(Path.GetTempPath(), K + "计划.txt");
+            File.WriteAllText(doc, "计划");
+            EmpPx px = Shell();
+            Pxjh jh = Menu<Pxjh>(px, "pxjh_Click");
+            Pick(Ctl<DataGridView>(jh, "dgvPlan"), "计划名称", K + "有附件");
+            Click(jh, "dgvPlan_CellClick");
+            Ctl<TextBox>(jh, "txtName").Text = K + "新计划";
+            Run(() => Click(jh, "add_Click"));
+            Assert.Equal("", V("select Planfj from EmpPxPlantable where PlanName=@p0", K + "新计划"));
+            jh.GetType().GetMethod("UpFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(jh, new object[] { doc });
+            Ctl<TextBox>(jh, "txtName").Text = K + "新计划2";
+            Run(() => Click(jh, "add_Click"));
+            Assert.Equal(K + "计划", V("select filename from File_stream where strid=(select Planfj from EmpPxPlantable where PlanName=@p0)", K + "新计划2"));
+            px.Close();
+        }
+
+        [Fact]
         public void CategoriesAreAddedUnderAParentAndEdited()
         {
             EmpPx px = Shell();

@@ -187,6 +187,11 @@ namespace EmpInfo.pxsys
         private void add_Click(object sender, EventArgs e)
         {
             if (!SetModel()) return;
+            //新计划不带所点计划的附件,只带为它上传的
+            if (dgvPlan.CurrentRow != null && planFj == dgvPlan.CurrentRow.Cells["Planfj"].Value.ToString())
+            {
+                model.Planfj = "";
+            }
             model.Num = Util.GetOrderId();
             if (dal.Add(model) > 0)
             {
