@@ -163,6 +163,7 @@ namespace EmpInfo.Tests
             DataRow t = Q("select * from PxEmpstable where Pnum=@p0", pnum).Rows.Cast<DataRow>().Single();
             Assert.Equal(E2, t["Wnum"].ToString().Trim());
             Assert.Equal(24, t["Zks"]);
+            Assert.Equal("'" + K + "c1','" + K + "c2'", t["Kcmc"]);
             x.Close();
         }
 
@@ -233,6 +234,26 @@ namespace EmpInfo.Tests
             Application.DoEvents();
             Row(Ctl<DataGridView>(pick, "dgvJhpx"), "编号", num);
             pick.Close();
+            px.Close();
+        }
+
+        [Fact]
+        public void NewPlanTakesOnlyTheAttachmentUploadedForIt()
+        {
+            Exec("insert into EmpPxPlantable (Num,PlanName,Planfj) values (@p0,@p1,@p2)", K + "J", K + "有附件", K + "F");
+            string doc = Path.Combine(Path.GetTempPath(), K + "计划.txt");
+            File.WriteAllText(doc, "计划");
+            EmpPx px = Shell();
+            Pxjh jh = Menu<Pxjh>(px, "pxjh_Click");
+            Pick(Ctl<DataGridView>(jh, "dgvPlan"), "计划名称", K + "有附件");
+            Click(jh, "dgvPlan_CellClick");
+            Ctl<TextBox>(jh, "txtName").Text = K + "新计划";
+            Run(() => Click(jh, "add_Click"));
+            Assert.Equal("", V("select Planfj from EmpPxPlantable where PlanName=@p0", K + "新计划"));
+            jh.GetType().GetMethod("UpFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(jh, new object[] { doc });
+            Ctl<TextBox>(jh, "txtName").Text = K + "新计划2";
+            Run(() => Click(jh, "add_Click"));
+            Assert.Equal(K + "计划", V("select filename from File_stream where strid=(select Planfj from EmpPxPlantable where PlanName=@p0)", K + "新计划2"));
             px.Close();
         }
 
@@ -348,27 +369,26 @@ namespace EmpInfo.Tests
         [Fact]
         public void AssessmentIsTakenAndItsResultListed()
         {
-            Exec("insert into CpbhTable (num,cepingtable) values (@p0,@p1)", K + "C", K + "测评");
-            Exec("insert into CptiTable (num,cpti) values (@p0,'我喜欢学习新技能')", K + "C");
-            Exec("insert into CptiTable (num,cpti) values (@p0,'我愿意承担责任')", K + "C");
             EmpPx px = Shell();
             List<string> msgs = Run(() => Click(px, "lbStart_Click"), f =>
             {
                 TreeView tv = Ctl<TreeView>(f, "tvCp");
-                tv.SelectedNode = tv.Nodes.Cast<TreeNode>().Single(n => n.Text == K + "测评");
+                tv.SelectedNode = tv.Nodes.Cast<TreeNode>().Single(n => n.Text == "职业素质测评");   // seeded by db/EpinHrs.sql
                 Click(f, "btnStart_Click");
                 Ctl<RadioButton>(f, "rb5").Checked = true;
                 Click(f, "btnNext_Click");
                 Ctl<RadioButton>(f, "rb3").Checked = true;
+                Click(f, "btnNext_Click");
+                Ctl<RadioButton>(f, "rb4").Checked = true;
                 Click(f, "btnOk_Click");
                 f.Close();
             });
-            Assert.Contains("测评完成，您的得分为 8 分(满分 10 分)", msgs);
+            Assert.Contains("测评完成，您的得分为 12 分(满分 15 分)", msgs);
             CepingList cl = Menu<CepingList>(px, "lbRes_Click");
-            Ctl<ComboBox>(cl, "comboBox1").SelectedValue = K + "C";
+            Ctl<ComboBox>(cl, "comboBox1").SelectedValue = "001";
             Click(cl, "ok_Click");
             DataGridViewRow r = Ctl<DataGridView>(cl, "dgvCp").Rows.Cast<DataGridViewRow>().Single();
-            Assert.Equal(new object[] { "admin", 8, 2 }, new[] { r.Cells["员工姓名"].Value, r.Cells["得分"].Value, r.Cells["题数"].Value });
+            Assert.Equal(new object[] { "admin", 12, 3 }, new[] { r.Cells["员工姓名"].Value, r.Cells["得分"].Value, r.Cells["题数"].Value });
             px.Close();
         }
 
