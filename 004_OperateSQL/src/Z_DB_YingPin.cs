@@ -189,7 +189,7 @@ namespace OperateSQL
         public static DataTable selectYingPinName(string zname)
         {
             //查询指定的面试者
-            string SQLSelect = "select Y_ID as 编号,YH_Name as 姓名,YH_Telep as 电话,YH_Email as 电子邮箱,YH_Part as 部门,YH_ZhiWi as 职位,YH_JianLiLaiYuan as 简历来源,YH_MianShiShiJian as 初试日期,YH_DiErCi as 复试日期,YH_DiSanCi as 再试日期,YH_ShiFouChengGong as 面试结果,YH_BeiZhu as 备注 from Z_YingPin where YH_Name ='" + (zname ?? string.Empty).Replace("'", "''") + "'";
+            string SQLSelect = "select Y_ID as 编号,YH_Name as 姓名,YH_Sex as 性别,YH_ChuShengRiQi as 出生日期,YH_XueLi as 学历,YH_Telep as 电话,YH_Email as 电子邮箱,YH_ZhiWi as 职位,YH_JianLiLaiYuan as 简历来源,YH_MianShiShiJian as 面试时间,YH_DiErCi as 二次复试时间,YH_DiSanCi as 三次复试时间,YH_ShiFouChengGong as 面试结果,YH_BeiZhu as 备注 from Z_YingPin where YH_Name ='" + (zname ?? string.Empty).Replace("'", "''") + "'";
             // Single quotes are doubled before the name is placed in the literal, and a null name
             // searches for an empty name.
             return Connection.SelectForDataTable(SQLSelect);

@@ -80,7 +80,7 @@ namespace EmpInfo.ZhaoPin
         }
 
         /// <summary>
-        /// 按姓名检索，不分页；检索结果的列与列表相同，可同样修改。
+        /// 按姓名检索，不分页；检索结果是列表中该姓名的行，可同样修改。
         /// 条件为空时回到全部应聘者
         /// </summary>
         private void searchbtn_Click(object sender, EventArgs e)
@@ -90,7 +90,9 @@ namespace EmpInfo.ZhaoPin
                 DataBind();
                 return;
             }
-            dgvyp.DataSource = Z_DB_YingPin.selectYingPinName(infotext.Text.Trim());
+            DataView found = Z_DB_YingPin.SelctYingPin().DefaultView;
+            found.RowFilter = "姓名 = '" + infotext.Text.Trim().Replace("'", "''") + "'";
+            dgvyp.DataSource = found;
         }
 
         private void dgvyp_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
