@@ -193,7 +193,14 @@ namespace EmpInfo.Tests
             Call(frm, "dgvgzinfo_CellClick", new DataGridViewCellEventArgs(0, 0));
             DataGridView items = C<DataGridView>(frm, "dgvxx");
             Assert.Equal(-400m, Row(items, 1, "公积金").Cells[2].Value);
-            Row(items, 1, "项目奖金").Cells[2].Value = 100m;
+            int binds = 0;
+            items.DataSourceChanged += (s, e) => binds++;
+            items.CurrentCell = Row(items, 1, "项目奖金").Cells[2];
+            items.BeginEdit(true);
+            items.EditingControl.Text = "100";
+            items.EndEdit();
+            Application.DoEvents();
+            Assert.Equal(1, binds);
             DataRow r = osa.GetDtBySql("select Wxmjj, Wyfhj, Wsjff from Gzinfotable where Wnum='GZ7001' and moneytime='" + Y + "-03'").Rows[0];
             Assert.Equal(new object[] { 100m, 9000m, 7247m }, new[] { r["Wxmjj"], r["Wyfhj"], r["Wsjff"] });
         }

@@ -204,8 +204,9 @@ namespace EmpInfo.gzsys
                     int gzs = operategz.UpdateGzhj(hjva2, hjva4, hjva1, hjva3, nm, time);
                     if (gzs > 0)
                     {
-                        // Rebuilds the item list so the recalculated values show at once.
-                        Getdgvxx(nm, time);
+                        // Rebuilds the item list once the edit has been committed, so the recalculated
+                        // values show without rebinding the grid inside its own commit.
+                        BeginInvoke((Action)(() => Getdgvxx(nm, time)));
                     }
                 }
             }
