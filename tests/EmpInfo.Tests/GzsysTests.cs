@@ -277,6 +277,12 @@ namespace EmpInfo.Tests
             Call(frm, "tsmSczt_Click");
             Assert.Equal("0", osa.GetVal("select count(*) from Formulatable where strnum='" + copy + "'"));
             Assert.Equal("0", osa.GetVal("select count(*) from CntToConvertable where Num='" + copy + "'"));
+            // a second 新建 in the same view shows a new number and an empty name
+            string shown = null;
+            answered.Remove(C<GzztSet>(frm, "ztsz"));
+            On<GzztSet>(d => { shown = C<TextBox>(d, "txtNum").Text + "|" + C<TextBox>(d, "txtName").Text; C<TextBox>(d, "txtName").Text = "七号帐套二"; C<Button>(d, "btnOk").PerformClick(); });
+            Call(frm, "tsmXjzt_Click");
+            Assert.Equal(osa.GetVal("select Num from CntToConvertable where Name=N'七号帐套二'") + "|", shown);
         }
 
         [Fact]

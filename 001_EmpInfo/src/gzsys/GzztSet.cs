@@ -41,10 +41,6 @@ namespace EmpInfo.gzsys
                 txtNum.Text = num;
                 txtName.Text = name;
             }
-            else
-            {
-                txtNum.Text = GetNumber();
-            }
             if (act == 3)
             {
                 this.Text = "复制工资帐套";
@@ -55,6 +51,17 @@ namespace EmpInfo.gzsys
                 comZt.DisplayMember = "Name";
                 comZt.ValueMember = "Num";
             }
+        }
+
+        //新建、复制:每次显示都取新编号,名称置空
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && act != 2)
+            {
+                txtNum.Text = GetNumber();
+                txtName.Text = "";
+            }
+            base.OnVisibleChanged(e);
         }
 
         //生成编号
