@@ -609,10 +609,17 @@ CREATE TABLE Gzinfotable (
 )
 GO
 
--- Pay report of an account set. GzxmAdd reads syscolumns of this table and takes the first 60
--- rows as the item columns xm1..xm59 in the order of their names as text (xm1, xm10 .. xm19,
--- xm2, ...), so those 60 columns come first, in that order.
+-- Pay report of an account set. GzTotalFrm's yearly reports sum every column after the six key
+-- columns, so those come first; GzxmAdd reads the item columns from syscolumns and takes them as
+-- xm1..xm59 in the order of their names as text (xm1, xm10 .. xm19, xm2, ...), so they follow in
+-- that order.
 CREATE TABLE Temp_table (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    strgh varchar(20) NULL,
+    strname varchar(50) NULL,
+    strpart varchar(50) NULL,
+    strdate varchar(20) NULL,
+    strnum varchar(20) NULL,
     xm1 decimal(18,2) NULL DEFAULT 0,
     xm10 decimal(18,2) NULL DEFAULT 0,
     xm11 decimal(18,2) NULL DEFAULT 0,
@@ -672,12 +679,7 @@ CREATE TABLE Temp_table (
     xm60 decimal(18,2) NULL DEFAULT 0,
     xm7 decimal(18,2) NULL DEFAULT 0,
     xm8 decimal(18,2) NULL DEFAULT 0,
-    xm9 decimal(18,2) NULL DEFAULT 0,
-    strgh varchar(20) NULL,
-    strname varchar(50) NULL,
-    strpart varchar(50) NULL,
-    strdate varchar(20) NULL,
-    strnum varchar(20) NULL
+    xm9 decimal(18,2) NULL DEFAULT 0
 )
 GO
 

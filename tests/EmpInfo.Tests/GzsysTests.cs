@@ -288,18 +288,18 @@ namespace EmpInfo.Tests
         [Fact]
         public void GzTotalFrmSumsTheSetsItemsByDepartmentAndEmployee()
         {
-            Sql("delete from CntToConvertable where Num='T701'");
-            Sql("delete from Formulatable where strnum='T701'");
-            Sql("insert into CntToConvertable (Num, Name) values ('T701', N'七号汇总帐套')");
-            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7011', 'T701', N'基本七', 'xm1', N'输入项', 1000, 1)");
-            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, streng, strcsz, visible) values ('T7012', 'T701', N'绩效七', 'xm10', N'计算项', 'xm1*2', 0, 1)");
+            Sql("delete from CntToConvertable where Num='701'");
+            Sql("delete from Formulatable where strnum='701'");
+            Sql("insert into CntToConvertable (Num, Name) values ('701', N'七号汇总帐套')");
+            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7011', '701', N'基本七', 'xm1', N'输入项', 1000, 1)");
+            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, streng, strcsz, visible) values ('T7012', '701', N'绩效七', 'xm10', N'计算项', 'xm1*2', 0, 1)");
             Sql("delete from Gzinfotable where Wnum in ('GZ7011','GZ7012')");
             Pay("GZ7011", Y + "-06", 3000);
             Pay("GZ7012", Y + "-06", 3500);
             GzManagerFrom m = Shown(new GzManagerFrom());
             Pick(C<ComboBox>(m, "comYear"), Y);
             Pick(C<ComboBox>(m, "comMonth"), "06");
-            TreeNode set = C<TreeView>(m, "tvZt").Nodes["T701"];
+            TreeNode set = C<TreeView>(m, "tvZt").Nodes["701"];
             Call(m, "tvZt_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(set.Nodes[0], MouseButtons.Left, 2, 0, 0));
             GzTotalFrm t = Application.OpenForms.OfType<GzTotalFrm>().Last();
             DataGridViewRow part = Row(C<DataGridView>(t, "dgv_total"), 1, "薪资七部");
@@ -308,6 +308,14 @@ namespace EmpInfo.Tests
             t = Application.OpenForms.OfType<GzTotalFrm>().Last();
             DataGridViewRow emp = Row(C<DataGridView>(t, "dgv_total"), 0, "GZ7012");
             Assert.Equal(new[] { "1000", "2000", "3000" }, new[] { "基本七", "绩效七", "合计" }.Select(c => Convert.ToDecimal(emp.Cells[c].Value).ToString("0")));
+            // the yearly reports' month equals the monthly reports of the set
+            decimal June(int report, string key)
+            {
+                Call(m, "tvZt_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(set.Nodes[report], MouseButtons.Left, 2, 0, 0));
+                return Convert.ToDecimal(Row(C<DataGridView>(Application.OpenForms.OfType<GzTotalFrm>().Last(), "dgv_total"), 1, key).Cells["六月份"].Value);
+            }
+            Assert.Equal(Convert.ToDecimal(part.Cells["合计"].Value), June(2, "薪资七部"));
+            Assert.Equal(Convert.ToDecimal(emp.Cells["合计"].Value), June(3, "GZ7012"));
             string xls = Exported("total");
             FileAt(xls);
             Call(t, "eport_btn_Click");

@@ -392,9 +392,9 @@ namespace EmpInfo.gzsys
             dataJobSal = operate.GetDay(strJobSal, tname);
             if (dataJobSal.Tables[0].Rows.Count > 0)
             {
-                // Only the first matching row is summed, and the columns before index 4 are
-                // skipped. Every column from index 4 on is added as money.
-                for (int m = 4; m < dataJobSal.Tables[0].Columns.Count; m++)
+                // Only the first matching row is summed, and the six key columns before index 6
+                // are skipped, as in GetMonthMoney. Every column from index 6 on is added as money.
+                for (int m = 6; m < dataJobSal.Tables[0].Columns.Count; m++)
                 {
                     money += Util.ConvertStringToDecimal(dataJobSal.Tables[0].Rows[0][m].ToString().Trim());
                 }

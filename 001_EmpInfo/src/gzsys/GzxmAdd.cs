@@ -429,11 +429,13 @@ namespace EmpInfo.gzsys
         {
             temp.Columns.Add("xh", typeof(System.Int32));
             temp.Columns.Add("Name", typeof(System.String));
-            // Builds the lookup of candidate column names used as strflag values. Rows 0, 11, 22,
-            // 33, 44, 55, 57, 58 and 59 of the column list take xh 1 to 9, then rows 1-10, 12-21,
-            // 23-32, 34-43 and 45-54 follow as xh 10 to 59. Row 56 is never taken. If fewer than
-            // 60 columns come back, indexing throws.
+            // Builds the lookup of candidate column names used as strflag values from the item
+            // columns (xm..) alone, the key columns left out. Rows 0, 11, 22, 33, 44, 55, 57, 58
+            // and 59 of the item list take xh 1 to 9, then rows 1-10, 12-21, 23-32, 34-43 and
+            // 45-54 follow as xh 10 to 59. Row 56 is never taken. If fewer than 60 item columns
+            // come back, indexing throws.
             System.Data.DataTable tt = osa.GetDtBySql("select a.name as Val from syscolumns as a where a.id=object_id('Temp_table')");
+            foreach (DataRow key in tt.Select("Val not like 'xm%'")) tt.Rows.Remove(key);
             if (tt.Rows.Count>0)
             {
                 DataRow dr1 = temp.NewRow();
