@@ -365,7 +365,7 @@ namespace EmpInfo.Tests
             Assert.IsType<GzztInfo>(host.Controls.Cast<Control>().Single());
             Call(m, "gzsc_Click");
             Assert.IsType<GZRusetFrm>(host.Controls.Cast<Control>().Single());
-            On<GzSettings>(s => { Assert.NotNull(C<ToolStripMenuItem>(s, "toolStripMenuItem1").Image); s.Close(); });
+            steps.Enqueue(f => f.Modal ? (Action)(() => { Assert.IsType<GzSFrm>(f); f.Close(); }) : null);
             Call(m, "gzsz_Click");
             Call(m, "lbjsq_Click");
             Assert.Single(Application.OpenForms.OfType<Jisuanji>());

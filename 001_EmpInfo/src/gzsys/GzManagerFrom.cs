@@ -195,7 +195,7 @@ namespace EmpInfo.gzsys
             SetSelect(gzsz);
             if (CheckQx("jjcs"))
             {
-                GzSettings frm = new GzSettings();
+                GzSFrm frm = new GzSFrm();
                 frm.ShowDialog();
             }
         }
