@@ -59,10 +59,6 @@ namespace EmpInfo
             this.btnSbDel = new System.Windows.Forms.Button();
             this.tpBt = new System.Windows.Forms.TabPage();
             this.dgvBt = new System.Windows.Forms.DataGridView();
-            this.label4 = new System.Windows.Forms.Label();
-            this.cmBtGh = new System.Windows.Forms.ComboBox();
-            this.label5 = new System.Windows.Forms.Label();
-            this.txtEname = new System.Windows.Forms.TextBox();
             this.lbZfbz = new System.Windows.Forms.Label();
             this.txtZfbz = new System.Windows.Forms.TextBox();
             this.lbWcbz = new System.Windows.Forms.Label();
@@ -71,12 +67,6 @@ namespace EmpInfo
             this.txtJtbz = new System.Windows.Forms.TextBox();
             this.lbThbz = new System.Windows.Forms.Label();
             this.txtThbz = new System.Windows.Forms.TextBox();
-            this.lbCcbz = new System.Windows.Forms.Label();
-            this.txtCcbz = new System.Windows.Forms.TextBox();
-            this.lbFlbz = new System.Windows.Forms.Label();
-            this.txtFlbz = new System.Windows.Forms.TextBox();
-            this.lbQtbt = new System.Windows.Forms.Label();
-            this.txtQtbt = new System.Windows.Forms.TextBox();
             this.btnBtSave = new System.Windows.Forms.Button();
             this.bottompanel.SuspendLayout();
             this.tabGz.SuspendLayout();
@@ -360,12 +350,6 @@ namespace EmpInfo
             // tpBt
             // 
             this.tpBt.Controls.Add(this.btnBtSave);
-            this.tpBt.Controls.Add(this.txtQtbt);
-            this.tpBt.Controls.Add(this.lbQtbt);
-            this.tpBt.Controls.Add(this.txtFlbz);
-            this.tpBt.Controls.Add(this.lbFlbz);
-            this.tpBt.Controls.Add(this.txtCcbz);
-            this.tpBt.Controls.Add(this.lbCcbz);
             this.tpBt.Controls.Add(this.txtThbz);
             this.tpBt.Controls.Add(this.lbThbz);
             this.tpBt.Controls.Add(this.txtJtbz);
@@ -374,10 +358,6 @@ namespace EmpInfo
             this.tpBt.Controls.Add(this.lbWcbz);
             this.tpBt.Controls.Add(this.txtZfbz);
             this.tpBt.Controls.Add(this.lbZfbz);
-            this.tpBt.Controls.Add(this.txtEname);
-            this.tpBt.Controls.Add(this.label5);
-            this.tpBt.Controls.Add(this.cmBtGh);
-            this.tpBt.Controls.Add(this.label4);
             this.tpBt.Controls.Add(this.dgvBt);
             this.tpBt.Location = new System.Drawing.Point(4, 22);
             this.tpBt.Name = "tpBt";
@@ -398,42 +378,6 @@ namespace EmpInfo
             this.dgvBt.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBt.Size = new System.Drawing.Size(640, 200);
             this.dgvBt.TabIndex = 0;
-            this.dgvBt.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvBt_CellClick);
-            // 
-            // label4
-            // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(12, 220);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(59, 12);
-            this.label4.TabIndex = 1;
-            this.label4.Text = "员工工号:";
-            // 
-            // cmBtGh
-            // 
-            this.cmBtGh.FormattingEnabled = true;
-            this.cmBtGh.Location = new System.Drawing.Point(77, 217);
-            this.cmBtGh.Name = "cmBtGh";
-            this.cmBtGh.Size = new System.Drawing.Size(130, 20);
-            this.cmBtGh.TabIndex = 2;
-            this.cmBtGh.SelectedIndexChanged += new System.EventHandler(this.cmBtGh_SelectedIndexChanged);
-            // 
-            // label5
-            // 
-            this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(230, 220);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(59, 12);
-            this.label5.TabIndex = 3;
-            this.label5.Text = "员工姓名:";
-            // 
-            // txtEname
-            // 
-            this.txtEname.Location = new System.Drawing.Point(295, 217);
-            this.txtEname.Name = "txtEname";
-            this.txtEname.ReadOnly = true;
-            this.txtEname.Size = new System.Drawing.Size(130, 21);
-            this.txtEname.TabIndex = 4;
             // 
             // lbZfbz
             // 
@@ -498,54 +442,6 @@ namespace EmpInfo
             this.txtThbz.Name = "txtThbz";
             this.txtThbz.Size = new System.Drawing.Size(130, 21);
             this.txtThbz.TabIndex = 12;
-            // 
-            // lbCcbz
-            // 
-            this.lbCcbz.AutoSize = true;
-            this.lbCcbz.Location = new System.Drawing.Point(12, 309);
-            this.lbCcbz.Name = "lbCcbz";
-            this.lbCcbz.Size = new System.Drawing.Size(59, 12);
-            this.lbCcbz.TabIndex = 13;
-            this.lbCcbz.Text = "出差补贴:";
-            // 
-            // txtCcbz
-            // 
-            this.txtCcbz.Location = new System.Drawing.Point(77, 306);
-            this.txtCcbz.Name = "txtCcbz";
-            this.txtCcbz.Size = new System.Drawing.Size(130, 21);
-            this.txtCcbz.TabIndex = 14;
-            // 
-            // lbFlbz
-            // 
-            this.lbFlbz.AutoSize = true;
-            this.lbFlbz.Location = new System.Drawing.Point(230, 309);
-            this.lbFlbz.Name = "lbFlbz";
-            this.lbFlbz.Size = new System.Drawing.Size(59, 12);
-            this.lbFlbz.TabIndex = 15;
-            this.lbFlbz.Text = "福利补贴:";
-            // 
-            // txtFlbz
-            // 
-            this.txtFlbz.Location = new System.Drawing.Point(295, 306);
-            this.txtFlbz.Name = "txtFlbz";
-            this.txtFlbz.Size = new System.Drawing.Size(130, 21);
-            this.txtFlbz.TabIndex = 16;
-            // 
-            // lbQtbt
-            // 
-            this.lbQtbt.AutoSize = true;
-            this.lbQtbt.Location = new System.Drawing.Point(12, 337);
-            this.lbQtbt.Name = "lbQtbt";
-            this.lbQtbt.Size = new System.Drawing.Size(59, 12);
-            this.lbQtbt.TabIndex = 17;
-            this.lbQtbt.Text = "其他补贴:";
-            // 
-            // txtQtbt
-            // 
-            this.txtQtbt.Location = new System.Drawing.Point(77, 334);
-            this.txtQtbt.Name = "txtQtbt";
-            this.txtQtbt.Size = new System.Drawing.Size(130, 21);
-            this.txtQtbt.TabIndex = 18;
             // 
             // btnBtSave
             // 
@@ -615,10 +511,6 @@ namespace EmpInfo
         private System.Windows.Forms.Button btnSbDel;
         private System.Windows.Forms.TabPage tpBt;
         private System.Windows.Forms.DataGridView dgvBt;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.ComboBox cmBtGh;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.TextBox txtEname;
         private System.Windows.Forms.Label lbZfbz;
         private System.Windows.Forms.TextBox txtZfbz;
         private System.Windows.Forms.Label lbWcbz;
@@ -627,12 +519,6 @@ namespace EmpInfo
         private System.Windows.Forms.TextBox txtJtbz;
         private System.Windows.Forms.Label lbThbz;
         private System.Windows.Forms.TextBox txtThbz;
-        private System.Windows.Forms.Label lbCcbz;
-        private System.Windows.Forms.TextBox txtCcbz;
-        private System.Windows.Forms.Label lbFlbz;
-        private System.Windows.Forms.TextBox txtFlbz;
-        private System.Windows.Forms.Label lbQtbt;
-        private System.Windows.Forms.TextBox txtQtbt;
         private System.Windows.Forms.Button btnBtSave;
     }
 }

@@ -9,16 +9,16 @@ using MenberClass;
 namespace EmpInfo
 {
     /// <summary>
-    /// 工资参数：员工的社保缴费比例与基数（SbInfotable），员工的补贴标准（ElseBztable）
+    /// 工资参数：员工的社保缴费比例与基数（SbInfotable），工资生成所取的补贴标准（Othertable）
     /// </summary>
     public partial class GzSFrm : Form
     {
         private OpSqlAction osa = new OpSqlAction();
         private OperateSQL.SbInfoTable sbdal = new OperateSQL.SbInfoTable();
-        private OperateSQL.ElseBztable btdal = new OperateSQL.ElseBztable();
         private string loginName = "";
         private TextBox[] sbBox;
         private TextBox[] btBox;
+        private string[] btName = { "住房补助/月", "午餐补助/天", "交通补助/月", "通话补助/月" };
 
         public GzSFrm()
         {
@@ -26,7 +26,7 @@ namespace EmpInfo
             InitializeComponent();
             //顺序与列表的列顺序一致
             sbBox = new TextBox[] { txtYlkjbl, txtYljfjs, txtYbkjbl, txtYbjfjs, txtSykjbl, txtSyjfjs, txtGskjbl, txtGsjfjs, txtSckjbl, txtScjfjs, txtGjjkjbl, txtGjjjfjs };
-            btBox = new TextBox[] { txtZfbz, txtWcbz, txtJtbz, txtThbz, txtCcbz, txtFlbz, txtQtbt };
+            btBox = new TextBox[] { txtZfbz, txtWcbz, txtJtbz, txtThbz };
             if (!string.IsNullOrEmpty(ManageRole.name))
             {
                 loginName = ManageRole.name;
@@ -45,8 +45,6 @@ namespace EmpInfo
             DataTable emp = osa.GetDtBySql("select Gonghao,Ename from Epeotable order by Gonghao");
             cmSbGh.DataSource = emp;
             cmSbGh.DisplayMember = "Gonghao";
-            cmBtGh.DataSource = emp.Copy();
-            cmBtGh.DisplayMember = "Gonghao";
         }
 
         /// <summary>
@@ -62,7 +60,16 @@ namespace EmpInfo
         /// </summary>
         private void BindBt()
         {
-            dgvBt.DataSource = osa.GetDtBySql("select Gongh as 工号,Ename as 姓名,Zfbz as 住房补贴,Wcbz as 午餐补贴,Jtbz as 交通补贴,Thbz as 通讯补贴,Ccbz as 出差补贴,Flbz as 福利补贴,Qtbt as 其他补贴,Editer as 操作人 from ElseBztable order by Gongh");
+            DataTable dt = osa.GetDtBySql("select mcname as 补贴名称,omoney as 补贴金额 from Othertable order by id");
+            dgvBt.DataSource = dt;
+            foreach (DataRow dr in dt.Rows)
+            {
+                int i = Array.IndexOf(btName, dr[0].ToString().Trim());
+                if (i >= 0)
+                {
+                    btBox[i].Text = dr[1].ToString();
+                }
+            }
         }
 
         private decimal Dec(TextBox t)
@@ -82,29 +89,6 @@ namespace EmpInfo
             for (int i = 0; i < sbBox.Length; i++)
             {
                 sbBox[i].Text = dgvSb.CurrentRow.Cells[i + 1].Value.ToString();
-            }
-        }
-
-        private void dgvBt_CellClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (dgvBt.CurrentRow == null)
-            {
-                return;
-            }
-            cmBtGh.Text = dgvBt.CurrentRow.Cells[0].Value.ToString().Trim();
-            txtEname.Text = dgvBt.CurrentRow.Cells[1].Value.ToString().Trim();
-            for (int i = 0; i < btBox.Length; i++)
-            {
-                btBox[i].Text = dgvBt.CurrentRow.Cells[i + 2].Value.ToString();
-            }
-        }
-
-        private void cmBtGh_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            DataRowView drv = cmBtGh.SelectedItem as DataRowView;
-            if (drv != null)
-            {
-                txtEname.Text = drv["Ename"].ToString().Trim();
             }
         }
 
@@ -175,27 +159,18 @@ namespace EmpInfo
             }
         }
 
-        //保存补贴参数
+        //保存补贴参数：工资生成按 Othertable 的金额计算
         private void btnBtSave_Click(object sender, EventArgs e)
         {
-            string gh = cmBtGh.Text.Trim();
-            if (string.IsNullOrEmpty(gh))
+            int n = 0;
+            for (int i = 0; i < btBox.Length; i++)
             {
-                MessageBox.Show("请选择员工工号!", "保存提示");
-                return;
+                if (DataConnection.Connection.Update("update Othertable set omoney=@omoney where mcname=@mcname", new SqlParameter("@omoney", Dec(btBox[i])), new SqlParameter("@mcname", btName[i])))
+                {
+                    n++;
+                }
             }
-            MenberClass.ElseBztable model = new MenberClass.ElseBztable();
-            model.Gongh = gh;
-            model.Ename = txtEname.Text.Trim();
-            model.Zfbz = Dec(txtZfbz);
-            model.Wcbz = Dec(txtWcbz);
-            model.Jtbz = Dec(txtJtbz);
-            model.Thbz = Dec(txtThbz);
-            model.Ccbz = Dec(txtCcbz);
-            model.Flbz = Dec(txtFlbz);
-            model.Qtbt = Dec(txtQtbt);
-            model.Editer = loginName;
-            if (btdal.Add(model) > 0)
+            if (n > 0)
             {
                 MessageBox.Show("数据保存成功!", "保存提示");
                 BindBt();

@@ -153,6 +153,18 @@ namespace EmpInfo.Tests
         }
 
         [Fact]
+        public void GzSFrmSetsTheAllowancesThatAGeneratedPayTakes()
+        {
+            // 补贴参数 shows the amounts in force (午餐 15 a day) and saves a new 交通补助 of 300
+            Employee("GZ7005", "钱七五", 4350, false, Y + "-04");
+            GzSFrm s = Shown(new GzSFrm());
+            C<TextBox>(s, "txtJtbz").Text = "300";
+            Call(s, "btnBtSave_Click");
+            MenberClass.NewWage w = new Common.NewWage().NewWageAction("GZ7005", Y + "-04");
+            Assert.Equal(new[] { 300m, 15m * 20 }, new[] { w.jtbz, w.wcbz });
+        }
+
+        [Fact]
         public void RMoneyValuesTotalsAStoredPayRow()
         {
             Sql("delete from Gzinfotable where Wnum='GZ7009'");

@@ -229,10 +229,6 @@ namespace EmpInfo.Tests
             Dialogs(() => Call(frm, "btnSbDel_Click"));
             Assert.Equal(0, Sql("select * from SbInfotable where Gonghao = 'T10GH'").Rows.Count);
 
-            Ctl<ComboBox>(frm, "cmBtGh").Text = "T10GH";
-            Ctl<TextBox>(frm, "txtJtbz").Text = "200";
-            Dialogs(() => Call(frm, "btnBtSave_Click"));
-            Assert.Equal(200m, Sql("select Jtbz from ElseBztable where Gongh = 'T10GH'").Rows[0][0]);
             frm.Close();
         }
 
