@@ -450,6 +450,58 @@ namespace EmpInfo.Tests
         }
 
         [Fact]
+        public void KpiXjTypedKpiMakesThePostAppraisableInYgjxkhAndJxkhwd()
+        {
+            // a KPI typed into 设置职位KPI's new row is stored alone (Mono's grid leaves blank rows with
+            // null cells around it), and the post's employee is registered for its 考核类型
+            Employee("GZ7051", "孙七五", 5000, false);
+            Sql("update Epeotable set Gbmgw=N'薪资专员' where Gonghao='GZ7051'");
+            Sql("delete from KPItable where DutyNum='71'");
+            Sql("delete from KpiDutytable where DutyNum='71'");
+            Sql("delete from JxProjecttable where Gongh='GZ7051'");
+            KpiXj x = Shown(new KpiXj());
+            Pick(C<ComboBox>(x, "comPart"), "薪资七部");
+            Call(x, "comDuty_SelectedIndexChanged");
+            DataGridView g = C<DataGridView>(x, "DgvKpi");
+            void Type(int row, int col, string text)
+            {
+                g.CurrentCell = g.Rows[row].Cells[col];
+                g.BeginEdit(true);
+                g.EditingControl.Text = text;
+                g.EndEdit();
+                Application.DoEvents();
+            }
+            Type(0, 0, "回款率");
+            Type(1, 1, "70");
+            Type(1, 7, "月考");
+            g.CurrentCell = g.Rows[0].Cells[0];
+            Call(x, "btnOk_Click");
+            Assert.Equal(new[] { "回款率 70 月考" }, osa.GetDtBySql("select KpiName, KpiQz, Type from KPItable where DutyNum='71'").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
+            // 员工绩效考核: the post and its employee are listed; 60 points at 部门系数 80 % give 5000 * 0.6 * 0.8 + 500
+            Ygjxkh y = Shown(new Ygjxkh());
+            Pick(C<ComboBox>(y, "cobKeType"), "月考");
+            Pick(C<ComboBox>(y, "ComMonth"), "03");
+            Pick(C<ComboBox>(y, "ComPart"), "薪资七部");
+            Pick(C<ComboBox>(y, "ComDuty"), "薪资专员");
+            Call(y, "ComDuty_SelectedIndexChanged");
+            Pick(C<ComboBox>(y, "ComEmps"), "孙七五");
+            Call(y, "ComEmps_SelectedIndexChanged");
+            Row(C<DataGridView>(y, "DgvKPI"), 3, "回款率").Cells["得分"].Value = "60";
+            C<TextBox>(y, "txtBx").Text = "80";
+            Call(y, "btnJs_Click");
+            Call(y, "btnOk_Click");
+            Assert.Equal(2900m, Dec("select Jxgz from JxProjecttable where Gongh='GZ7051'"));
+            // 绩效考核文档 lists the employee
+            Jxkhwd w = Shown(new Jxkhwd());
+            Pick(C<ComboBox>(w, "cobKeType"), "月考");
+            Pick(C<ComboBox>(w, "ComPart"), "薪资七部");
+            Pick(C<ComboBox>(w, "ComDuty"), "薪资专员");
+            Call(w, "ComDuty_SelectedIndexChanged");
+            ComboBox emps = C<ComboBox>(w, "ComEmps");
+            Assert.Contains("孙七五", emps.Items.Cast<object>().Select(emps.GetItemText));
+        }
+
+        [Fact]
         public void YgjxkhScoresAnEmployeeAndSavesThePerformancePay()
         {
             Employee("GZ7031", "孙七三", 5000, false);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,6 +16,7 @@ namespace EmpInfo.gzsys
         OperateSQL.OpSqlAction osa = new OperateSQL.OpSqlAction();
         MenberClass.KPItable model = new MenberClass.KPItable();
         OperateSQL.KPItable dal = new OperateSQL.KPItable();
+        OperateSQL.KpiDutytable dutyDal = new OperateSQL.KpiDutytable();
         string loginName = "";
         string pname = "";
         string dnum = "";
@@ -103,10 +105,15 @@ namespace EmpInfo.gzsys
                 int count = 0;
                 int counts = Convert.ToInt32(osa.GetVal("select count(id) from KPItable where PartNum='" + pname.Replace("'", "''") + "' and DutyNum='" + dnum.Replace("'", "''") + "'"));
 
-                // Count - 1 skips the grid's trailing new-row placeholder; with an empty grid the
-                // loop runs zero times and nothing is saved.
-                for (int i = 0; i < DgvKpi.Rows.Count - 1; i++)
+                List<string> types = new List<string>();
+                // The grid's new row and its empty rows (Mono's grid leaves blank rows whose cells
+                // are null) are skipped; with an empty grid nothing is saved.
+                for (int i = 0; i < DgvKpi.Rows.Count; i++)
                 {
+                    if (DgvKpi.Rows[i].IsNewRow || DgvKpi.Rows[i].Cells.Cast<DataGridViewCell>().All(c => string.IsNullOrEmpty(Convert.ToString(c.Value))))
+                    {
+                        continue;
+                    }
                     // One model instance is reused for every row; each field is overwritten before
                     // each Add or Update call.
                     model.PartNum = pname;
@@ -124,6 +131,7 @@ namespace EmpInfo.gzsys
                     model.Jsgs = Util.NullToString(DgvKpi.Rows[i].Cells[9].Value);
                     model.Memo = Util.NullToString(DgvKpi.Rows[i].Cells[10].Value);
                     model.Editer = loginName;
+                    types.Add(model.Type);
 
                     // The existing-row count is taken once before the loop, so every row in one
                     // save is either updated or added. An existing set updates rows by the hidden
@@ -137,6 +145,30 @@ namespace EmpInfo.gzsys
                     {
                         model.Num = GetNumber();
                         count  += dal.Add(model);
+                    }
+                }
+                //职位加入考核:该职位的每个员工按KPI的考核类型各登记一行,已登记的不再重复
+                DataTable emps = DataConnection.Connection.SelectForDataTable("select Gonghao from Epeotable where Epartm=@Epartm and Gbmgw=@Gbmgw", new SqlParameter("@Epartm", comPart.Text), new SqlParameter("@Gbmgw", comDuty.Text));
+                int k = 0;
+                foreach (string khType in types.Where(t => t != "").Distinct())
+                {
+                    foreach (DataRow er in emps.Rows)
+                    {
+                        if (!DataConnection.Connection.Exists("select * from KpiDutytable where DutyNum=@DutyNum and KhType=@KhType and Enum=@Enum", new SqlParameter("@DutyNum", dnum), new SqlParameter("@KhType", khType), new SqlParameter("@Enum", er["Gonghao"].ToString().Trim())))
+                        {
+                            MenberClass.KpiDutytable duty = new MenberClass.KpiDutytable();
+                            duty.Num = Util.GetOrderId() + (k++).ToString("00");
+                            duty.DutyNum = dnum;
+                            duty.DutyName = comDuty.Text;
+                            duty.PartNum = pname;
+                            duty.PartName = comPart.Text;
+                            duty.Gwrs = emps.Rows.Count;
+                            duty.TopDuty = "";
+                            duty.KhType = khType;
+                            duty.Enum = er["Gonghao"].ToString().Trim();
+                            duty.Editer = loginName;
+                            dutyDal.Add(duty);
+                        }
                     }
                 }
             }
