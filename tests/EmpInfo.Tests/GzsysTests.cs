@@ -153,6 +153,18 @@ namespace EmpInfo.Tests
         }
 
         [Fact]
+        public void GzSFrmSetsTheAllowancesThatAGeneratedPayTakes()
+        {
+            // 补贴参数 shows the amounts in force (午餐 15 a day) and saves a new 交通补助 of 300
+            Employee("GZ7005", "钱七五", 4350, false, Y + "-04");
+            GzSFrm s = Shown(new GzSFrm());
+            C<TextBox>(s, "txtJtbz").Text = "300";
+            Call(s, "btnBtSave_Click");
+            MenberClass.NewWage w = new Common.NewWage().NewWageAction("GZ7005", Y + "-04");
+            Assert.Equal(new[] { 300m, 15m * 20 }, new[] { w.jtbz, w.wcbz });
+        }
+
+        [Fact]
         public void RMoneyValuesTotalsAStoredPayRow()
         {
             Sql("delete from Gzinfotable where Wnum='GZ7009'");
@@ -193,7 +205,14 @@ namespace EmpInfo.Tests
             Call(frm, "dgvgzinfo_CellClick", new DataGridViewCellEventArgs(0, 0));
             DataGridView items = C<DataGridView>(frm, "dgvxx");
             Assert.Equal(-400m, Row(items, 1, "公积金").Cells[2].Value);
-            Row(items, 1, "项目奖金").Cells[2].Value = 100m;
+            int binds = 0;
+            items.DataSourceChanged += (s, e) => binds++;
+            items.CurrentCell = Row(items, 1, "项目奖金").Cells[2];
+            items.BeginEdit(true);
+            items.EditingControl.Text = "100";
+            items.EndEdit();
+            Application.DoEvents();
+            Assert.Equal(1, binds);
             DataRow r = osa.GetDtBySql("select Wxmjj, Wyfhj, Wsjff from Gzinfotable where Wnum='GZ7001' and moneytime='" + Y + "-03'").Rows[0];
             Assert.Equal(new object[] { 100m, 9000m, 7247m }, new[] { r["Wxmjj"], r["Wyfhj"], r["Wsjff"] });
         }
@@ -270,23 +289,29 @@ namespace EmpInfo.Tests
             Call(frm, "tsmSczt_Click");
             Assert.Equal("0", osa.GetVal("select count(*) from Formulatable where strnum='" + copy + "'"));
             Assert.Equal("0", osa.GetVal("select count(*) from CntToConvertable where Num='" + copy + "'"));
+            // a second 新建 in the same view shows a new number and an empty name
+            string shown = null;
+            answered.Remove(C<GzztSet>(frm, "ztsz"));
+            On<GzztSet>(d => { shown = C<TextBox>(d, "txtNum").Text + "|" + C<TextBox>(d, "txtName").Text; C<TextBox>(d, "txtName").Text = "七号帐套二"; C<Button>(d, "btnOk").PerformClick(); });
+            Call(frm, "tsmXjzt_Click");
+            Assert.Equal(osa.GetVal("select Num from CntToConvertable where Name=N'七号帐套二'") + "|", shown);
         }
 
         [Fact]
         public void GzTotalFrmSumsTheSetsItemsByDepartmentAndEmployee()
         {
-            Sql("delete from CntToConvertable where Num='T701'");
-            Sql("delete from Formulatable where strnum='T701'");
-            Sql("insert into CntToConvertable (Num, Name) values ('T701', N'七号汇总帐套')");
-            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7011', 'T701', N'基本七', 'xm1', N'输入项', 1000, 1)");
-            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, streng, strcsz, visible) values ('T7012', 'T701', N'绩效七', 'xm10', N'计算项', 'xm1*2', 0, 1)");
+            Sql("delete from CntToConvertable where Num='701'");
+            Sql("delete from Formulatable where strnum='701'");
+            Sql("insert into CntToConvertable (Num, Name) values ('701', N'七号汇总帐套')");
+            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7011', '701', N'基本七', 'xm1', N'输入项', 1000, 1)");
+            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, streng, strcsz, visible) values ('T7012', '701', N'绩效七', 'xm10', N'计算项', 'xm1*2', 0, 1)");
             Sql("delete from Gzinfotable where Wnum in ('GZ7011','GZ7012')");
             Pay("GZ7011", Y + "-06", 3000);
             Pay("GZ7012", Y + "-06", 3500);
             GzManagerFrom m = Shown(new GzManagerFrom());
             Pick(C<ComboBox>(m, "comYear"), Y);
             Pick(C<ComboBox>(m, "comMonth"), "06");
-            TreeNode set = C<TreeView>(m, "tvZt").Nodes["T701"];
+            TreeNode set = C<TreeView>(m, "tvZt").Nodes["701"];
             Call(m, "tvZt_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(set.Nodes[0], MouseButtons.Left, 2, 0, 0));
             GzTotalFrm t = Application.OpenForms.OfType<GzTotalFrm>().Last();
             DataGridViewRow part = Row(C<DataGridView>(t, "dgv_total"), 1, "薪资七部");
@@ -295,6 +320,14 @@ namespace EmpInfo.Tests
             t = Application.OpenForms.OfType<GzTotalFrm>().Last();
             DataGridViewRow emp = Row(C<DataGridView>(t, "dgv_total"), 0, "GZ7012");
             Assert.Equal(new[] { "1000", "2000", "3000" }, new[] { "基本七", "绩效七", "合计" }.Select(c => Convert.ToDecimal(emp.Cells[c].Value).ToString("0")));
+            // the yearly reports' month equals the monthly reports of the set
+            decimal June(int report, string key)
+            {
+                Call(m, "tvZt_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(set.Nodes[report], MouseButtons.Left, 2, 0, 0));
+                return Convert.ToDecimal(Row(C<DataGridView>(Application.OpenForms.OfType<GzTotalFrm>().Last(), "dgv_total"), 1, key).Cells["六月份"].Value);
+            }
+            Assert.Equal(Convert.ToDecimal(part.Cells["合计"].Value), June(2, "薪资七部"));
+            Assert.Equal(Convert.ToDecimal(emp.Cells["合计"].Value), June(3, "GZ7012"));
             string xls = Exported("total");
             FileAt(xls);
             Call(t, "eport_btn_Click");
@@ -344,7 +377,7 @@ namespace EmpInfo.Tests
             Assert.IsType<GzztInfo>(host.Controls.Cast<Control>().Single());
             Call(m, "gzsc_Click");
             Assert.IsType<GZRusetFrm>(host.Controls.Cast<Control>().Single());
-            On<GzSettings>(s => { Assert.NotNull(C<ToolStripMenuItem>(s, "toolStripMenuItem1").Image); s.Close(); });
+            steps.Enqueue(f => f.Modal ? (Action)(() => { Assert.IsType<GzSFrm>(f); f.Close(); }) : null);
             Call(m, "gzsz_Click");
             Call(m, "lbjsq_Click");
             Assert.Single(Application.OpenForms.OfType<Jisuanji>());
@@ -414,6 +447,58 @@ namespace EmpInfo.Tests
             Assert.Equal(new[] { "回款率", "满意度" }, saved.Rows.Cast<DataRow>().Select(r => r["KpiName"].ToString()));
             Assert.Equal(new object[] { 70, "G07", "薪资专员" }, new[] { saved.Rows[0]["KpiQz"], saved.Rows[0]["PartNum"], saved.Rows[0]["DutyName"] });
             Assert.Equal(Convert.ToInt32(saved.Rows[0]["Num"]) + 1, Convert.ToInt32(saved.Rows[1]["Num"]));
+        }
+
+        [Fact]
+        public void KpiXjTypedKpiMakesThePostAppraisableInYgjxkhAndJxkhwd()
+        {
+            // a KPI typed into 设置职位KPI's new row is stored alone (Mono's grid leaves blank rows with
+            // null cells around it), and the post's employee is registered for its 考核类型
+            Employee("GZ7051", "孙七五", 5000, false);
+            Sql("update Epeotable set Gbmgw=N'薪资专员' where Gonghao='GZ7051'");
+            Sql("delete from KPItable where DutyNum='71'");
+            Sql("delete from KpiDutytable where DutyNum='71'");
+            Sql("delete from JxProjecttable where Gongh='GZ7051'");
+            KpiXj x = Shown(new KpiXj());
+            Pick(C<ComboBox>(x, "comPart"), "薪资七部");
+            Call(x, "comDuty_SelectedIndexChanged");
+            DataGridView g = C<DataGridView>(x, "DgvKpi");
+            void Type(int row, int col, string text)
+            {
+                g.CurrentCell = g.Rows[row].Cells[col];
+                g.BeginEdit(true);
+                g.EditingControl.Text = text;
+                g.EndEdit();
+                Application.DoEvents();
+            }
+            Type(0, 0, "回款率");
+            Type(1, 1, "70");
+            Type(1, 7, "月考");
+            g.CurrentCell = g.Rows[0].Cells[0];
+            Call(x, "btnOk_Click");
+            Assert.Equal(new[] { "回款率 70 月考" }, osa.GetDtBySql("select KpiName, KpiQz, Type from KPItable where DutyNum='71'").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
+            // 员工绩效考核: the post and its employee are listed; 60 points at 部门系数 80 % give 5000 * 0.6 * 0.8 + 500
+            Ygjxkh y = Shown(new Ygjxkh());
+            Pick(C<ComboBox>(y, "cobKeType"), "月考");
+            Pick(C<ComboBox>(y, "ComMonth"), "03");
+            Pick(C<ComboBox>(y, "ComPart"), "薪资七部");
+            Pick(C<ComboBox>(y, "ComDuty"), "薪资专员");
+            Call(y, "ComDuty_SelectedIndexChanged");
+            Pick(C<ComboBox>(y, "ComEmps"), "孙七五");
+            Call(y, "ComEmps_SelectedIndexChanged");
+            Row(C<DataGridView>(y, "DgvKPI"), 3, "回款率").Cells["得分"].Value = "60";
+            C<TextBox>(y, "txtBx").Text = "80";
+            Call(y, "btnJs_Click");
+            Call(y, "btnOk_Click");
+            Assert.Equal(2900m, Dec("select Jxgz from JxProjecttable where Gongh='GZ7051'"));
+            // 绩效考核文档 lists the employee
+            Jxkhwd w = Shown(new Jxkhwd());
+            Pick(C<ComboBox>(w, "cobKeType"), "月考");
+            Pick(C<ComboBox>(w, "ComPart"), "薪资七部");
+            Pick(C<ComboBox>(w, "ComDuty"), "薪资专员");
+            Call(w, "ComDuty_SelectedIndexChanged");
+            ComboBox emps = C<ComboBox>(w, "ComEmps");
+            Assert.Contains("孙七五", emps.Items.Cast<object>().Select(emps.GetItemText));
         }
 
         [Fact]
