@@ -1378,15 +1378,15 @@ AS
 SELECT strnum, stryear, strmonth, strflag FROM flag_table WHERE strflag = @strflag
 GO
 
--- 计算总工资 (GzManagerFrom, before a report of the set opens): refreshes the report rows of
--- account set @strnum in Temp_table, one per pay row (employee and month), then fills the item
+-- 计算总工资 (GzManagerFrom, before a report of the set opens): Temp_table holds the set being
+-- reported alone, one row per pay row (employee and month) of account set @strnum; it fills the item
 -- columns in the order the items were added: an input item (输入项, 继承上月项) takes its initial
 -- value, a calculated item (计算项) its formula over the items before it (streng); tax items
 -- keep 0.
 CREATE PROCEDURE proc_total @strnum varchar(20)
 AS
 DECLARE @id int, @flag varchar(20), @type varchar(50), @eng varchar(1000), @csz decimal(18,2), @s varchar(2000)
-DELETE FROM Temp_table WHERE strnum = @strnum
+DELETE FROM Temp_table
 INSERT INTO Temp_table (strgh, strname, strpart, strdate, strnum)
 SELECT rtrim(Wnum), rtrim(Wname), rtrim(Wbm), moneytime, @strnum FROM Gzinfotable
 SELECT @id = min(id) FROM Formulatable WHERE strnum = @strnum AND strflag <> ''
@@ -1905,15 +1905,15 @@ GO
 
 -- Two callers disagree: File_Stream.Update passes the seven File_stream values, AddDoc and
 -- UpdateDoc (Jxkhwd) pass these ten. Only Jxkhwd is reached. AddDoc and UpdateDoc both call
--- this, so it adds the appraisal's document row or updates the one with that number.
+-- this, so it updates the appraisal of that employee and period, or adds one when none exists.
 CREATE PROCEDURE JxProjecttable_AddFj @Pjtbh nvarchar(20), @PjtType varchar(20), @PartName varchar(50),
     @Gongh char(20), @Ename varchar(50), @Zwjs varchar(20), @Gwmc varchar(50), @MonthID varchar(20),
     @Editer varchar(20), @Jxfj varchar(300)
 AS
-IF EXISTS (SELECT * FROM JxProjecttable WHERE Pjtbh = @Pjtbh)
-    UPDATE JxProjecttable SET PjtType = @PjtType, PartName = @PartName, Gongh = @Gongh, Ename = @Ename,
-        Zwjs = @Zwjs, Gwmc = @Gwmc, MonthID = @MonthID, Editer = @Editer, Jxfj = @Jxfj
-    WHERE Pjtbh = @Pjtbh
+IF EXISTS (SELECT * FROM JxProjecttable WHERE Gongh = @Gongh AND MonthID = @MonthID)
+    UPDATE JxProjecttable SET PjtType = @PjtType, PartName = @PartName, Ename = @Ename,
+        Zwjs = @Zwjs, Gwmc = @Gwmc, Editer = @Editer, Jxfj = @Jxfj
+    WHERE Gongh = @Gongh AND MonthID = @MonthID
 ELSE
     INSERT INTO JxProjecttable (Pjtbh, PjtType, PartName, Gongh, Ename, Zwjs, Gwmc, MonthID, Editer, Jxfj)
     VALUES (@Pjtbh, @PjtType, @PartName, @Gongh, @Ename, @Zwjs, @Gwmc, @MonthID, @Editer, @Jxfj)

@@ -305,12 +305,18 @@ namespace EmpInfo.Tests
             Sql("insert into CntToConvertable (Num, Name) values ('701', N'七号汇总帐套')");
             Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7011', '701', N'基本七', 'xm1', N'输入项', 1000, 1)");
             Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, streng, strcsz, visible) values ('T7012', '701', N'绩效七', 'xm10', N'计算项', 'xm1*2', 0, 1)");
+            // a second set, reported first, is not counted in the first set's yearly reports
+            Sql("delete from CntToConvertable where Num='702'");
+            Sql("delete from Formulatable where strnum='702'");
+            Sql("insert into CntToConvertable (Num, Name) values ('702', N'七号另一帐套')");
+            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7021', '702', N'基本另', 'xm1', N'输入项', 100, 1)");
             Sql("delete from Gzinfotable where Wnum in ('GZ7011','GZ7012')");
             Pay("GZ7011", Y + "-06", 3000);
             Pay("GZ7012", Y + "-06", 3500);
             GzManagerFrom m = Shown(new GzManagerFrom());
             Pick(C<ComboBox>(m, "comYear"), Y);
             Pick(C<ComboBox>(m, "comMonth"), "06");
+            Call(m, "tvZt_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(C<TreeView>(m, "tvZt").Nodes["702"].Nodes[2], MouseButtons.Left, 2, 0, 0));
             TreeNode set = C<TreeView>(m, "tvZt").Nodes["701"];
             Call(m, "tvZt_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(set.Nodes[0], MouseButtons.Left, 2, 0, 0));
             GzTotalFrm t = Application.OpenForms.OfType<GzTotalFrm>().Last();
@@ -569,6 +575,41 @@ namespace EmpInfo.Tests
             Call(w, "btnDeldoc_Click");
             Assert.Contains("删除文档成功!", messages);
             Assert.Equal("0", osa.GetVal("select count(*) from JxProjecttable where Gongh='GZ7041'"));
+        }
+
+        [Fact]
+        public void JxkhwdUploadForAnExistingAppraisalReplacesItsDocument()
+        {
+            Employee("GZ7061", "吴七六", 5000, false);
+            Sql("delete from KpiDutytable where Num='K76'");
+            Sql("insert into KpiDutytable (Num, Name, DutyNum, DutyName, PartNum, PartName, KhType, Enum) values ('K76', N'七号替换', '76', N'薪资助理', 'G07', N'薪资七部', N'月考', 'GZ7061')");
+            Sql("delete from JxProjecttable where Gongh='GZ7061'");
+            // the appraisal as 员工绩效考核 saved it: its own number, no document
+            Sql("insert into JxProjecttable (Pjtbh, Gongh, Ename, PartName, MonthID, PjtType, Jxgz) values ('JX7061', 'GZ7061', N'吴七六', N'薪资七部', '" + Y + "-05', N'月考', 3000)");
+            string doc = Path.Combine(Path.GetTempPath(), "gz7替换.txt");
+            File.WriteAllText(doc, "替换的考核意见");
+            Jxkhwd w = Shown(new Jxkhwd());
+            Pick(C<ComboBox>(w, "cobKeType"), "月考");
+            Pick(C<ComboBox>(w, "ComPart"), "薪资七部");
+            Pick(C<ComboBox>(w, "ComDuty"), "薪资助理");
+            Call(w, "ComDuty_SelectedIndexChanged");
+            Call(w, "ComEmps_SelectedIndexChanged");
+            Pick(C<ComboBox>(w, "comYear"), Y);
+            Pick(C<ComboBox>(w, "ComMonth"), "05");
+            FileAt(doc);
+            Call(w, "btnXz_Click");
+            Call(w, "btnSc_Click");
+            Assert.Contains("数据保存成功!", messages);
+            Assert.Equal("JX7061 3000.00", osa.GetDtBySql("select Pjtbh, Jxgz from JxProjecttable where Gongh='GZ7061'").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).Single());
+            Call(w, "btnOk_Click");
+            Assert.DoesNotContain("没有找到相关文档", messages);
+            ListBox docs = C<ListBox>(w, "lbDoc");
+            Assert.Equal(new[] { "gz7替换" }, docs.Items.Cast<object>().Select(docs.GetItemText));
+            docs.SelectedIndex = 0;
+            AxShockwaveFlashObjects.AxShockwaveFlash show = C<AxShockwaveFlashObjects.AxShockwaveFlash>(w, "axShowDoc");
+            show.Movie = "";
+            Call(w, "btnCk_Click");
+            Assert.EndsWith("gz7替换.swf", show.Movie);
         }
     }
 }
