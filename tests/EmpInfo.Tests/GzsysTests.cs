@@ -134,6 +134,33 @@ namespace EmpInfo.Tests
             foreach (string m in months)
                 Sql("insert into Kqtable (Kqnum, Kqname, Kqbm, Kqcqts, Kqsjts, Kqjbts, Kqcd, Ktime1) values ('" + gh + "', N'" + name + "', N'薪资七部', 20, 1, 1, 2, '" + m + "')");
         }
+        // 绩效考核文档: 月考, 薪资七部, the duty and its employee, the month of year Y, and the file uploaded.
+        private Jxkhwd UploadInJxkhwd(string duty, string month, string file)
+        {
+            Jxkhwd w = Shown(new Jxkhwd());
+            Pick(C<ComboBox>(w, "cobKeType"), "月考");
+            Pick(C<ComboBox>(w, "ComPart"), "薪资七部");
+            Pick(C<ComboBox>(w, "ComDuty"), duty);
+            Call(w, "ComDuty_SelectedIndexChanged");
+            Call(w, "ComEmps_SelectedIndexChanged");
+            Pick(C<ComboBox>(w, "comYear"), Y);
+            Pick(C<ComboBox>(w, "ComMonth"), month);
+            FileAt(file);
+            Call(w, "btnXz_Click");
+            Call(w, "btnSc_Click");
+            return w;
+        }
+        // The form lists that one document, and 查看 shows its converted file.
+        private static void ListsAndOpens(Jxkhwd w, string name)
+        {
+            ListBox docs = C<ListBox>(w, "lbDoc");
+            Assert.Equal(new[] { name }, docs.Items.Cast<object>().Select(docs.GetItemText));
+            docs.SelectedIndex = 0;
+            AxShockwaveFlashObjects.AxShockwaveFlash show = C<AxShockwaveFlashObjects.AxShockwaveFlash>(w, "axShowDoc");
+            show.Movie = "";
+            Call(w, "btnCk_Click");
+            Assert.EndsWith(name + ".swf", show.Movie);
+        }
         private void Pay(string gh, string month, decimal net) =>
             Sql("insert into Gzinfotable (Wnum, Wname, Wbm, moneytime, Wsjff) values ('" + gh + "', N'员工" + gh + "', N'薪资七部', '" + month + "', " + net + ")");
 
@@ -549,29 +576,13 @@ namespace EmpInfo.Tests
             Sql("delete from JxProjecttable where Gongh='GZ7041'");
             string doc = Path.Combine(Path.GetTempPath(), "gz7考核.txt");
             File.WriteAllText(doc, "七月考核意见");
-            Jxkhwd w = Shown(new Jxkhwd());
-            Pick(C<ComboBox>(w, "cobKeType"), "月考");
-            Pick(C<ComboBox>(w, "ComPart"), "薪资七部");
-            Pick(C<ComboBox>(w, "ComDuty"), "薪资文员");
-            Call(w, "ComDuty_SelectedIndexChanged");
-            Call(w, "ComEmps_SelectedIndexChanged");
-            Pick(C<ComboBox>(w, "comYear"), Y);
-            Pick(C<ComboBox>(w, "ComMonth"), "04");
-            FileAt(doc);
-            Call(w, "btnXz_Click");
-            Call(w, "btnSc_Click");
+            Jxkhwd w = UploadInJxkhwd("薪资文员", "04", doc);
             Assert.Contains("上传保存数据成功!", messages);
             string jxfj = osa.GetVal("select Jxfj from JxProjecttable where Gongh='GZ7041' and MonthID='" + Y + "-04'");
             DataRow file = osa.GetDtBySql("select filename, filetype, FileStream from File_stream where strid='" + jxfj + "'").Rows[0];
             Assert.Equal(new object[] { "gz7考核", "txt" }, new[] { file["filename"], file["filetype"] });
             Assert.Equal(File.ReadAllBytes(doc), (byte[])file["FileStream"]);
-            ListBox docs = C<ListBox>(w, "lbDoc");
-            Assert.Equal(new[] { "gz7考核" }, docs.Items.Cast<object>().Select(docs.GetItemText));
-            docs.SelectedIndex = 0;
-            AxShockwaveFlashObjects.AxShockwaveFlash show = C<AxShockwaveFlashObjects.AxShockwaveFlash>(w, "axShowDoc");
-            show.Movie = "";
-            Call(w, "btnCk_Click");
-            Assert.EndsWith("gz7考核.swf", show.Movie);
+            ListsAndOpens(w, "gz7考核");
             Call(w, "btnDeldoc_Click");
             Assert.Contains("删除文档成功!", messages);
             Assert.Equal("0", osa.GetVal("select count(*) from JxProjecttable where Gongh='GZ7041'"));
@@ -588,28 +599,12 @@ namespace EmpInfo.Tests
             Sql("insert into JxProjecttable (Pjtbh, Gongh, Ename, PartName, MonthID, PjtType, Jxgz) values ('JX7061', 'GZ7061', N'吴七六', N'薪资七部', '" + Y + "-05', N'月考', 3000)");
             string doc = Path.Combine(Path.GetTempPath(), "gz7替换.txt");
             File.WriteAllText(doc, "替换的考核意见");
-            Jxkhwd w = Shown(new Jxkhwd());
-            Pick(C<ComboBox>(w, "cobKeType"), "月考");
-            Pick(C<ComboBox>(w, "ComPart"), "薪资七部");
-            Pick(C<ComboBox>(w, "ComDuty"), "薪资助理");
-            Call(w, "ComDuty_SelectedIndexChanged");
-            Call(w, "ComEmps_SelectedIndexChanged");
-            Pick(C<ComboBox>(w, "comYear"), Y);
-            Pick(C<ComboBox>(w, "ComMonth"), "05");
-            FileAt(doc);
-            Call(w, "btnXz_Click");
-            Call(w, "btnSc_Click");
+            Jxkhwd w = UploadInJxkhwd("薪资助理", "05", doc);
             Assert.Contains("数据保存成功!", messages);
             Assert.Equal("JX7061 3000.00", osa.GetDtBySql("select Pjtbh, Jxgz from JxProjecttable where Gongh='GZ7061'").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).Single());
             Call(w, "btnOk_Click");
             Assert.DoesNotContain("没有找到相关文档", messages);
-            ListBox docs = C<ListBox>(w, "lbDoc");
-            Assert.Equal(new[] { "gz7替换" }, docs.Items.Cast<object>().Select(docs.GetItemText));
-            docs.SelectedIndex = 0;
-            AxShockwaveFlashObjects.AxShockwaveFlash show = C<AxShockwaveFlashObjects.AxShockwaveFlash>(w, "axShowDoc");
-            show.Movie = "";
-            Call(w, "btnCk_Click");
-            Assert.EndsWith("gz7替换.swf", show.Movie);
+            ListsAndOpens(w, "gz7替换");
         }
     }
 }
