@@ -521,10 +521,14 @@ namespace EmpInfo
         
         private void btnAddAll_Click(object sender, EventArgs e)
         {
+            if (zw == null)
+            {
+                return;
+            }
             DataTable lds = (DataTable)lbSelect.DataSource;
             if (lds != null && lds.Rows.Count > 0)
             {
-                foreach (DataRow d in zw.Rows)
+                foreach (DataRow d in zw.Select())
                 {
                     DataRow k = lds.NewRow();
                     k["Num"] = d["Num"].ToString();
@@ -547,6 +551,10 @@ namespace EmpInfo
 
         private void btnRemOne_Click(object sender, EventArgs e)
         {
+            if (lbSelect.SelectedValue == null || lbSelect.DataSource == null)
+            {
+                return;
+            }
             string i = lbSelect.SelectedValue.ToString();
             DataTable lds = (DataTable)lbSelect.DataSource;
             if (lds.Rows.Count>0)
