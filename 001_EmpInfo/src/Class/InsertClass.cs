@@ -119,12 +119,11 @@ namespace EmpInfo.Class
                     // row is stored.
                     if (table == "Sheet1")
                     {
-                        sqlInsert = "delete from Epeotable where Gonghao=@Gonghao";
+                        sqlInsert = "set xact_abort on; begin tran; delete from Epeotable where Gonghao=@Gonghao;";
                         // Delete before insert so a sheet row whose employee number already exists
                         // replaces the old record instead of adding a second one. A number
                         // repeated further down the sheet replaces the earlier row the same way.
-                        Execute(sqlInsert, new SqlParameter("@Gonghao", dDetail.Rows[i]["工号"].ToString().Trim()));
-                        sqlInsert = "insert into Epeotable (Gonghao,Cardsfz,Ename,Ezjm,Epartm,Ecompany,Esex,Eminzu,";
+                        sqlInsert += " insert into Epeotable (Gonghao,Cardsfz,Ename,Ezjm,Epartm,Ecompany,Esex,Eminzu,";
                         sqlInsert += "Eclass,Ejg,Exjd,Ehyzk,Ezzmm,Edadz,Ebirth,Egzcs,";
                         sqlInsert += "Eqq,Emsn,Eemail,Etelep,Ehtele,Egztele,Egzfj,Ejjtelep,Eqttx,Ebz,";
                         sqlInsert += "Gsxks,Gsxjs,Ghtks,Ghtjs,Gsyks,Gsyjs,Gzglb,Ghtlb,Gbmgw,Ggwjb,Gjszc,Gzcrq,Gygzt,";
@@ -134,21 +133,21 @@ namespace EmpInfo.Class
                         sqlInsert += "@Eclass,@Ejg,@Exjd,@Ehyzk,@Ezzmm,@Edadz,@Ebirth,@Egzcs,";
                         sqlInsert += "@Eqq,@Emsn,@Eemail,@Etelep,@Ehtele,@Egztele,@Egzfj,@Ejjtelep,@Eqttx,@Ebz,";
                         sqlInsert += "@Gsxks,@Gsxjs,@Ghtks,@Ghtjs,@Gsyks,@Gsyjs,@Gzglb,@Ghtlb,@Gbmgw,@Ggwjb,@Gjszc,@Gzcrq,@Gygzt,";
-                        sqlInsert += "@Gzgzlb,@Gzksbz,@Gzkhyh,@Gzgzzh,@Gzylh,@Gzybh,@Gsyh,@Gzsyh,@Gzgjjh)";
+                        sqlInsert += "@Gzgzlb,@Gzksbz,@Gzkhyh,@Gzgzzh,@Gzylh,@Gzybh,@Gsyh,@Gzsyh,@Gzgjjh); commit tran;";
                         // Each row is its own delete and insert on the shared connection. If a
                         // later row throws, the rows before it stay written.
                         Execute(sqlInsert,
                             new SqlParameter("@Gonghao", dDetail.Rows[i]["工号"].ToString().Trim()), new SqlParameter("@Cardsfz", dDetail.Rows[i]["身份证号"].ToString()), new SqlParameter("@Ename", dDetail.Rows[i]["姓名"].ToString()),
                             new SqlParameter("@Ezjm", dDetail.Rows[i]["拼音码"].ToString()), new SqlParameter("@Epartm", dDetail.Rows[i]["部门"].ToString()), new SqlParameter("@Ecompany", dDetail.Rows[i]["公司"].ToString()),
                             new SqlParameter("@Esex", dDetail.Rows[i]["性别"].ToString()), new SqlParameter("@Eminzu", dDetail.Rows[i]["民族"].ToString()),
-                            new SqlParameter("@Eclass", dDetail.Rows[i]["人员类别"].ToString()), new SqlParameter("@Ejg", dDetail.Rows[i]["籍贯"].ToString()), new SqlParameter("@Exjd", dDetail.Rows[i]["现居地"].ToString()), new SqlParameter("@Ehyzk", dDetail.Rows[i]["婚姻状态"].ToString()), new SqlParameter("@Ezzmm", dDetail.Rows[i]["面貌"].ToString()), new SqlParameter("@Edadz", dDetail.Rows[i]["档案"].ToString()), new SqlParameter("@Ebirth", Convert.ToDateTime(dDetail.Rows[i]["出生日期"]).ToString("yyyy'-'MM'-'dd")), new SqlParameter("@Egzcs", dDetail.Rows[i]["工作场所"].ToString()),
+                            new SqlParameter("@Eclass", dDetail.Rows[i]["人员类别"].ToString()), new SqlParameter("@Ejg", dDetail.Rows[i]["籍贯"].ToString()), new SqlParameter("@Exjd", dDetail.Rows[i]["现居地"].ToString()), new SqlParameter("@Ehyzk", dDetail.Rows[i]["婚姻状态"].ToString()), new SqlParameter("@Ezzmm", dDetail.Rows[i]["面貌"].ToString()), new SqlParameter("@Edadz", dDetail.Rows[i]["档案"].ToString()), new SqlParameter("@Ebirth", DateParam(dDetail.Rows[i]["出生日期"])), new SqlParameter("@Egzcs", dDetail.Rows[i]["工作场所"].ToString()),
                             new SqlParameter("@Eqq", dDetail.Rows[i]["QQ"].ToString()), new SqlParameter("@Emsn", dDetail.Rows[i]["MSN"].ToString()), new SqlParameter("@Eemail", dDetail.Rows[i]["Email"].ToString()), new SqlParameter("@Etelep", dDetail.Rows[i]["手机"].ToString()),
                             new SqlParameter("@Ehtele", dDetail.Rows[i]["家庭电话"].ToString()), new SqlParameter("@Egztele", dDetail.Rows[i]["工作电话"].ToString()), new SqlParameter("@Egzfj", dDetail.Rows[i]["工作分机号"].ToString()), new SqlParameter("@Ejjtelep", dDetail.Rows[i]["紧急电话"].ToString()),
-                            new SqlParameter("@Eqttx", dDetail.Rows[i]["其他通讯"].ToString()), new SqlParameter("@Ebz", dDetail.Rows[i]["备注"].ToString()), new SqlParameter("@Gsxks", Convert.ToDateTime(dDetail.Rows[i]["实习开始"]).ToString("yyyy'-'MM'-'dd")),
-                            new SqlParameter("@Gsxjs", Convert.ToDateTime(dDetail.Rows[i]["实习结束"]).ToString("yyyy'-'MM'-'dd")), new SqlParameter("@Ghtks", Convert.ToDateTime(dDetail.Rows[i]["合同开始"]).ToString("yyyy'-'MM'-'dd")), new SqlParameter("@Ghtjs", Convert.ToDateTime(dDetail.Rows[i]["合同结束"]).ToString("yyyy'-'MM'-'dd")),
-                            new SqlParameter("@Gsyks", Convert.ToDateTime(dDetail.Rows[i]["试用开始"]).ToString("yyyy'-'MM'-'dd")), new SqlParameter("@Gsyjs", Convert.ToDateTime(dDetail.Rows[i]["试用结束"]).ToString("yyyy'-'MM'-'dd")), new SqlParameter("@Gzglb", dDetail.Rows[i]["职工类别"].ToString()),
+                            new SqlParameter("@Eqttx", dDetail.Rows[i]["其他通讯"].ToString()), new SqlParameter("@Ebz", dDetail.Rows[i]["备注"].ToString()), new SqlParameter("@Gsxks", DateParam(dDetail.Rows[i]["实习开始"])),
+                            new SqlParameter("@Gsxjs", DateParam(dDetail.Rows[i]["实习结束"])), new SqlParameter("@Ghtks", DateParam(dDetail.Rows[i]["合同开始"])), new SqlParameter("@Ghtjs", DateParam(dDetail.Rows[i]["合同结束"])),
+                            new SqlParameter("@Gsyks", DateParam(dDetail.Rows[i]["试用开始"])), new SqlParameter("@Gsyjs", DateParam(dDetail.Rows[i]["试用结束"])), new SqlParameter("@Gzglb", dDetail.Rows[i]["职工类别"].ToString()),
                             new SqlParameter("@Ghtlb", dDetail.Rows[i]["合同类别"].ToString()), new SqlParameter("@Gbmgw", dDetail.Rows[i]["部门岗位"].ToString()), new SqlParameter("@Ggwjb", dDetail.Rows[i]["岗位级别"].ToString()), new SqlParameter("@Gjszc", dDetail.Rows[i]["岗位职称"].ToString()),
-                            new SqlParameter("@Gzcrq", Convert.ToDateTime(dDetail.Rows[i]["职称日期"]).ToString("yyyy'-'MM'-'dd")), new SqlParameter("@Gygzt", dDetail.Rows[i]["员工状态"].ToString()), new SqlParameter("@Gzgzlb", dDetail.Rows[i]["工资类别"].ToString()),
+                            new SqlParameter("@Gzcrq", DateParam(dDetail.Rows[i]["职称日期"])), new SqlParameter("@Gygzt", dDetail.Rows[i]["员工状态"].ToString()), new SqlParameter("@Gzgzlb", dDetail.Rows[i]["工资类别"].ToString()),
                             new SqlParameter("@Gzksbz", dDetail.Rows[i]["税收标准"].ToString()), new SqlParameter("@Gzkhyh", dDetail.Rows[i]["开户银行"].ToString()),
                             new SqlParameter("@Gzgzzh", dDetail.Rows[i]["工资卡号"].ToString()), new SqlParameter("@Gzylh", dDetail.Rows[i]["养老账号"].ToString()), new SqlParameter("@Gzybh", dDetail.Rows[i]["医疗账号"].ToString()),
                             new SqlParameter("@Gsyh", dDetail.Rows[i]["生育账号"].ToString()), new SqlParameter("@Gzsyh", dDetail.Rows[i]["失业账号"].ToString()), new SqlParameter("@Gzgjjh", dDetail.Rows[i]["公积金账号"].ToString()));
@@ -159,6 +158,15 @@ namespace EmpInfo.Class
             {
                 throw new Exception("导入的文件没有数据！");
             }
+        }
+
+        private static object DateParam(object cell)
+        {
+            if (cell == null || cell == DBNull.Value || cell.ToString().Trim() == "")
+            {
+                return DBNull.Value;
+            }
+            return Convert.ToDateTime(cell).ToString("yyyy'-'MM'-'dd");
         }
         #endregion
 
