@@ -606,19 +606,26 @@ namespace EmpInfo
             {
                 num1 = Convert.ToInt32(grh) + 2;
                 SelectDataEpeotable(num1.ToString());
-                ReadImage(grh);
+                ReadImage(this.empgh.Text.Trim());
             }
         }
 
         /// <summary>
-        /// Rows[0] requires at least one existing record. The new number is the last job number
-        /// plus one, for example 1008 to 1009.
+        /// The new number is the last job number plus one, for example 1008 to 1009. An empty
+        /// table starts at 1001.
         /// </summary>
         private void 新增ToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             DataSet ds = ep.SelectlastData();
-            string grh = ds.Tables[0].Rows[0]["gonghao"].ToString().Trim();
-            this.empgh.Text = (Convert.ToInt32(grh) + 1).ToString();
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+                string grh = ds.Tables[0].Rows[0]["gonghao"].ToString().Trim();
+                this.empgh.Text = (Convert.ToInt32(grh) + 1).ToString();
+            }
+            else
+            {
+                this.empgh.Text = "1001";
+            }
             this.empcard.Text = "";
             this.empname.Text = "";
             this.emppj.Text = "";
