@@ -22,6 +22,7 @@ namespace EmpInfo
                 cr.SetDataSource(dt1);
                 CrystalReportViewerUser.ReportSource = cr;
                 CrystalReportViewerUser.RefreshReport();
+                this.FormClosed += delegate { cr.Close(); cr.Dispose(); };
  
         }
         public DataTable dtx(DataTable dt)

@@ -19,6 +19,16 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             DataSource = dataTable;
         }
+
+        public void Close()
+        {
+            DataSource = null;
+        }
+
+        public void Dispose()
+        {
+            Close();
+        }
     }
 
     /// <summary>Base of the typed report classes.</summary>
