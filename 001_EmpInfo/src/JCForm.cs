@@ -117,7 +117,7 @@ namespace EmpInfo
 			jctable.Jcyy = jcyy.Text.Trim();
 			jctable.Jccxyy = cxyy.Text.Trim();
             jctable.Jcom = com_com.Text;
-			jctable.Jcpzbm = jcbm.Text.Trim();
+			jctable.Jcpzbm = pzbm.Text.Trim();
 			jctable.Jcpzr = pzr.Text.Trim();
 			jctable.Jtime = cxrq.Text.Trim();
 			jctable.Jccfrq = time;
@@ -225,7 +225,7 @@ namespace EmpInfo
 			jctable.Jcnr = jcnr.Text.Trim();
 			jctable.Jcyy = jcyy.Text.Trim();
 			//获取批准部门
-			jctable.Jcpzbm = jcbm.Text.Trim();
+			jctable.Jcpzbm = pzbm.Text.Trim();
 			jctable.Jcpzr = pzr.Text.Trim();
 			//获取系统时间
 			jctable.Jctime = System.Convert.ToDateTime(System.DateTime.Now).ToString("yyyy'-'MM'-'dd");
