@@ -57,9 +57,10 @@ namespace EmpInfo
         #region 修改剩余出勤天数
         private void pxts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(pxts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(pxts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - px;
+            px = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -67,9 +68,10 @@ namespace EmpInfo
         }
         private void wcbg_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(wcbg.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(wcbg.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - wc;
+            wc = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -77,9 +79,10 @@ namespace EmpInfo
         }
         private void kgts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(kgts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(kgts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = kg - changevalue;
+            kg = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + lsvalues).ToString();
@@ -87,9 +90,10 @@ namespace EmpInfo
         }
         private void ccts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(ccts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(ccts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - cc;
+            cc = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -97,9 +101,10 @@ namespace EmpInfo
         }
         private void wyts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(wyts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(wyts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - wy;
+            wy = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -107,9 +112,10 @@ namespace EmpInfo
         }
         private void njts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(njts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(njts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - nj;
+            nj = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -117,9 +123,10 @@ namespace EmpInfo
         }
         private void cjts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(cjts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(cjts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - cj;
+            cj = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -127,9 +134,10 @@ namespace EmpInfo
         }
         private void hjts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(hjts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(hjts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - hj;
+            hj = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -137,9 +145,10 @@ namespace EmpInfo
         }
         private void gsts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(gsts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(gsts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - gs;
+            gs = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -147,15 +156,17 @@ namespace EmpInfo
         }
         private void bjts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(bjts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(bjts.Text);
+            cq = ToDays(cqts.Text);
             cqts.Text = (cq + (bj - changevalue)).ToString();
+            bj = changevalue;
         }
         private void fdts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(fdts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(fdts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - fd;
+            fd = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -163,9 +174,10 @@ namespace EmpInfo
         }
         private void txts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(txts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(txts.Text);
+            cq = ToDays(cqts.Text);
             lsvalues = changevalue - tx;
+            tx = changevalue;
             if (lsvalues != 0)
             {
                 cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
@@ -173,9 +185,15 @@ namespace EmpInfo
         }
         private void sjts_TextChanged(object sender, EventArgs e)
         {
-            changevalue = Convert.ToSingle(sjts.Text.Trim());
-            cq = Convert.ToSingle(cqts.Text.Trim());
+            changevalue = ToDays(sjts.Text);
+            cq = ToDays(cqts.Text);
             cqts.Text = (cq + (sj - changevalue)).ToString();
+            sj = changevalue;
+        }
+        private static float ToDays(string text)
+        {
+            float value;
+            return float.TryParse(text.Trim(), out value) ? value : 0;
         }
         #endregion
         /// <summary>
@@ -210,6 +228,7 @@ namespace EmpInfo
                     kqgh.Text = dt.Rows[0]["Kqnum"].ToString().Trim();
                     kqname.Text = dt.Rows[0]["Kqname"].ToString().Trim();
                     kqbm.Text = dt.Rows[0]["Kqbm"].ToString().Trim();
+                    cq = cd = zt = kg = bj = sj = tx = jb = gs = fd = hj = cj = wy = nj = cc = px = wc = 0;
                     if (dt.Rows[0]["Kqcqts"].ToString() != "")
                     {
                         cq = Convert.ToSingle(dt.Rows[0]["Kqcqts"].ToString());
@@ -319,23 +338,23 @@ namespace EmpInfo
                 kqtable.Kqnum = kqgh.Text.Trim();
                 kqtable.Kqname = kqname.Text.Trim();
                 kqtable.Kqbm = kqbm.Text.Trim();
-                kqtable.Kqcqts = Convert.ToSingle(cqts.Text.Trim());
-                kqtable.Kqbjts = Convert.ToSingle(bjts.Text.Trim());
-                kqtable.Kqsjts = Convert.ToSingle(sjts.Text.Trim());
-                kqtable.Kqkgts = Convert.ToSingle(kgts.Text.Trim());
-                kqtable.Kqjbts = Convert.ToSingle(jbts.Text.Trim());
-                kqtable.Kqtxts = Convert.ToSingle(txts.Text.Trim());
-                kqtable.Kqcd = Convert.ToSingle(cdts.Text.Trim());
-                kqtable.Kqzt = Convert.ToSingle(ztts.Text.Trim());
-                kqtable.Kqnj = Convert.ToSingle(njts.Text.Trim());
-                kqtable.Kqhj = Convert.ToSingle(hjts.Text.Trim());
-                kqtable.Kqcj = Convert.ToSingle(cjts.Text.Trim());
-                kqtable.Kqgsj = Convert.ToSingle(gsts.Text.Trim());
-                kqtable.Kqfdjq = Convert.ToSingle(fdts.Text.Trim());
-                kqtable.Kqwyj = Convert.ToSingle(wyts.Text.Trim());
-                kqtable.Kqxxts = Convert.ToSingle(pxts.Text.Trim());
-                kqtable.Kqccts = Convert.ToSingle(ccts.Text.Trim());
-                kqtable.Kqbgwc = Convert.ToSingle(wcbg.Text.Trim());
+                kqtable.Kqcqts = ToDays(cqts.Text);
+                kqtable.Kqbjts = ToDays(bjts.Text);
+                kqtable.Kqsjts = ToDays(sjts.Text);
+                kqtable.Kqkgts = ToDays(kgts.Text);
+                kqtable.Kqjbts = ToDays(jbts.Text);
+                kqtable.Kqtxts = ToDays(txts.Text);
+                kqtable.Kqcd = ToDays(cdts.Text);
+                kqtable.Kqzt = ToDays(ztts.Text);
+                kqtable.Kqnj = ToDays(njts.Text);
+                kqtable.Kqhj = ToDays(hjts.Text);
+                kqtable.Kqcj = ToDays(cjts.Text);
+                kqtable.Kqgsj = ToDays(gsts.Text);
+                kqtable.Kqfdjq = ToDays(fdts.Text);
+                kqtable.Kqwyj = ToDays(wyts.Text);
+                kqtable.Kqxxts = ToDays(pxts.Text);
+                kqtable.Kqccts = ToDays(ccts.Text);
+                kqtable.Kqbgwc = ToDays(wcbg.Text);
                 kqtable.Ktime1 = yearUpDown.Text.Trim() + "-" + monthUpDown.Text.Trim();
                 int rows = operate.update(kqtable);
                 if (rows > 0)
