@@ -360,18 +360,40 @@ namespace EmpInfo
             }
         }
 
+        private void AddCompanyParts(DataTable dt)
+        {
+            foreach (DataRow dr in zw.Rows)
+            {
+                string num = company + "-" + dr["num"].ToString();
+                bool exists = false;
+                foreach (DataRow drr in dt.Rows)
+                {
+                    if (drr["num"].ToString() == num)
+                    {
+                        exists = true;
+                        break;
+                    }
+                }
+                if (!exists)
+                {
+                    DataRow partdr = dt.NewRow();
+                    partdr["num"] = num;
+                    partdr["Part"] = company + "-" + dr["Part"].ToString();
+                    dt.Rows.Add(partdr);
+                }
+            }
+        }
+
         private void btnAddAll_Click(object sender, EventArgs e)
         {
+            if (zw == null)
+            {
+                return;
+            }
             DataTable dt = (DataTable)partSelect.DataSource;
             if (dt!=null)
             {
-                foreach (DataRow dr in zw.Rows)
-                {
-                    DataRow partdr = dt.NewRow();
-                    partdr["num"] = dr["num"].ToString();
-                    partdr["Part"] = dr["Part"].ToString();
-                    dt.Rows.Add(partdr);
-                }
+                AddCompanyParts(dt);
 
                 partSelect.DataSource = dt;
                 partSelect.DisplayMember = "Part";
@@ -379,7 +401,11 @@ namespace EmpInfo
             }
             else
             {
-                partSelect.DataSource = zw;
+                dt = new DataTable();
+                dt.Columns.Add("num", typeof(string));
+                dt.Columns.Add("Part", typeof(string));
+                AddCompanyParts(dt);
+                partSelect.DataSource = dt;
                 partSelect.DisplayMember = "Part";
                 partSelect.ValueMember = "num";
             }
@@ -389,6 +415,10 @@ namespace EmpInfo
 
         private void btnRemoveOne_Click(object sender, EventArgs e)
         {
+            if (partSelect.SelectedValue == null || partSelect.DataSource == null)
+            {
+                return;
+            }
             string strnum = partSelect.SelectedValue.ToString() ;
             DataTable dt = (DataTable)partSelect.DataSource;
             if (dt.Rows.Count>0)
