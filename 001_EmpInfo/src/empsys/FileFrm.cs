@@ -67,6 +67,7 @@ namespace EmpInfo.empsys
         }
         private void del_file_Click(object sender, EventArgs e)
         {
+            if (this.dgv_rsfile.CurrentRow == null) return;
             string strid = this.dgv_rsfile.CurrentRow.Cells["编号"].Value.ToString().Trim();
             string fn = this.dgv_rsfile.CurrentRow.Cells["文件名称"].Value.ToString().Trim();
             // Each single quote in the id is doubled so it stays inside the SQL literal, e.g.
@@ -88,6 +89,7 @@ namespace EmpInfo.empsys
         {
             {
             string str = "";
+            if (this.dgv_rsfile.CurrentRow == null) return;
             string strid = this.dgv_rsfile.CurrentRow.Cells["编号"].Value.ToString().Trim();
             string fn=this.dgv_rsfile.CurrentRow.Cells["文件名称"].Value.ToString().Trim();
             string fp = this.dgv_rsfile.CurrentRow.Cells["文件路径"].Value.ToString().Trim();
@@ -187,6 +189,7 @@ namespace EmpInfo.empsys
         private void borw_file_Click(object sender, EventArgs e)
         {
             string fullpath = "";
+            if (dgv_rsfile.CurrentRow == null) return;
             string strid = dgv_rsfile.CurrentRow.Cells["编号"].Value.ToString().Trim();
             string fn=dgv_rsfile.CurrentRow.Cells["文件名称"].Value.ToString().Trim();
             // A preview already converted under the same file name is reused, so FlashPaper runs
