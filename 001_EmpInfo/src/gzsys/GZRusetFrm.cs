@@ -178,6 +178,10 @@ namespace EmpInfo.gzsys
 
             // Only the single item that changed is written. The row is keyed by employee number
             // and pay month, and text values have their quotes doubled.
+            if (string.IsNullOrEmpty(uit))
+            {
+                return;
+            }
             string sql = "update Gzinfotable set " + uit + "=" + values + " where Wnum='" + SqlText(nm) + "' and moneytime='" + SqlText(time) + "'";
             int gz = operate.UpdateData(sql);
             if (gz > 0)
@@ -313,7 +317,7 @@ namespace EmpInfo.gzsys
                             gzvalues.Wtqyj = 0.00m;
                             gzvalues.Wkfgz = nwagevalue.Wkfgz;
                             gzvalues.Wsjff = nwagevalue.Wsjff;
-                            gzvalues.Wgzlb = table.Rows[0][3].ToString().Trim();
+                            gzvalues.Wgzlb = table.Rows[i][3].ToString().Trim();
                             gzvalues.moneytime = month;
                             gzvalues.Wjbr = loginName;
                             // One record per employee and pay month. Running the calculation again
@@ -542,7 +546,7 @@ namespace EmpInfo.gzsys
                 gzvalues.Wtqyj = 0.00m;
                 gzvalues.Wkfgz = nwagevalue.Wkfgz;
                 gzvalues.Wsjff = nwagevalue.Wsjff;
-                gzvalues.Wgzlb = dgvgzinfo.Rows[0].Cells[8].Value.ToString().Trim();
+                gzvalues.Wgzlb = dgvgzinfo.Rows[i].Cells[8].Value.ToString().Trim();
                 gzvalues.moneytime = month;
                 gzvalues.Wjbr = loginName;
                 if (ExistData(gh, month) > 0)
