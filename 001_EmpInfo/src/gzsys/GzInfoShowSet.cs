@@ -45,10 +45,10 @@ namespace EmpInfo.gzsys
         public void BindGv()
         {
             dgvColumns.AllowUserToAddRows = false;
-            // Returns one row per Gzinfotable column, headed 项目名称; the value is null for a column
-            // with no description. The designer column Choose stays at index 0, so bound columns
-            // start at 1.
-            DataTable dt = osa.GetDtBySql("select g.value as 项目名称 from syscolumns as a left join sysproperties g on a.id=g.id AND a.colid = g.smallid where a.id=object_id('Gzinfotable')");
+            // Returns one row per Gzinfotable column, headed 项目名称 and 字段名; the description is
+            // null for a column with none. The designer column Choose stays at index 0, so bound
+            // columns start at 1.
+            DataTable dt = osa.GetDtBySql("select g.value as 项目名称,a.name as 字段名 from syscolumns as a left join sysproperties g on a.id=g.id AND a.colid = g.smallid where a.id=object_id('Gzinfotable')");
             dgvColumns.DataSource = dt.DefaultView;
         }
 
@@ -100,7 +100,7 @@ namespace EmpInfo.gzsys
                         strsql.Append(")");
                         strsql.Append(")");
                         strsql.Append(" as ");
-                        strsql.Append(arrname[j]);
+                        strsql.Append(arrname[j].ToString() == "" ? arrxm[j] : arrname[j]);
                         strsql.Append(",");
                     }
                 }
@@ -136,7 +136,7 @@ namespace EmpInfo.gzsys
         {
             if (dgvColumns.DataSource != null)
             {
-                string xm = dgvColumns.CurrentCell.Value.ToString();
+                string xm = dgvColumns.CurrentRow.Cells[1].Value.ToString();
                 string zd = dgvColumns.CurrentRow.Cells[2].Value.ToString();
                 mxft.xm = xm;
                 mxft.zd = zd;
