@@ -106,14 +106,16 @@ namespace EmpInfo.gzsys
                 else
                 {
                     MessageBox.Show("个税起征额不能为空!", "确认提示");
+                    return;
                 }
             }
             else
             {
                 MessageBox.Show("应税工资没有可以选择的项!", "确认提示");
+                return;
             }
-            // This runs even when the threshold was empty or the combo had no items, so listeners
-            // may see bdleng, bdlchi and qze still unset or holding earlier values.
+            // This runs only when the threshold is filled and the combo had items, so listeners
+            // see bdleng, bdlchi and qze set from the current input.
             if (this.ac != null)
             {
                 this.ac(this, EventArgs.Empty);
