@@ -127,6 +127,10 @@ namespace EmpInfo.gzsys
                     // including text that ConvertStringToDecimal turns into 0.
                     foreach (DataRow drp in dgvdt.Rows)
                     {
+                        if (drp == drhj)
+                        {
+                            continue;
+                        }
                         decimal money = Util.ConvertStringToDecimal(drp["工资金额"].ToString());
                         if (money >= 1000 && money < 3000)
                         {
@@ -1303,7 +1307,7 @@ namespace EmpInfo.gzsys
             string xs = e.Node.Text.ToString();
             // Clicking the root node "公司全部部门" does nothing, so the grid keeps whatever was last
             // shown.
-            if (xs != "公司全部部门")
+            if (xs != "公司全部部门" && dgvdt != null)
             {
                 for (int i = 0; i < dgvdt.Columns.Count; i++)
                 {
