@@ -61,6 +61,8 @@ namespace EmpInfo.gzsys
                     txtXsws.Text = dt.Rows[0]["strdcmdgs"].ToString();
                     comSwfs.Text = dt.Rows[0]["strSwtype"].ToString();
                     txtCsz.Text = dt.Rows[0]["strcsz"].ToString();
+                    gschi = dt.Rows[0]["strchi"].ToString();
+                    gseng = dt.Rows[0]["streng"].ToString();
                     if (dt.Rows[0]["visible"].ToString() == "1")
                     {
                         this.checkBox1.Checked = true;
@@ -87,6 +89,22 @@ namespace EmpInfo.gzsys
             return value == null ? null : value.Replace("'", "''");
         }
 
+        private int NextFreeFlagIndex()
+        {
+            System.Data.DataTable used = osa.GetDtBySql("select strflag from Formulatable where strnum='" + SqlText(ztbh) + "' and strflag!=''");
+            HashSet<string> taken = new HashSet<string>();
+            foreach (DataRow r in used.Rows)
+            {
+                taken.Add(r["strflag"].ToString());
+            }
+            int idx = 0;
+            while (idx < temp.Rows.Count && taken.Contains(temp.Rows[idx]["Name"].ToString()))
+            {
+                idx++;
+            }
+            return idx;
+        }
+
         #endregion
         #region 添加
         private void btnOk_Click(object sender, EventArgs e)
@@ -108,15 +126,20 @@ namespace EmpInfo.gzsys
                 model.strtype = comXmlx.Text.ToString();
                 //工资小数位数、初始值是所有项目类型都有此项
                
-                model.strdcmdgs = Convert.ToInt32(txtXsws.Text.ToString());
+                int dcmdgs;
+                if (!int.TryParse(txtXsws.Text.ToString().Trim(), out dcmdgs))
+                {
+                    MessageBox.Show("小数位数必须为整数!", "添加提示");
+                    return;
+                }
+                model.strdcmdgs = dcmdgs;
                 model.strSwtype = comSwfs.Text.ToString();
                 // The initial value is stored rounded to 2 places no matter what decimal places
                 // were chosen. For example, 12.345 is stored as 12.35 even when 3 places are set.
                 model.strcsz = Math.Round(Util.ConvertStringToDecimal(txtCsz.Text.ToString().Trim()), 2);
               
-                // gschi and gseng stay empty unless one of the settings dialogs raised accept. On
-                // edit, the stored strchi and streng are not loaded, so saving without reopening
-                // the formula writes them back empty.
+                // gschi and gseng hold the stored strchi and streng on edit, and are replaced when
+                // one of the settings dialogs raises accept.
                 model.strchi = gschi;
                 model.streng = gseng;
                 model.visible = isVisible;
@@ -133,12 +156,10 @@ namespace EmpInfo.gzsys
                     }
                     else
                     {
-                        // The count of items in this set that already hold a strflag is used as
-                        // the row index into temp. With 3 flagged items, row 3 of temp is taken,
-                        // so flags are handed out in temp's order. Once 59 flags are used, the
-                        // index falls past the last row and throws.
-                        string sql = "select count(id) from Formulatable where strnum='" + SqlText(ztbh) + "' and strflag!=''";
-                        int idx = Convert.ToInt32(osa.GetVal(sql));
+                        // The first row of temp whose name no item in this set holds as strflag
+                        // is taken, so flags are handed out in temp's order. Once all flags are
+                        // used, the index falls past the last row and throws.
+                        int idx = NextFreeFlagIndex();
                         // temp is filled by CreateTable in InitForm, so this index depends on that
                         // table's row order.
                         model.strflag = temp.Rows[idx]["Name"].ToString();
@@ -178,8 +199,7 @@ namespace EmpInfo.gzsys
                     }
                     else
                     {
-                        sql = "select count(id) from Formulatable where strnum='" + SqlText(ztbh) + "' and strflag!=''";
-                        int idx = Convert.ToInt32(osa.GetVal(sql));
+                        int idx = NextFreeFlagIndex();
                         model.strflag = temp.Rows[idx]["Name"].ToString(); 
                     }
                     model.num = xmbh;
@@ -390,12 +410,13 @@ namespace EmpInfo.gzsys
         #region 初始化表
         /// <summary>
         /// This rebuilds the initial value as a placeholder of n zeros after the point. For
-        /// example, 3 gives ".000". It discards what was typed, throws on non-integer text, and
+        /// example, 3 gives ".000". It discards what was typed, does nothing on non-integer text, and
         /// gives "." for 0 or a negative number.
         /// </summary>
         private void txtXsws_Leave(object sender, EventArgs e)
         {
-            int n = Convert.ToInt32(txtXsws.Text.ToString().Trim());
+            int n;
+            if (!int.TryParse(txtXsws.Text.ToString().Trim(), out n)) return;
             this.txtCsz.Text="."; 
             int i = 1;
             while (i <= n)
