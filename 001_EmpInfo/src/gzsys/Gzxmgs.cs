@@ -416,21 +416,21 @@ namespace EmpInfo.gzsys
             {
                 if (ycz.Rows.Count>0)
                 {
-                    for (int i = 0; i < ycz.Rows.Count; i++)
+                    DataRow[] rows = ycz.Rows.Cast<DataRow>().OrderByDescending(r => r["strname"].ToString().Length).ToArray();
+                    for (int i = 0; i < rows.Length; i++)
                     {
-                        string engStr = ycz.Rows[i]["strflag"].ToString();
-                        string chiStr = ycz.Rows[i]["strname"].ToString();
+                        string engStr = rows[i]["strflag"].ToString();
+                        string chiStr = rows[i]["strname"].ToString();
                         // The test is made against the formula as typed, not the partly converted
                         // engString. A name that only appears after an earlier replacement is not
                         // converted.
                         if (chiString.Contains(chiStr))
                         {
-                            // Replacement runs in the row order of ycz, and each pass works on the
-                            // output of the previous one. If one item name is contained in
-                            // another, whichever comes first rewrites part of the longer name. For
-                            // example, with names "工资" and "基本工资", replacing "工资" first turns
-                            // "基本工资" into "基本" followed by that code, and the longer name is then
-                            // never matched.
+                            // Replacement runs from the longest item name to the shortest, and each
+                            // pass works on the output of the previous one. If one item name is
+                            // contained in another, the longer name is converted first. For
+                            // example, with names "工资" and "基本工资", "基本工资" is replaced first
+                            // and "工资" then only matches where it stands on its own.
                             engString = engString.Replace(chiStr, engStr);
                         }
                     }
