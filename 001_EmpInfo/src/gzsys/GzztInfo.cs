@@ -102,7 +102,7 @@ namespace EmpInfo.gzsys
         {
             // Column 0 is the set number (aliased 帐套编号 in BindZt). An empty value is taken to mean
             // that no usable row is chosen.
-            if (DgvZt.Rows[DgvZt.CurrentRow.Index].Cells[0].Value.ToString() == "")
+            if (DgvZt.CurrentRow == null || DgvZt.Rows[DgvZt.CurrentRow.Index].Cells[0].Value.ToString() == "")
             {
                 MessageBox.Show("请选择一行进行修改", "修改提示");
             }
@@ -139,7 +139,7 @@ namespace EmpInfo.gzsys
         }
         private void tsmSczt_Click(object sender, EventArgs e)
         {
-            if (DgvZt.Rows[DgvZt.CurrentRow.Index].Cells[0].Value.ToString() == "")
+            if (DgvZt.CurrentRow == null || DgvZt.Rows[DgvZt.CurrentRow.Index].Cells[0].Value.ToString() == "")
             {
                 MessageBox.Show("请选择一行进行删除", "删除提示");
             }
@@ -195,7 +195,7 @@ namespace EmpInfo.gzsys
         }
         private void 修改工资帐套ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (DgvZt.Rows[DgvZt.CurrentRow.Index].Cells[0].Value.ToString() == "")
+            if (DgvZt.CurrentRow == null || DgvZt.Rows[DgvZt.CurrentRow.Index].Cells[0].Value.ToString() == "")
             {
                 MessageBox.Show("请选择一行进行修改", "修改提示");
             }
@@ -215,7 +215,7 @@ namespace EmpInfo.gzsys
         }
         private void 删除工资帐套ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (DgvZt.Rows[DgvZt.CurrentRow.Index].Cells[0].Value.ToString() == "")
+            if (DgvZt.CurrentRow == null || DgvZt.Rows[DgvZt.CurrentRow.Index].Cells[0].Value.ToString() == "")
             {
                 MessageBox.Show("请选择一行进行删除", "删除提示");
             }
@@ -228,7 +228,7 @@ namespace EmpInfo.gzsys
                     int result = dal.Delete(EmpId);
                     if (result > 0)
                     {
-                        DAL.DeleteByZtNum(ztNum);
+                        DAL.DeleteByZtNum(EmpId);
                         MessageBox.Show("删除数据成功!", "删除提示");
                         BindZt();
                     }
@@ -310,6 +310,7 @@ namespace EmpInfo.gzsys
             // reloads that set's items.
             ztNum = DgvZt.Rows[DgvZt.CurrentCell.RowIndex].Cells[0].Value.ToString();
             ztMc = DgvZt.Rows[DgvZt.CurrentCell.RowIndex].Cells[1].Value.ToString();
+            ProNum = "";
             BindXm(ztNum);
         }
         private void BindXm(string ztnum)
