@@ -18,6 +18,10 @@ namespace EmpInfo.gzsys
         /// </summary>
         private bool _IsNew = false;
         /// <summary>
+        /// True after an evaluation, so the next key starts a new first operand.
+        /// </summary>
+        private bool _IsResult = false;
+        /// <summary>
         /// Zero until the first key of the second operand arrives; that key replaces the display.
         /// </summary>
         private int tag = 0;
@@ -52,6 +56,12 @@ namespace EmpInfo.gzsys
                 if (tag == 0)
                 {
                     val = btn.Text;
+                    if (val == ".")
+                    {
+                        val = "0.";
+                        _IsDot = true;
+                        i = 1;
+                    }
                     tag++;
                 }
                 else
@@ -89,10 +99,17 @@ namespace EmpInfo.gzsys
             }
             else
             {
+                if (_IsResult)
+                {
+                    val = "0";
+                    _IsResult = false;
+                }
                 if (btn.Text == ".")
                 {
                     _IsDot = true;
                     i++;
+                    if (i == 1 && val.Contains("."))
+                        i++;
                 }
                 if (!_IsDot)
                 {
@@ -143,7 +160,7 @@ namespace EmpInfo.gzsys
         //=开始计算
         private void btnEqual_Click(object sender, EventArgs e)
         {
-            switch (_CalculateType)
+            switch (_ValueL == null ? CalcuType.None : _CalculateType)
             {
                 case CalcuType.Addition:
                     // Nullable arithmetic gives null if either operand is null, which prints as an
@@ -167,6 +184,8 @@ namespace EmpInfo.gzsys
             // The state is reset so the next digits start a new first operand.
             _CalculateType = CalcuType.None;
             _IsNew = false;
+            _ValueL = null;
+            _IsResult = true;
             tag = 0;
             _IsDot = false;
             i = 0;
@@ -195,15 +214,20 @@ namespace EmpInfo.gzsys
         //正负
         private void btnPN_Click(object sender, EventArgs e)
         {
-            _ValueF = double.Parse(txtValue.Text); 
+            double value = double.Parse(txtValue.Text);
             // Negatives go through Abs and all other values are negated, so each press flips the
             // sign.
-            if ((_ValueF) < 0)
-                txtValue.Text = Math.Abs(_ValueF.Value).ToString();
+            if ((value) < 0)
+                txtValue.Text = Math.Abs(value).ToString();
             else
-                txtValue.Text = (-_ValueF).ToString();
-            _ValueF = double.Parse(txtValue.Text); 
-            _CalculateType = CalcuType.None;
+                txtValue.Text = (-value).ToString();
+            if (_IsNew)
+                _ValueL = double.Parse(txtValue.Text);
+            else
+            {
+                _ValueF = double.Parse(txtValue.Text);
+                _CalculateType = CalcuType.None;
+            }
         }
         //点
         private void btnDot_Click(object sender, EventArgs e)
