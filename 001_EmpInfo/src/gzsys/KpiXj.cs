@@ -85,9 +85,9 @@ namespace EmpInfo.gzsys
                     DataTable dt = osa.GetDtBySql("select Num,DutyName from EmpDutytable where Num in(" + newids + ")");
                     if (dt.Rows.Count > 0)
                     {
-                        comDuty.DataSource = dt;
                         comDuty.DisplayMember = "DutyName";
                         comDuty.ValueMember = "Num";
+                        comDuty.DataSource = dt;
                     }
                 }
             }
@@ -133,12 +133,13 @@ namespace EmpInfo.gzsys
                     model.Editer = loginName;
                     types.Add(model.Type);
 
-                    // The existing-row count is taken once before the loop, so every row in one
-                    // save is either updated or added. An existing set updates rows by the hidden
-                    // number in cell 11; a new set gets fresh numbers.
-                    if (counts > 0)
+                    // The existing-row count is taken once before the loop. An existing set updates
+                    // rows by the hidden number in cell 11; rows without a number, and every row of
+                    // a new set, get fresh numbers.
+                    string rowNum = Util.NullToString(DgvKpi.Rows[i].Cells[11].Value);
+                    if (counts > 0 && !string.IsNullOrEmpty(rowNum))
                     {
-                        model.Num = Util.NullToString(DgvKpi.Rows[i].Cells[11].Value);
+                        model.Num = rowNum;
                         count += dal.Update(model);
                     }
                     else
@@ -178,9 +179,13 @@ namespace EmpInfo.gzsys
         private void comDuty_SelectedIndexChanged(object sender, EventArgs e)
         {
             dnum = comDuty.SelectedValue.ToString().Trim();
-            // Skips the binding-time value; dnum still keeps that text, so a save right after
-            // binding sends it as the position number.
-            if (dnum != "System.Data.DataRowView")
+            // Skips the binding-time value and clears dnum, so that text is never sent as the
+            // position number.
+            if (dnum == "System.Data.DataRowView")
+            {
+                dnum = "";
+            }
+            if (dnum != "")
             {
                 DataSet ds = osa.GetDs("KPItable_SelectByBmAndDuty", new string[2] { "@DutyNum|" + dnum, "@PartNum|" + pname });
 
@@ -214,9 +219,9 @@ namespace EmpInfo.gzsys
             DataTable dt = osa.GetDtBySql(sql);
             if (dt.Rows.Count > 0)
             {
-                // The next number comes from the last row the query returns, parsed as an integer.
+                // The next number comes from the largest Num in the table, parsed as an integer.
                 // A non-numeric Num makes Convert.ToInt32 throw.
-                int val = Convert.ToInt32(dt.Rows[dt.Rows.Count - 1][0].ToString().Trim());
+                int val = dt.Rows.Cast<DataRow>().Max(r => Convert.ToInt32(r[0].ToString().Trim()));
                 num = (val + 1).ToString();
                 // Pads to at least three digits, for example 7 gives "008" and 41 gives "042".
                 // Values from 999 on produce four or more digits with no padding.
