@@ -137,9 +137,9 @@ namespace EmpInfo.pxsys
                 {
                     string strkc=ds.Tables[2].Rows[0]["PxKc"].ToString();
                     // The stored course list ends with a comma, the same format ok_Click writes,
-                    // so the last character is cut before it is parsed. An empty PxKc value would
-                    // make this Remove throw.
-                    kcNum = strkc.Remove(strkc.Length - 1, 1);
+                    // so the last character is cut before it is parsed. An empty PxKc value is
+                    // kept as it is.
+                    kcNum = strkc.Length > 0 ? strkc.Remove(strkc.Length - 1, 1) : strkc;
                     DataTable kck = osa.GetDtBySql("select Num,KcName from Pxkctable where Num in (" + SqlInList(kcNum) + ")");
                     if (kck.Rows.Count > 0)
                     {
@@ -350,12 +350,16 @@ namespace EmpInfo.pxsys
                 }
             }
 
-            // The trailing comma is dropped for the IN list, so at least one course must be in
-            // nKcdt before saving.
-            String strsql = "select sum(KcTime) from Pxkctable where Num in (" + sb.ToString().ToString().Remove(sb.Length - 1, 1) + ")";
-            // Total course hours across all listed courses. A course that appears twice in nKcdt
-            // still matches its row only once in the IN list.
-            int time = Convert.ToInt32(osa.GetVal(strsql));
+            // The trailing comma is dropped for the IN list. With no course in nKcdt the hours
+            // stay 0.
+            int time = 0;
+            if (sb.Length > 0)
+            {
+                String strsql = "select sum(KcTime) from Pxkctable where Num in (" + sb.ToString().ToString().Remove(sb.Length - 1, 1) + ")";
+                // Total course hours across all listed courses. A course that appears twice in
+                // nKcdt still matches its row only once in the IN list.
+                time = Convert.ToInt32(osa.GetVal(strsql));
+            }
 
             #region 更新员工信息表课程列表内容
             string strkc = sb.ToString();
