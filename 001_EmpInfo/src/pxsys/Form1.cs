@@ -154,7 +154,7 @@ namespace EmpInfo.pxsys
                 thisReader.Read();
                 _Blob = (byte[])thisReader["FileStream"];
                 Int32 Length = _Blob.Length;
-                FileStream fs = new FileStream(@"c:\00.doc", FileMode.OpenOrCreate, FileAccess.Write);
+                FileStream fs = new FileStream(@"c:\00.doc", FileMode.Create, FileAccess.Write);
                 fs.Write(_Blob, 0, Length);
                 fs.Close();
                 conn.Close();
@@ -265,16 +265,16 @@ namespace EmpInfo.pxsys
                 thisReader.Read();
                 _Blob = (byte[])thisReader["FileStream"];
                 Int32 Length = _Blob.Length;
-                FileStream fs = new FileStream(@"c:\"+Path.GetFileName(thisReader["filename"] + "." + thisReader["filetype"] + ""), FileMode.OpenOrCreate, FileAccess.Write);
+                FileStream fs = new FileStream(@"c:\"+Path.GetFileName(thisReader["filename"] + "." + thisReader["filetype"] + ""), FileMode.Create, FileAccess.Write);
                 fs.Write(_Blob, 0, Length);
                 fs.Close();
-                conn.Close();
                 string path = "";
                 try
                 {
                     path = @"c:\" + Path.GetFileName(thisReader["filename"] +"."+ thisReader["filetype"] + "");
                 }
                 catch (Exception) { }
+                conn.Close();
                 // An empty path here means the name could not be read, and Process.Start then
                 // throws an exception other than Win32Exception.
                 ProcessStartInfo info = new ProcessStartInfo();
@@ -308,7 +308,7 @@ namespace EmpInfo.pxsys
                 thisReader.Read();
                 _Blob = (byte[])thisReader["FileStream"];
                 Int32 Length = _Blob.Length;
-                FileStream fs = new FileStream(path + @"\" + Path.GetFileName(thisReader["filename"] +"."+ thisReader["filetype"] + ""), FileMode.OpenOrCreate, FileAccess.Write);
+                FileStream fs = new FileStream(path + @"\" + Path.GetFileName(thisReader["filename"] +"."+ thisReader["filetype"] + ""), FileMode.Create, FileAccess.Write);
                 fs.Write(_Blob, 0, Length);
                 fs.Close();
                 conn.Close();
