@@ -272,6 +272,7 @@ namespace EmpInfo.pxsys
                 //默认写入四个培训分类                 
                      //按默认的顺序依次添加进四个分类
                 DataTable dt1 = GetTypeData();//声明了一datatable；并给该数据行赋值。
+                int added = 0;
                 for (int i = 0; i < dt1.Rows.Count; i++)
                 {
                     model.Num = Util.GetOrderId();//生成分类编号。
@@ -285,14 +286,17 @@ namespace EmpInfo.pxsys
                     model.ParentNum = "0";//给ParentNum赋值为“0”；
                     if (action.Equals("add"))//当点击添加按钮时
                     {
-                        dal.Add(model);//把培训分类信息添加到数据源数据EmpPxTypetable；
+                        added += dal.Add(model);//把培训分类信息添加到数据源数据EmpPxTypetable；
                     }
                 }
 
                 // Reload after seeding so the combo list is built from the rows just inserted.
                 // Rows are only inserted when action is "add", and each pass adds the table's rows
                 // after the placeholder already in pnt.
-                SetForm(action, number);//再次调用SetForm（）方法；
+                if (added > 0)
+                {
+                    SetForm(action, number);//再次调用SetForm（）方法；
+                }
             }
             // Binding the data source can raise SelectedIndexChanged, which fills Bz and Lj for
             // the placeholder before the user picks anything. Add and save-and-continue store Bz
@@ -428,9 +432,10 @@ namespace EmpInfo.pxsys
                 if (result > 0)//受影响的行数。
                 {
                     MessageBox.Show("添加成功!", "添加提示");//添加附属分类成功后给出的提示框。
-                    // A new Num is generated for the next entry. The parent selection, Bz and Lj
-                    // are kept as they were.
+                    // A new Num is generated for the next entry. The parent selection is kept, and
+                    // Bz and Lj are recomputed for it.
                     txtNum.Text =Util.GetOrderId();//生成16位的编号
+                    cobParent_SelectedIndexChanged(cobParent, System.EventArgs.Empty);
                     txtName.Text = "";//把TXname 置为空
                     rtxtMemo.Text = "";//把rtxtMemo 置为空
                 }
@@ -493,15 +498,15 @@ namespace EmpInfo.pxsys
                 // number.
                 string clsid = osa.GetVal("select Max(right(ClassId,3)) as clsid from EmpPxTypetable where ParentNum='" + parentnum.Replace("'", "''") + "'");//想法获得分类编号中后三位最大值
                 //根据父类编号获取小类中的最大编号
-                strsql = "select left(ClassId,3) as pcsid,ClassLevel from EmpPxTypetable where ParentNum='" + parentnum.Replace("'", "''") + "'";//左侧截取类的前三位
+                strsql = "select left(ClassId,len(ClassId)-3) as pcsid,ClassLevel from EmpPxTypetable where ParentNum='" + parentnum.Replace("'", "''") + "'";//左侧截取类编号去掉后三位的部分
                 DataTable dt=osa.GetDtBySql(strsql);//先让父类编号变成小类id的格式
                 if (dt.Rows.Count > 0)
                 {
                    
                     // The prefix and level come from the first existing child. The code relies on
-                    // all children of one parent sharing the same leading three characters and the
-                    // same ClassLevel.
-                    string nextpcsid = dt.Rows[0]["pcsid"].ToString();//获取父类编号前三位的数
+                    // all children of one parent sharing the same prefix before the last three
+                    // characters and the same ClassLevel.
+                    string nextpcsid = dt.Rows[0]["pcsid"].ToString();//获取编号去掉后三位的前缀
                     int maxid = Convert.ToInt32(clsid);//获取父类编号后三位的最大值
                     Lj = dt.Rows[0]["ClassLevel"].ToString();//获取类ClassLevel的值
 
