@@ -53,7 +53,7 @@ namespace Common
 
             // This is integer division before the float assignment; e.g. 3 rows give 200 / 6 = 33,
             // so each bar is 33 wide with a 33 gap after it.
-            float fWidth = 200 / (d.Rows.Count * 2);
+            float fWidth = d.Rows.Count > 0 ? 200 / (d.Rows.Count * 2) : 0;
             PointF pf = new PointF(10 + fWidth / 2, 0);
             float fv = d.Rows.Count;
             try
