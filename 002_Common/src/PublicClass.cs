@@ -183,8 +183,8 @@ namespace Common
             else
             {
                 // Both the department's num and the company name must appear in strinfo. If
-                // get_num finds no row, it returns "", which Contains always accepts.
-                if (MenberClass.ManageRole.strinfo.Contains(secondnum) && MenberClass.ManageRole.strinfo.Contains(firstname))
+                // get_num finds no row, it returns "", and access is refused.
+                if (secondnum != "" && MenberClass.ManageRole.strinfo.Contains(secondnum) && MenberClass.ManageRole.strinfo.Contains(firstname))
                 {
                     str = "select Gonghao as 工号,Ename as 姓名,Epartm as 部门,Esex as 性别,Exjd as 现居地,Ehtele as 电话,Etelep as 手机,Ghtks 入职时间," +
                         "Gbmgw as 部门岗位,Ggwjb as 岗位级别,Gjszc as 技术职称,Gygzt as 员工状态 from Epeotable where Epartm='" + Util.SqlEscape(secondname) + "' and Ecompany='" + Util.SqlEscape(firstname) + "'";
