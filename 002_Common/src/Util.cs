@@ -12,29 +12,32 @@ namespace Common
     {
         #region 产生随机数
         /// <summary>
-        /// Ten characters of local time to the hour (yyyyMMddhh) followed by four random digits, so
+        /// Ten characters of local time to the hour (yyyyMMddHH) followed by four random digits, so
         /// the result is always 14 characters long.
         /// </summary>
         public static string GetOrderId()
         {
-            // The "hh" pattern gives a 12-hour clock, so a morning hour and the matching afternoon
-            // hour produce the same prefix.
-            return DateTime.Now.ToString("yyyyMMddhh") + GetRandomNumber(4);
+            // The "HH" pattern gives a 24-hour clock, so a morning hour and the matching afternoon
+            // hour produce different prefixes.
+            return DateTime.Now.ToString("yyyyMMddHH") + GetRandomNumber(4);
         }
+        private static readonly Random SharedRandom = new Random();
         /// <summary>
         /// 得到指定长度的随机数（无合理的随机算法，可以看成时伪随机算法）
         /// </summary>
         public static string GetRandomNumber(int size)
         {
-            // A new Random is seeded from the clock on every call, so calls made close together
-            // can return the same digits.
-            Random rm = new Random();
+            // One shared Random is used for every call, so calls made close together do not
+            // repeat the same seed.
             string str = "";
-            for (int i = 0; i < size; i++)
+            lock (SharedRandom)
             {
-                // The upper bound of Next is exclusive, so each appended character is a digit from
-                // 0 to 8. A size of zero or less returns an empty string.
-                str = str + rm.Next(0, 9);
+                for (int i = 0; i < size; i++)
+                {
+                    // The upper bound of Next is exclusive, so each appended character is a digit
+                    // from 0 to 9. A size of zero or less returns an empty string.
+                    str = str + SharedRandom.Next(0, 10);
+                }
             }
             return str;
         }
@@ -290,9 +293,9 @@ namespace Common
 
         public static string GetNewGuid(int length)
         {
-            // The result has length - 1 characters, not length. The length must be between 1 and
-            // 33, or Substring throws.
-            return System.Guid.NewGuid().ToString().Replace("-", "").ToUpper().Substring(0,length-1);
+            // The result has length characters. The length must be between 0 and 32, or
+            // Substring throws.
+            return System.Guid.NewGuid().ToString().Replace("-", "").ToUpper().Substring(0,length);
         }
 
         #region 转换函数集

@@ -210,7 +210,7 @@ namespace EmpInfo.empsys
         private void up_file_Click(object sender, EventArgs e)
         {
             //上传文件 
-            strid = "ID" + DateTime.Now.ToString("yyyyMMddhhmmss");
+            strid = "ID" + DateTime.Now.ToString("yyyyMMddHHmmss");
             OpenFileDialog Dialog = new OpenFileDialog();
             bool flag = false;
             if (Dialog.ShowDialog() == DialogResult.OK)

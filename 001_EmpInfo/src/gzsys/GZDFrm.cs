@@ -132,7 +132,7 @@ namespace EmpInfo.gzsys
                 string wdjnum = ds.Tables[0].Rows[i][0].ToString().Trim();
                 // The document number is "ID" plus the current time to the second with a 12-hour
                 // clock, so employees processed within the same second share a number.
-                string wjdjh = strNum + DateTime.Now.ToString("yyyyMMddhhmmss");
+                string wjdjh = strNum + DateTime.Now.ToString("yyyyMMddHHmmss");
                 string wjxname = ds.Tables[0].Rows[i][1].ToString().Trim();
                 string wbm = ds.Tables[0].Rows[i][2].ToString().Trim();
                 // The attendance, allowance and insurance figures come from this call for the

@@ -275,7 +275,7 @@ namespace EmpInfo.gzsys
                             arr.Append(",");
                             // A document number is made per employee from the current clock, to
                             // the second, after the "ID" prefix.
-                            string dch = nm + DateTime.Now.ToString("yyyyMMddhhmmss");
+                            string dch = nm + DateTime.Now.ToString("yyyyMMddHHmmss");
                             string nm1 = table.Rows[i][1].ToString().Trim();
                             string bm = table.Rows[i][2].ToString().Trim();
                             // Attendance, leave, allowances, insurance, tax and totals come from
