@@ -30,7 +30,7 @@ namespace OperateSQL
 		/// </summary>
 		public int InsertGzInfoTable(Gzinfotable gf)
 		{
-			// gf.Wsyjj appears twice in this array, in the 21st and 25th slots. Any edit has to
+			// gf.Wsyjj sits in the 21st slot and gf.Wsjff in the 25th. Any edit has to
 			// keep each slot's position, because a shift moves every later value onto the wrong
 			// parameter.
 			return conn.ExecuteDataInsert("Gzinfotable_ADD",new object[]{gf.Wdjnum,gf.Wnum,gf.Wname,
@@ -41,7 +41,7 @@ namespace OperateSQL
 																		 gf.Wgrsds,gf.Wylj,gf.Wybj,
 																		 gf.Wsbj,gf.Wgjj,gf.Wsyjj,
 																		 gf.Wtqyj,gf.Wjb,gf.Wkfgz,
-																		 gf.Wsyjj,gf.Wgzlb,gf.moneytime,
+																		 gf.Wsjff,gf.Wgzlb,gf.moneytime,
 																		 gf.Wjbr});
 		}
 
