@@ -165,8 +165,10 @@ namespace EmpInfo.Tests
             Get<ComboBox>(add, "jclx").SelectedIndex = 0;
             Get<TextBox>(add, "jlje").Text = "500";
             Get<TextBox>(add, "jcrq").Text = "2013-05-01";
+            Get<TextBox>(add, "pzbm").Text = "总经办";
             Assert.Contains("保存成功", Modal(() => Call(add, "保存ToolStripMenuItem_Click")));
             add.Close();
+            Assert.Equal("总经办", Sql("select Jcpzbm from Jctable where Jcnum = '8801'").Rows[0][0].ToString().Trim());
 
             JcFarForm list = Shown(new JcFarForm());
             Get<TextBox>(list, "textBox1").Text = "8801";
@@ -247,6 +249,12 @@ namespace EmpInfo.Tests
             Call(f, "searchToolStripMenuItem_Click");
             Assert.Equal("考勤甲", Get<TextBox>(f, "kqname").Text);
             Get<TextBox>(f, "bjts").Text = "1";
+            Assert.Equal("21", Get<TextBox>(f, "cqts").Text);
+            // 事假 typed key by key as 12, then cleared to 0
+            Get<TextBox>(f, "sjts").Text = "1";
+            Get<TextBox>(f, "sjts").Text = "12";
+            Assert.Equal("9", Get<TextBox>(f, "cqts").Text);
+            Get<TextBox>(f, "sjts").Text = "0";
             Assert.Equal("21", Get<TextBox>(f, "cqts").Text);
             Modal(() => Call(f, "saveToolStripMenuItem_Click"));
             f.Close();

@@ -209,7 +209,9 @@ namespace EmpInfo.Tests
         public void GzRusetFrmPaysThePickedEmployeesAndEditsOneItem()
         {
             Employee("GZ7001", "钱七一", 8700, true, Y + "-03");
-            Sql("delete from Gzinfotable where Wnum='GZ7001'");
+            Employee("GZ7002", "钱七二", 4350, false, Y + "-03");
+            Sql("update Epeotable set Gzgzlb=N'日薪' where Gonghao='GZ7002'");
+            Sql("delete from Gzinfotable where Wnum in ('GZ7001', 'GZ7002')");
             GZRusetFrm frm = Shown(new GZRusetFrm());
             Pick(C<ComboBox>(frm, "cmYear"), Y);
             Pick(C<ComboBox>(frm, "cmMonth"), "03");
@@ -217,8 +219,11 @@ namespace EmpInfo.Tests
             {
                 Pick(C<ComboBox>(d, "ckobj"), "薪资七部");
                 ListBox emps = C<ListBox>(d, "EmpList");
-                emps.SelectedIndex = emps.Items.Cast<DataRowView>().ToList().FindIndex(v => v["Gonghao"].ToString() == "GZ7001");
-                Call(d, "lkAdd_LinkClicked", new LinkLabelLinkClickedEventArgs(null));
+                foreach (string gh in new[] { "GZ7001", "GZ7002" })
+                {
+                    emps.SelectedIndex = emps.Items.Cast<DataRowView>().ToList().FindIndex(v => v["Gonghao"].ToString() == gh);
+                    Call(d, "lkAdd_LinkClicked", new LinkLabelLinkClickedEventArgs(null));
+                }
                 C<Button>(d, "ok").PerformClick();
             });
             Call(frm, "btnXz_Click");
@@ -227,6 +232,8 @@ namespace EmpInfo.Tests
             Call(frm, "btnJs_Click");
             Assert.Equal(7147m, Dec("select Wsjff from Gzinfotable where Wnum='GZ7001' and moneytime='" + Y + "-03'"));
             Assert.Equal("admin", osa.GetVal("select Wjbr from Gzinfotable where Wnum='GZ7001'").Trim());
+            // each employee keeps his own wage category
+            Assert.Equal("日薪", osa.GetVal("select Wgzlb from Gzinfotable where Wnum='GZ7002'").Trim());
             // the pay row's items, then 项目奖金 raised to 100: gross and net are totalled again
             emp.CurrentCell = emp.Rows[0].Cells[0];
             Call(frm, "dgvgzinfo_CellClick", new DataGridViewCellEventArgs(0, 0));
@@ -262,6 +269,12 @@ namespace EmpInfo.Tests
             Assert.Equal(9000m, Dec("select Wyfhj from Gzinfotable where Wnum='GZ7001' and moneytime='" + Y + "-05'"));
             Assert.Equal(7247m, Dec("select Wsjff from Gzinfotable where Wnum='GZ7001' and moneytime='" + Y + "-05'"));
             Assert.Equal(4474.5m, Dec("select Wsjff from Gzinfotable where Wnum='GZ7002' and moneytime='" + Y + "-05'"));
+            // 设置: a ticked item's column is shown under its description
+            Call(frm, "tsBtnSet_Click");
+            GzInfoShowSet set = C<GzInfoShowSet>(frm, "gzShowset");
+            Row(C<DataGridView>(set, "dgvColumns"), 1, "实际发放").Cells[0].Value = true;
+            C<Button>(set, "btnOk").PerformClick();
+            Assert.Contains("left(Wsjff,len(Wsjff)) as 实际发放 from Gzinfotable", set.strSql);
         }
         [Fact]
         public void GzztInfoKeepsAccountSetsWithTheirItemsAndCopiesThem()
@@ -307,6 +320,16 @@ namespace EmpInfo.Tests
             FileAt(xls);
             Call(frm, "tsmToExcel_Click");
             Assert.Contains("基本*2", File.ReadAllText(xls));
+            // 修改 without opening the formula keeps it; a deleted item's column is handed out again
+            DataGridView xms = C<DataGridView>(frm, "dgvZtxm");
+            xms.CurrentCell = Row(xms, 2, "双倍").Cells[2];
+            On<GzxmAdd>(d => C<Button>(d, "btnOk").PerformClick());
+            Call(frm, "tsmXgxm_Click");
+            Assert.Equal("xm1*2", osa.GetVal("select streng from Formulatable where strnum='" + num + "' and strname=N'双倍'"));
+            Call(frm, "tsmscxm_Click");
+            On<GzxmAdd>(d => { C<TextBox>(d, "txtXmmc").Text = "奖金"; C<TextBox>(d, "txtXsws").Text = "2"; C<Button>(d, "btnOk").PerformClick(); });
+            Call(frm, "tsmZjxm_Click");
+            Assert.Equal("xm2", osa.GetVal("select strflag from Formulatable where strnum='" + num + "' and strname=N'奖金'"));
             // a copy takes the items along; deleting it removes them
             On<GzztSet>(d => { Pick(C<ComboBox>(d, "comZt"), "七号帐套"); C<TextBox>(d, "txtName").Text = "七号帐套副本"; C<Button>(d, "btnOk").PerformClick(); });
             Call(frm, "tsmfzzt_Click");

@@ -272,6 +272,14 @@ namespace EmpInfo.Tests
             Assert.Equal(K + "T", c["ParentNum"]);
             Assert.Equal("090001", c["ClassId"]);
             Assert.Equal(2, c["ClassLevel"]);
+            // 保存并继续 under the subcategory gives each next one the next third-level code
+            Run(() => Click(pt, "add_Click"), f =>
+            {
+                Ctl<ComboBox>(f, "cobParent").SelectedValue = c["Num"];
+                foreach (string n in new[] { "孙一", "孙二" }) { Ctl<TextBox>(f, "txtName").Text = K + n; Click(f, "btnGoon_Click"); }
+                f.Close();
+            });
+            Assert.Equal(new[] { "090001001", "090001002" }, Q("select ClassId from EmpPxTypetable where ParentNum=@p0 order by ClassId", c["Num"]).Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()));
             DataGridView g = Ctl<DataGridView>(pt, "dgvType");
             Pick(g, "分类编号", c["Num"].ToString());
             Run(() => Click(pt, "edit_Click"), f => { Ctl<TextBox>(f, "txtName").Text = K + "改名"; Click(f, "btnOk_Click"); });
