@@ -178,6 +178,10 @@ namespace EmpInfo.gzsys
 
             // Only the single item that changed is written. The row is keyed by employee number
             // and pay month, and text values have their quotes doubled.
+            if (string.IsNullOrEmpty(uit))
+            {
+                return;
+            }
             string sql = "update Gzinfotable set " + uit + "=" + values + " where Wnum='" + SqlText(nm) + "' and moneytime='" + SqlText(time) + "'";
             int gz = operate.UpdateData(sql);
             if (gz > 0)
@@ -271,7 +275,7 @@ namespace EmpInfo.gzsys
                             arr.Append(",");
                             // A document number is made per employee from the current clock, to
                             // the second, after the "ID" prefix.
-                            string dch = nm + DateTime.Now.ToString("yyyyMMddhhmmss");
+                            string dch = nm + DateTime.Now.ToString("yyyyMMddHHmmss");
                             string nm1 = table.Rows[i][1].ToString().Trim();
                             string bm = table.Rows[i][2].ToString().Trim();
                             // Attendance, leave, allowances, insurance, tax and totals come from
@@ -313,7 +317,7 @@ namespace EmpInfo.gzsys
                             gzvalues.Wtqyj = 0.00m;
                             gzvalues.Wkfgz = nwagevalue.Wkfgz;
                             gzvalues.Wsjff = nwagevalue.Wsjff;
-                            gzvalues.Wgzlb = table.Rows[0][3].ToString().Trim();
+                            gzvalues.Wgzlb = table.Rows[i][3].ToString().Trim();
                             gzvalues.moneytime = month;
                             gzvalues.Wjbr = loginName;
                             // One record per employee and pay month. Running the calculation again
@@ -542,7 +546,7 @@ namespace EmpInfo.gzsys
                 gzvalues.Wtqyj = 0.00m;
                 gzvalues.Wkfgz = nwagevalue.Wkfgz;
                 gzvalues.Wsjff = nwagevalue.Wsjff;
-                gzvalues.Wgzlb = dgvgzinfo.Rows[0].Cells[8].Value.ToString().Trim();
+                gzvalues.Wgzlb = dgvgzinfo.Rows[i].Cells[8].Value.ToString().Trim();
                 gzvalues.moneytime = month;
                 gzvalues.Wjbr = loginName;
                 if (ExistData(gh, month) > 0)
