@@ -69,7 +69,7 @@ namespace EmpInfo.Tests
         [Fact]
         public void UsersAreAddedListedEditedAndDeleted()
         {
-            const string name = "t10_user_longname";
+            const string name = "test_user_longname";
             var add = new SysUserAdd();
             add.Show();
             Ctl<TextBox>(add, "txtDlm").Text = name;
@@ -109,20 +109,20 @@ namespace EmpInfo.Tests
             Assert.Equal(new[] { "AddPart", "msg:保存提示" }, Dialogs(() => Call(frm, "btnAdd_Click"), f =>
             {
                 Ctl<TextBox>(f, "txtPnum").Text = "910";
-                Ctl<TextBox>(f, "txtPartName").Text = "t10部门";
+                Ctl<TextBox>(f, "txtPartName").Text = "test部门";
                 Call(f, "btnOk_Click");
             }));
             DataGridView grid = Ctl<DataGridView>(frm, "dgvPart");
             Select(grid, 0, "910", null);
-            Assert.Equal("t10部门", grid.CurrentRow.Cells[1].Value);
+            Assert.Equal("test部门", grid.CurrentRow.Cells[1].Value);
 
             Dialogs(() => Call(frm, "btnEdit_Click"), f =>
             {
-                Assert.Equal("t10部门", Ctl<TextBox>(f, "txtPartName").Text);
-                Ctl<TextBox>(f, "txtPartName").Text = "t10部门改";
+                Assert.Equal("test部门", Ctl<TextBox>(f, "txtPartName").Text);
+                Ctl<TextBox>(f, "txtPartName").Text = "test部门改";
                 Call(f, "btnOk_Click");
             });
-            Assert.Equal("t10部门改", Sql("select Part from Parttable where num = '910'").Rows[0][0]);
+            Assert.Equal("test部门改", Sql("select Part from Parttable where num = '910'").Rows[0][0]);
 
             Select(grid, 0, "910", null);
             Dialogs(() => Call(frm, "btnDel_Click"));
@@ -136,18 +136,18 @@ namespace EmpInfo.Tests
             var frm = new DutySet();
             frm.Show();
             string num = Ctl<TextBox>(frm, "txtNum").Text;
-            Ctl<TextBox>(frm, "txtName").Text = "t10职位";
+            Ctl<TextBox>(frm, "txtName").Text = "test职位";
             Ctl<ComboBox>(frm, "comRole").SelectedIndex = 1;
             Ctl<ComboBox>(frm, "comLevel").Text = "经理";
             Dialogs(() => Call(frm, "btnSave_Click"));
-            Assert.Equal(new object[] { "t10职位", "部门主管", "经理", 1 }, Sql("select DutyName, DutyRole, DutyLevel, DutySate from EmpDutytable where Num = " + num).Rows[0].ItemArray);
+            Assert.Equal(new object[] { "test职位", "部门主管", "经理", 1 }, Sql("select DutyName, DutyRole, DutyLevel, DutySate from EmpDutytable where Num = " + num).Rows[0].ItemArray);
 
             Select(Ctl<DataGridView>(frm, "dgvDuty"), 0, num, "dgvDuty_CellClick");
-            Assert.Equal("t10职位", Ctl<TextBox>(frm, "txtName").Text);
-            Ctl<TextBox>(frm, "txtName").Text = "t10职位改";
+            Assert.Equal("test职位", Ctl<TextBox>(frm, "txtName").Text);
+            Ctl<TextBox>(frm, "txtName").Text = "test职位改";
             Ctl<CheckBox>(frm, "chkSate").Checked = false;
             Dialogs(() => Call(frm, "btnSave_Click"));
-            Assert.Equal(new object[] { "t10职位改", 0 }, Sql("select DutyName, DutySate from EmpDutytable where Num = " + num).Rows[0].ItemArray);
+            Assert.Equal(new object[] { "test职位改", 0 }, Sql("select DutyName, DutySate from EmpDutytable where Num = " + num).Rows[0].ItemArray);
 
             Select(Ctl<DataGridView>(frm, "dgvDuty"), 0, num, "dgvDuty_CellClick");
             Dialogs(() => Call(frm, "btnDel_Click"));
@@ -183,11 +183,11 @@ namespace EmpInfo.Tests
         {
             var frm = new JgbjForm();
             frm.Show();
-            Ctl<TextBox>(frm, "txtMc").Text = "t10调休";
-            Ctl<TextBox>(frm, "txtBj").Text = "T10";
+            Ctl<TextBox>(frm, "txtMc").Text = "test调休";
+            Ctl<TextBox>(frm, "txtBj").Text = "TEST";
             Call(frm, "btnAdd_Click");
-            Assert.Equal("T10", Sql("select biaoj from Bjtable where mingc = 't10调休'").Rows[0][0]);
-            Assert.Contains(Ctl<DataGridView>(frm, "dgvBj").Rows.Cast<DataGridViewRow>(), q => "t10调休".Equals(q.Cells[0].Value) && "T10".Equals(q.Cells[1].Value));
+            Assert.Equal("TEST", Sql("select biaoj from Bjtable where mingc = 'test调休'").Rows[0][0]);
+            Assert.Contains(Ctl<DataGridView>(frm, "dgvBj").Rows.Cast<DataGridViewRow>(), q => "test调休".Equals(q.Cells[0].Value) && "TEST".Equals(q.Cells[1].Value));
             frm.Close();
         }
 
@@ -196,21 +196,21 @@ namespace EmpInfo.Tests
         {
             var frm = new LxForm();
             frm.Show();
-            Ctl<TextBox>(frm, "txtName").Text = "t10单位";
+            Ctl<TextBox>(frm, "txtName").Text = "test单位";
             Dialogs(() => Call(frm, "btnSave_Click"));
-            Ctl<TextBox>(frm, "txtName").Text = "t10单位";
+            Ctl<TextBox>(frm, "txtName").Text = "test单位";
             Dialogs(() => Call(frm, "btnSave_Click"));
-            Assert.Equal(1, Sql("select * from Agetable where strname = 't10单位'").Rows.Count);
+            Assert.Equal(1, Sql("select * from Agetable where strname = 'test单位'").Rows.Count);
 
-            Select(Ctl<DataGridView>(frm, "dgvLt"), 0, "t10单位", "dgvLt_CellClick");
-            Ctl<TextBox>(frm, "txtName").Text = "t10单位改";
+            Select(Ctl<DataGridView>(frm, "dgvLt"), 0, "test单位", "dgvLt_CellClick");
+            Ctl<TextBox>(frm, "txtName").Text = "test单位改";
             Dialogs(() => Call(frm, "btnSave_Click"));
             frm.Close();
-            Assert.Equal(new[] { 0, 1 }, new[] { "t10单位", "t10单位改" }.Select(n => Sql("select * from Agetable where strname = '" + n + "'").Rows.Count));
+            Assert.Equal(new[] { 0, 1 }, new[] { "test单位", "test单位改" }.Select(n => Sql("select * from Agetable where strname = '" + n + "'").Rows.Count));
             var emp = new EmpForm(null);
-            Assert.Contains("t10单位改", Ctl<ComboBox>(emp, "empgs").Items.Cast<string>());
+            Assert.Contains("test单位改", Ctl<ComboBox>(emp, "empgs").Items.Cast<string>());
             emp.Dispose();
-            Assert.Equal(0, Sql("select * from Lttableinfo where strname like 't10单位%'").Rows.Count);
+            Assert.Equal(0, Sql("select * from Lttableinfo where strname like 'test单位%'").Rows.Count);
         }
 
         [Fact]
@@ -218,18 +218,18 @@ namespace EmpInfo.Tests
         {
             var frm = new GzSFrm();
             frm.Show();
-            Ctl<ComboBox>(frm, "cmSbGh").Text = "T10GH";
+            Ctl<ComboBox>(frm, "cmSbGh").Text = "TESTGH";
             Ctl<TextBox>(frm, "txtYlkjbl").Text = "8";
             Ctl<TextBox>(frm, "txtYljfjs").Text = "3000";
             Dialogs(() => Call(frm, "btnSbSave_Click"));
             Ctl<TextBox>(frm, "txtYlkjbl").Text = "9";
             Dialogs(() => Call(frm, "btnSbSave_Click"));
-            DataTable sb = Sql("select Ylkjbl, Yljfjs, Editer from SbInfotable where Gonghao = 'T10GH'");
+            DataTable sb = Sql("select Ylkjbl, Yljfjs, Editer from SbInfotable where Gonghao = 'TESTGH'");
             Assert.Equal(new object[] { 9m, 3000m, "admin" }, sb.Rows.Cast<DataRow>().Single().ItemArray);
 
-            Select(Ctl<DataGridView>(frm, "dgvSb"), 0, "T10GH", "dgvSb_CellClick");
+            Select(Ctl<DataGridView>(frm, "dgvSb"), 0, "TESTGH", "dgvSb_CellClick");
             Dialogs(() => Call(frm, "btnSbDel_Click"));
-            Assert.Equal(0, Sql("select * from SbInfotable where Gonghao = 'T10GH'").Rows.Count);
+            Assert.Equal(0, Sql("select * from SbInfotable where Gonghao = 'TESTGH'").Rows.Count);
 
             frm.Close();
         }
@@ -240,32 +240,32 @@ namespace EmpInfo.Tests
             var frm = new EmpInfo.yearsys.Yearfrm();
             frm.Show();
             string num = Ctl<TextBox>(frm, "txtNum").Text;
-            Ctl<TextBox>(frm, "txtTitle").Text = "t10年度计划";
+            Ctl<TextBox>(frm, "txtTitle").Text = "test年度计划";
             Ctl<TextBox>(frm, "txtThing").Text = "年度培训";
             Dialogs(() => Call(frm, "btnSave_Click"));
             Select(Ctl<DataGridView>(frm, "dgvYear"), 0, num, "dgvYear_CellClick");
             Assert.Equal("年度培训", Ctl<TextBox>(frm, "txtThing").Text);
-            Ctl<TextBox>(frm, "txtTitle").Text = "t10年度计划改";
-            Ctl<TextBox>(frm, "txtPath").Text = "/tmp/t10年度计划.doc";   // as 浏览 sets it
+            Ctl<TextBox>(frm, "txtTitle").Text = "test年度计划改";
+            Ctl<TextBox>(frm, "txtPath").Text = "/tmp/test年度计划.doc";   // as 浏览 sets it
             Dialogs(() => Call(frm, "btnSave_Click"));
-            Assert.Equal(new object[] { "t10年度计划改", "年度培训", "admin", "/tmp/t10年度计划.doc" }, Sql("select strtitle, strthing, strczr, strpath from Yeartable where strnum = '" + num + "'").Rows[0].ItemArray);
+            Assert.Equal(new object[] { "test年度计划改", "年度培训", "admin", "/tmp/test年度计划.doc" }, Sql("select strtitle, strthing, strczr, strpath from Yeartable where strnum = '" + num + "'").Rows[0].ItemArray);
             frm.Close();
         }
 
         [Fact]
         public void HrDocumentsAreUploadedAndDownloaded()
         {
-            string src = Path.Combine(Path.GetTempPath(), "t10人事制度.txt"), dst = src + ".down";
+            string src = Path.Combine(Path.GetTempPath(), "test人事制度.txt"), dst = src + ".down";
             File.WriteAllText(src, "制度");
             var frm = new EmpInfo.yearsys.HRDownFrm();
             frm.Show();
-            Ctl<TextBox>(frm, "txtDocName").Text = "t10人事制度";
+            Ctl<TextBox>(frm, "txtDocName").Text = "test人事制度";
             Dialogs(() => frm.GetType().GetMethod("UpFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { src }));
-            DataRow r = Sql("select Num, DocPath, Eidter from DocInfotable where DocName = 't10人事制度'").Rows[0];
-            Assert.Equal(new object[] { "HRfile/t10人事制度.txt", "admin" }, new[] { r[1], r[2] });
+            DataRow r = Sql("select Num, DocPath, Eidter from DocInfotable where DocName = 'test人事制度'").Rows[0];
+            Assert.Equal(new object[] { "HRfile/test人事制度.txt", "admin" }, new[] { r[1], r[2] });
             Select(Ctl<DataGridView>(frm, "dgvDoc"), 0, r[0].ToString(), null);
             Dialogs(() => frm.GetType().GetMethod("DownFile", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(frm, new object[] { Path.Combine(Application.StartupPath, "HRfile/t10人事制度.txt"), dst }));
+                .Invoke(frm, new object[] { Path.Combine(Application.StartupPath, "HRfile/test人事制度.txt"), dst }));
             Assert.Equal("制度", File.ReadAllText(dst));
             frm.Close();
             File.Delete(src);
@@ -285,19 +285,19 @@ namespace EmpInfo.Tests
             TxFrm frm = open();
             string before = Ctl<DataGridView>(frm, "dgv_left").CurrentRow.Cells[1].Value.ToString();
             frm.Close();
-            Connection.Update("insert into Epeotable (Gonghao, Ename, Ghtjs) values ('T10TX', 't10提醒', '" + DateTime.Today.ToString("yyyy-MM-dd") + "')");
+            Connection.Update("insert into Epeotable (Gonghao, Ename, Ghtjs) values ('TESTTX', 'test提醒', '" + DateTime.Today.ToString("yyyy-MM-dd") + "')");
             try
             {
                 frm = open();
                 int n = int.Parse(before.Split(' ')[1]);
                 Assert.Equal("今天合同到期员工 " + (n + 1) + " 人", Ctl<DataGridView>(frm, "dgv_left").CurrentRow.Cells[1].Value);
                 Call(frm, "dgv_left_CellContentClick", new DataGridViewCellEventArgs(1, Ctl<DataGridView>(frm, "dgv_left").CurrentRow.Index));
-                Assert.Contains(Ctl<DataGridView>(frm, "dgv_right").Rows.Cast<DataGridViewRow>(), q => "T10TX".Equals(q.Cells[0].Value));
+                Assert.Contains(Ctl<DataGridView>(frm, "dgv_right").Rows.Cast<DataGridViewRow>(), q => "TESTTX".Equals(q.Cells[0].Value));
                 frm.Close();
             }
             finally
             {
-                Connection.Update("delete from Epeotable where Gonghao = 'T10TX'");
+                Connection.Update("delete from Epeotable where Gonghao = 'TESTTX'");
             }
         }
 
@@ -305,10 +305,10 @@ namespace EmpInfo.Tests
         public void LoginChecksTheNameAndThePasswordHashAndSetsTheTrimmedRole()
         {
             var login = new LoginForm();
-            ManageRole.name = "t10_before";
-            Assert.Equal("用户名称不存在!", login.CheckUser("t10_nobody", "123456"));
+            ManageRole.name = "test_before";
+            Assert.Equal("用户名称不存在!", login.CheckUser("test_nobody", "123456"));
             Assert.Equal("登录密码错误!", login.CheckUser("admin", "12345"));
-            Assert.Equal("t10_before", ManageRole.name);
+            Assert.Equal("test_before", ManageRole.name);
             Assert.Equal("", login.CheckUser("admin", "123456"));
             Assert.Equal(new object[] { "admin", "系统管理员", 3 }, new object[] { ManageRole.name, ManageRole.qianx, ManageRole.rolenum });
             Assert.Equal(Sql("select strinfo from Menbertable where Mname = 'admin'").Rows[0][0], ManageRole.strinfo);
