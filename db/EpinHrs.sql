@@ -2274,8 +2274,8 @@ GO
 
 -- 4.7 Attendance ------------------------------------------------------------------------------
 
--- Two callers disagree: InsertDataKqtable passes 24 values by position, Add 21 named ones.
--- Neither is reached yet; the last three take defaults so both fit.
+-- Two callers disagree: InsertDataKqtable passes 24 values by position, Add 21 named ones
+-- (TatolForm's recount after a day cell is edited); the last three take defaults so both fit.
 CREATE PROCEDURE proc_insertkq @Kqnum varchar(50), @Kqname varchar(50), @Kqbm varchar(50),
     @Kqcqts float, @Kqbjts float, @Kqsjts float, @Kqkgts float, @Kqjbts float, @Kqtxts float, @Kqcd float,
     @Kqzt float, @Kqnj float, @Kqhj float, @Kqcj float, @Kqgsj float, @Kqfdjq float, @Kqwyj float,
@@ -2434,15 +2434,15 @@ VALUES (@Jcnum, @Jcname, @Jcom, @Jcbm, @Jclx, @Jcjb, @Jczt, @Jcjlje, @Jccfje, @J
     @Jccxyy, @Jcpzbm, @Jcpzr, @Jctime)
 GO
 
--- JCForm passes no job number: the record is the one of 奖惩日期 @Jccfrq.
+-- The record of 奖惩日期 @Jccfrq of employee @Jcnum (JCForm).
 CREATE PROCEDURE UpdateJctable @Jclx varchar(20), @Jcjb varchar(20), @Jczt varchar(20), @Jcjlje decimal(18,2),
     @Jccfje decimal(18,2), @Jccxrq varchar(50), @Jcnr varchar(500), @Jcyy varchar(500), @Jccxyy varchar(500),
-    @Jcpzbm varchar(50), @Jcpzr varchar(50), @Jtime varchar(50), @Jccfrq varchar(50)
+    @Jcpzbm varchar(50), @Jcpzr varchar(50), @Jtime varchar(50), @Jccfrq varchar(50), @Jcnum varchar(20)
 AS
 UPDATE Jctable SET Jclx = @Jclx, Jcjb = @Jcjb, Jczt = @Jczt, Jcjlje = @Jcjlje, Jccfje = @Jccfje,
     Jccxrq = @Jccxrq, Jcnr = @Jcnr, Jcyy = @Jcyy, Jccxyy = @Jccxyy, Jcpzbm = @Jcpzbm, Jcpzr = @Jcpzr,
     Jtime = @Jtime
-WHERE Jccfrq = @Jccfrq
+WHERE Jccfrq = @Jccfrq AND Jcnum = @Jcnum
 GO
 
 -- One record (JCForm reads it by position 0-15): 奖惩日期 @strdate of employee @strnum.

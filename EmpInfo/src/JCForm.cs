@@ -121,6 +121,7 @@ namespace EmpInfo
 			jctable.Jcpzr = pzr.Text.Trim();
 			jctable.Jtime = cxrq.Text.Trim();
 			jctable.Jccfrq = time;
+			jctable.Jcnum = jcgh.Text.Trim();
 			return jctable;
 		}
 

@@ -63,7 +63,7 @@ namespace EmpInfo
             px = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void wcbg_TextChanged(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace EmpInfo
             wc = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void kgts_TextChanged(object sender, EventArgs e)
@@ -96,7 +96,7 @@ namespace EmpInfo
             cc = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void wyts_TextChanged(object sender, EventArgs e)
@@ -107,7 +107,7 @@ namespace EmpInfo
             wy = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void njts_TextChanged(object sender, EventArgs e)
@@ -118,7 +118,7 @@ namespace EmpInfo
             nj = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void cjts_TextChanged(object sender, EventArgs e)
@@ -129,7 +129,7 @@ namespace EmpInfo
             cj = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void hjts_TextChanged(object sender, EventArgs e)
@@ -140,7 +140,7 @@ namespace EmpInfo
             hj = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void gsts_TextChanged(object sender, EventArgs e)
@@ -151,7 +151,7 @@ namespace EmpInfo
             gs = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void bjts_TextChanged(object sender, EventArgs e)
@@ -169,7 +169,7 @@ namespace EmpInfo
             fd = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void txts_TextChanged(object sender, EventArgs e)
@@ -180,7 +180,7 @@ namespace EmpInfo
             tx = changevalue;
             if (lsvalues != 0)
             {
-                cqts.Text = (cq + Math.Abs(lsvalues)).ToString();
+                cqts.Text = (cq - lsvalues).ToString();
             }
         }
         private void sjts_TextChanged(object sender, EventArgs e)

@@ -44,9 +44,6 @@ namespace EmpInfo
             string sql = "select Gonghao as 工号,Ename as 姓名,Epartm as 部门,Ecompany as 单位名称,Esex as 性别,Ebirth as 出生日期,Ghtks as 入职时间,Ghtks as 合同开始,Ghtjs as 合同结束 from Epeotable where " + field + "='" + time.Replace("'", "''") + "'";
             DataSet ds = operate.GetDay(sql,tn);
             
-            // When no rows match, the right grid keeps the list from the previous click instead of
-            // being cleared.
-            if(ds.Tables[0].Rows.Count>0)
             dgv_right.DataSource = ds.Tables[0];
         }
 

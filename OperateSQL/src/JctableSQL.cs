@@ -94,7 +94,7 @@ namespace OperateSQL
         {
             Connection data = insertdata;//数据库操作类
             string strsql = "UpdateJctable";//数据库存储过程
-            object[] parameters = new object[13];//建立长度为13的对象类型的数组
+            object[] parameters = new object[14];//建立长度为14的对象类型的数组
             parameters[0] = jc.Jclx;
             parameters[1] = jc.Jcjb;
             parameters[2] = jc.Jczt;
@@ -108,6 +108,7 @@ namespace OperateSQL
             parameters[10] = jc.Jcpzr;
             parameters[11] = jc.Jtime;
             parameters[12] = jc.Jccfrq;
+            parameters[13] = jc.Jcnum;
 
 
             return data.ExecuteDataInsert(strsql, parameters);//返回插入状态

@@ -169,6 +169,14 @@ namespace EmpInfo.Tests
             Assert.Contains("保存成功", Modal(() => Call(add, "保存ToolStripMenuItem_Click")));
             add.Close();
             Assert.Equal("总经办", Sql("select Jcpzbm from Jctable where Jcnum = '8801'").Rows[0][0].ToString().Trim());
+            // editing it leaves another employee's record of the same day as it was
+            Connection.Update("delete from Jctable where Jcnum = '8811'");
+            Connection.Update("insert into Jctable (Jcnum, Jcname, Jclx, Jcjlje, Jccfje, Jccfrq) values ('8811', '奖惩乙', '奖励', 300, 0, '2013-05-01')");
+            JCForm edit = Shown(new JCForm("2013-05-01", "8801"));
+            Get<TextBox>(edit, "jlje").Text = "800";
+            Assert.Contains("更改成功", Modal(() => Call(edit, "更新ToolStripMenuItem_Click")));
+            edit.Close();
+            Assert.Equal(new[] { 800m, 300m }, Sql("select Jcjlje from Jctable where Jccfrq = '2013-05-01' and Jcnum in ('8801', '8811') order by Jcnum").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
 
             JcFarForm list = Shown(new JcFarForm());
             Get<TextBox>(list, "textBox1").Text = "8801";
@@ -176,7 +184,7 @@ namespace EmpInfo.Tests
             Assert.Equal(new[] { "2013-05-01" }, Column(g, 9));
             g.CurrentCell = g.Rows[0].Cells[0];
             Assert.Equal(new[] { "JCForm" }, Modal(() => Call(list, "dataGridView1_CellDoubleClick", g, new DataGridViewCellEventArgs(0, 0)),
-                look: jc => Assert.Equal("500.00", Get<TextBox>(jc, "jlje").Text)));
+                look: jc => Assert.Equal("800.00", Get<TextBox>(jc, "jlje").Text)));
             Modal(() => Call(list, "deletebtn_Click"));
             list.Close();
             Assert.Equal(0, Sql("select * from Jctable where Jcnum = '8801'").Rows.Count);
@@ -256,10 +264,15 @@ namespace EmpInfo.Tests
             Assert.Equal("9", Get<TextBox>(f, "cqts").Text);
             Get<TextBox>(f, "sjts").Text = "0";
             Assert.Equal("21", Get<TextBox>(f, "cqts").Text);
+            // 年假 raised to 2, then lowered to 1
+            Get<TextBox>(f, "njts").Text = "2";
+            Assert.Equal("19", Get<TextBox>(f, "cqts").Text);
+            Get<TextBox>(f, "njts").Text = "1";
+            Assert.Equal("20", Get<TextBox>(f, "cqts").Text);
             Modal(() => Call(f, "saveToolStripMenuItem_Click"));
             f.Close();
             DataRow r = Sql("select Kqcqts, Kqbjts from Kqtable where Kqnum = '8804'").Rows[0];
-            Assert.Equal(new[] { 21.0, 1.0 }, new[] { Convert.ToDouble(r[0]), Convert.ToDouble(r[1]) });
+            Assert.Equal(new[] { 20.0, 1.0 }, new[] { Convert.ToDouble(r[0]), Convert.ToDouble(r[1]) });
         }
 
         [Fact]
@@ -293,6 +306,21 @@ namespace EmpInfo.Tests
             Modal(() => Call(sheet, "borbtn_Click"), look: day =>
                 Assert.Equal("08:35 17:35 L", string.Join(" ", Grid(day).Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "2013-04-02")
                     .Cells.Cast<DataGridViewCell>().Skip(2).Select(c => c.Value.ToString()))));
+            // a day cell edited on the sheet is saved and the row's month counted again
+            g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "8805").Cells["3"].Value = "AB";
+            Assert.Equal("AB", Sql("select k3 from KDetialtable where knum = '8805' and ktime = '2013-04'").Rows[0][0].ToString().Trim());
+            Assert.Equal(1.0, Convert.ToDouble(Sql("select Kqkgts from Kqtable where Kqnum = '8805' and Ktime1 = '2013-04'").Rows[0][0]));
+
+            // 2013-03 follows a 28-day February: its last day, the 25th, is read too; 产假 goes to Kqcj
+            Employee("8807", "产假甲", "人事部");
+            Connection.Update("delete from KDetialtable where knum = '8807'");
+            Connection.Update("delete from Kqtable where Kqnum = '8807'");
+            Connection.Update("insert into KDetialtable (knum, kname, kpart, ktime, k1, k25) values ('8807', '产假甲', '人事部', '2013-03', 'B', 'B')");
+            Get<ComboBox>(sheet, "monthUpDown").Text = "03";
+            Call(sheet, "readbtn_Click");
+            Assert.Equal("B", Grid(sheet).Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "8807").Cells["25"].Value);
+            DataRow b = Sql("select Kqcj, Kqtxts from Kqtable where Kqnum = '8807' and Ktime1 = '2013-03'").Rows[0];
+            Assert.Equal(new[] { 2.0, 0.0 }, b.ItemArray.Select(Convert.ToDouble));
             sheet.Close();
         }
 

@@ -265,7 +265,9 @@ namespace EmpInfo.Tests
             DataGridView g = C<DataGridView>(frm, "dGvTotal");
             Row(g, 2, "GZ7001").Cells["项目奖金"].Value = 100m;
             Row(g, 2, "GZ7002").Cells["绩效工资"].Value = 50m;
+            Row(g, 2, "GZ7002").Cells["基本工资"].Value = 4400m;
             Call(frm, "tsBtnSave_Click");
+            Assert.Equal(4400m, Dec("select Wjbgz from Gzinfotable where Wnum='GZ7002' and moneytime='" + Y + "-05'"));
             Assert.Equal(9000m, Dec("select Wyfhj from Gzinfotable where Wnum='GZ7001' and moneytime='" + Y + "-05'"));
             Assert.Equal(7247m, Dec("select Wsjff from Gzinfotable where Wnum='GZ7001' and moneytime='" + Y + "-05'"));
             Assert.Equal(4474.5m, Dec("select Wsjff from Gzinfotable where Wnum='GZ7002' and moneytime='" + Y + "-05'"));
@@ -350,16 +352,18 @@ namespace EmpInfo.Tests
         [Fact]
         public void GzTotalFrmSumsTheSetsItemsByDepartmentAndEmployee()
         {
+            // a second set, reported first, is not counted in the first set's yearly reports; its item
+            // named as one of the first set's, on another column, does not stand for it
+            Sql("delete from CntToConvertable where Num='702'");
+            Sql("delete from Formulatable where strnum='702'");
+            Sql("insert into CntToConvertable (Num, Name) values ('702', N'七号另一帐套')");
+            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7021', '702', N'基本另', 'xm1', N'输入项', 100, 1)");
+            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7022', '702', N'绩效七', 'xm2', N'输入项', 100, 1)");
             Sql("delete from CntToConvertable where Num='701'");
             Sql("delete from Formulatable where strnum='701'");
             Sql("insert into CntToConvertable (Num, Name) values ('701', N'七号汇总帐套')");
             Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7011', '701', N'基本七', 'xm1', N'输入项', 1000, 1)");
             Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, streng, strcsz, visible) values ('T7012', '701', N'绩效七', 'xm10', N'计算项', 'xm1*2', 0, 1)");
-            // a second set, reported first, is not counted in the first set's yearly reports
-            Sql("delete from CntToConvertable where Num='702'");
-            Sql("delete from Formulatable where strnum='702'");
-            Sql("insert into CntToConvertable (Num, Name) values ('702', N'七号另一帐套')");
-            Sql("insert into Formulatable (num, strnum, strname, strflag, strtype, strcsz, visible) values ('T7021', '702', N'基本另', 'xm1', N'输入项', 100, 1)");
             Sql("delete from Gzinfotable where Wnum in ('GZ7011','GZ7012')");
             Pay("GZ7011", Y + "-06", 3000);
             Pay("GZ7012", Y + "-06", 3500);
@@ -487,6 +491,13 @@ namespace EmpInfo.Tests
             Call(k, "saveData_Click");
             Assert.Equal(new[] { "出勤 30", "质量 50", "效率 20" }, osa.GetDtBySql("select KpiName, KpiQz from KPItable where DutyName='K71' and Type=N'月考' order by Num")
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+            // a weight that leaves a row above below 1 is refused once, and the rows are read again
+            Call(k, "tslAdd_Click", null, C<ToolStripLabel>(k, "tslAdd"));
+            typeof(KPIList).GetField("time", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(k, 0);   // as a key pressed in the grid does
+            g.CurrentCell = g.Rows[g.Rows.Count - 1].Cells[2];
+            g.CurrentCell.Value = "300";
+            Assert.Single(messages, "数据过大,其他项出现负值!请重新输入");
+            Assert.Equal(new[] { "30", "50", "20", "0" }, g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[2].Value)));
             // KpiXj: a position's KPIs are entered in its grid and numbered on saving
             Sql("delete from KPItable where DutyNum='71'");
             KpiXj x = Shown(new KpiXj());
@@ -589,6 +600,10 @@ namespace EmpInfo.Tests
             Call(y, "btnOk_Click");
             DataRow r = osa.GetDtBySql("select MonthID, Cql, Jxgz, Khdf, Gwmc from JxProjecttable where Gongh='GZ7031'").Rows[0];
             Assert.Equal(new object[] { month, "50.0%", 6180m, 70m, "薪资主办" }, r.ItemArray);
+            // 季考 with its quarter still 请选择 counts no attendance
+            Pick(C<ComboBox>(y, "cobKeType"), "季考");
+            Call(y, "ComEmps_SelectedIndexChanged");
+            Assert.Equal(0m, Convert.ToDecimal(C<TextBox>(y, "txtCql").Text));
         }
         [Fact]
         public void JxkhwdUploadsShowsAndDeletesAnAppraisalDocument()
@@ -628,6 +643,13 @@ namespace EmpInfo.Tests
             Call(w, "btnOk_Click");
             Assert.DoesNotContain("没有找到相关文档", messages);
             ListsAndOpens(w, "gz7替换");
+            // a replace whose file is gone by the time it is saved keeps the document stored before
+            string first = osa.GetVal("select Jxfj from JxProjecttable where Gongh='GZ7061'");
+            FileAt(doc);
+            Call(w, "btnXz_Click");
+            File.Delete(doc);
+            Assert.ThrowsAny<Exception>(() => Call(w, "btnSc_Click"));
+            Assert.Equal("1", osa.GetVal("select count(*) from File_stream where strid='" + first + "'"));
         }
     }
 }

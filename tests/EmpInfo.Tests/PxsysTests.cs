@@ -148,8 +148,9 @@ namespace EmpInfo.Tests
             emps.SelectedValue = E2;
             Assert.Empty(Run(() => Click(x, "btnAddOne_Click")));
             Ctl<TextBox>(x, "xname").Text = K + "新项目";
-            Ctl<TextBox>(x, "txtrs").Text = "1";
-            Ctl<TextBox>(x, "fy").Text = "300";
+            // head count and fee left blank: the head count becomes the one picked
+            Ctl<TextBox>(x, "txtrs").Text = "";
+            Ctl<TextBox>(x, "fy").Text = "";
             Ctl<DateTimePicker>(x, "dtpStart").Value = new DateTime(2026, 12, 13);
             Ctl<DateTimePicker>(x, "dtpEnd").Value = new DateTime(2026, 12, 31);
             Assert.Contains("添加培训项目成功!", Run(() => Click(x, "ok_Click")));
@@ -422,6 +423,12 @@ namespace EmpInfo.Tests
             Assert.Empty(Run(() => Click(x, "btnAddOne_Click")));
             Assert.Equal(new[] { "该员工已包含在培训项目之中或该员工已参加过该培训项目!" }, Run(() => Click(x, "btnAddOne_Click")));
             Assert.Equal("1", V("select count(*) from PxEmpstable where Pnum=@p0", (string)Get(x, "pnum")));
+            // removing everyone empties the target group; the whole department added makes it the group once
+            Run(() => Click(x, "btnAddAll_Click"));
+            Run(() => Click(x, "btnRemoveAll_Click"));
+            Assert.Equal("", Get(x, "bms").ToString());
+            Run(() => Click(x, "btnAddAll_Click"));
+            Assert.Equal("技术部;", Get(x, "bms").ToString());
             Run(() => Click(x, "no_Click"));
             Assert.Equal("0", V("select count(*) from PxEmpstable where Pnum=@p0", (string)Get(x, "pnum")));
         }

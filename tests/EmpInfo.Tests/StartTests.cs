@@ -293,6 +293,8 @@ namespace EmpInfo.Tests
                 Assert.Equal("今天合同到期员工 " + (n + 1) + " 人", Ctl<DataGridView>(frm, "dgv_left").CurrentRow.Cells[1].Value);
                 Call(frm, "dgv_left_CellContentClick", new DataGridViewCellEventArgs(1, Ctl<DataGridView>(frm, "dgv_left").CurrentRow.Index));
                 Assert.Contains(Ctl<DataGridView>(frm, "dgv_right").Rows.Cast<DataGridViewRow>(), q => "TESTTX".Equals(q.Cells[0].Value));
+                Select(Ctl<DataGridView>(frm, "dgv_left"), 0, "Glzsj", "dgv_left_CellContentClick");
+                Assert.DoesNotContain(Ctl<DataGridView>(frm, "dgv_right").Rows.Cast<DataGridViewRow>(), q => "TESTTX".Equals(q.Cells[0].Value));
                 frm.Close();
             }
             finally

@@ -182,17 +182,19 @@ namespace EmpInfo.empsys
                         }
                     }
 
-                    // Whether the Kqtable row exists decides between dal.Update and dal.Add. The
-                    // counts computed above are not copied into model before either call.
+                    // Whether the Kqtable row exists decides between update and Add. The counts go to
+                    // the columns CreateDay writes them to; CL (调休) goes to Kqtxts.
+                    Kqtable kq = new Kqtable { Kqnum = kno, Kqname = kname, Kqbm = kpart, Kqcqts = cqts, Kqcd = cd, Kqzt = zt, Kqnj = rakgts, Kqhj = nj, Kqbjts = bjts,
+                        Kqkgts = gd, Kqjbts = sjts, Kqsjts = hj, Kqgsj = gsj, Kqfdjq = fdjq, Kqwyj = wyj, Kqxxts = xxts, Kqccts = ccts, Kqbgwc = bgwc, Kqcj = cj, Kqtxts = gsjjq, Ktime1 = kaoqintime };
                     string kqid = "select Kqnum from Kqtable where Kqnum='" + SqlText(kno) + "' and Ktime1='" + SqlText(kaoqintime) + "'";
                     DataSet d5 = operate.GetDay(kqid, ttable);
                     if (d5.Tables[0].Rows.Count > 0)
                     {
-                        dal.Update(model);
+                        new Kqoperate().update(kq);
                     }
                     else
                     {
-                        dal.Add(model);
+                        new Kqoperate().Add(kq);
                     }
                 }
             
@@ -893,6 +895,7 @@ namespace EmpInfo.empsys
                             myrow1[27] = ds.Tables[0].Rows[i][27].ToString().Trim();
                             myrow1[28] = ds.Tables[0].Rows[i][28].ToString().Trim();
                             myrow1[29] = ds.Tables[0].Rows[i][29].ToString().Trim();
+                            myrow1[30] = ds.Tables[0].Rows[i][30].ToString().Trim();
                         }
                         tb.Rows.Add(myrow1);
                     }
@@ -1345,6 +1348,7 @@ namespace EmpInfo.empsys
                             myrow1[27] = ds.Tables[0].Rows[i][27].ToString().Trim();
                             myrow1[28] = ds.Tables[0].Rows[i][28].ToString().Trim();
                             myrow1[29] = ds.Tables[0].Rows[i][29].ToString().Trim();
+                            myrow1[30] = ds.Tables[0].Rows[i][30].ToString().Trim();
                         }
 
                         tb.Rows.Add(myrow1);
@@ -1714,7 +1718,7 @@ namespace EmpInfo.empsys
                     {
                         // The insert pairs its column list with the values by position. Both lists
                         // must be changed together, in the same order.
-                        sql = "insert into Kqtable (Kqnum,Kqname,Kqbm,Kqcqts,Kqcd,Kqzt,Kqnj,Kqhj,Kqbjts,Kqkgts,Kqjbts,Kqsjts,Kqgsj,Kqfdjq,Kqwyj,Kqxxts,Kqccts,Kqbgwc,Kqtxts,Ktime1,Kjbr)" +
+                        sql = "insert into Kqtable (Kqnum,Kqname,Kqbm,Kqcqts,Kqcd,Kqzt,Kqnj,Kqhj,Kqbjts,Kqkgts,Kqjbts,Kqsjts,Kqgsj,Kqfdjq,Kqwyj,Kqxxts,Kqccts,Kqbgwc,Kqcj,Ktime1,Kjbr)" +
                             " values ('" + SqlText(kno) + "','" + SqlText(kname) + "','" + SqlText(kpart) + "'," + cqts + "," + cd + "," + zt + "," + rakgts + "," + nj + "," + bjts + ","
                              + gd + "," + sjts + "," + hj + "," + gsj + "," + fdjq + "," + wyj + "," + xxts + "," + ccts + "," + bgwc + "," + cj + ",'" + SqlText(kaoqintime) + "','" + SqlText(admin) + "')";
                     }

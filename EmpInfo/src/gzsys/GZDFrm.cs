@@ -227,9 +227,8 @@ namespace EmpInfo.gzsys
                             gzvalues.Wbm = dGvTotal.Rows[i].Cells[j].Value.ToString().Trim();
                             break;
                         case "基本工资":
-                            // Base pay is read but never added to the UPDATE text, so edits to
-                            // that column are not saved.
                             gzvalues.Wjbgz = Convert.ToDecimal(dGvTotal.Rows[i].Cells[j].Value);
+                            strSql += "Wjbgz=" + gzvalues.Wjbgz + ",";
                             break;
                         case "工作日工资":
                             // Numbers are joined into SQL using the current culture's decimal

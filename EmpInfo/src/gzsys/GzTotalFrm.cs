@@ -612,9 +612,9 @@ namespace EmpInfo.gzsys
         private decimal GetMoney(string p, string m)
         {
             decimal result = 0.0m;
-            // The lookup is by display name only, not restricted to the current scheme, and only
-            // the first match is used.
-            string strcolname = "select strflag from Formulatable where strname='" + SqlText(p) + "'";
+            // The lookup is by display name within the current scheme, and only the first match
+            // is used.
+            string strcolname = "select strflag from Formulatable where strname='" + SqlText(p) + "' and strnum='" + SqlText(strnum) + "'";
             DataSet dscol = operate.GetDay(strcolname, tname);
             if (dscol.Tables[0].Rows.Count > 0)
             {

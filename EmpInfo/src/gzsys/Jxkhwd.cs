@@ -183,7 +183,7 @@ namespace EmpInfo.gzsys
             string ktype = cobKeType.Text.ToString();
             // SelectedValue is read before any check, and the result is compared with the
             // DataRowView text for the same reason as in ComPart_SelectedIndexChanged.
-            string dtype = ComDuty.SelectedValue.ToString();
+            string dtype = Convert.ToString(ComDuty.SelectedValue);
             if (ktype != "请选择")
             {
                 if (!string.IsNullOrEmpty(dtype) && dtype != "System.Data.DataRowView")
@@ -467,12 +467,6 @@ namespace EmpInfo.gzsys
                         {
                             //删除原有的文档
                             string oldFileStr = osa.GetVal("select Jxfj from JxProjecttable where Gongh='" + SqlText(emps) + "' and MonthID='" + SqlText(yearMonth) + "'");
-                            if (!string.IsNullOrEmpty(oldFileStr))
-                            {
-                                // Runs before UpdateDoc, so the old stored document is removed
-                                // whatever UpdateDoc returns.
-                                df.Delete(oldFileStr);
-                            }
                             // The model carries the new Jxfj, so the updated row points to the
                             // File_stream row added below.
                             int tempR = dal.UpdateDoc(model);
@@ -516,6 +510,11 @@ namespace EmpInfo.gzsys
                                 if (df.Add(mf))
                                 {
                                     upfileR = true;
+                                    // The old stored document goes only once the new one is stored.
+                                    if (!string.IsNullOrEmpty(oldFileStr))
+                                    {
+                                        df.Delete(oldFileStr);
+                                    }
                                 }
                                 if (upfileR)
                                 {
@@ -814,7 +813,7 @@ namespace EmpInfo.gzsys
         /// </summary>
         private void ComEmps_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string eno = ComEmps.SelectedValue.ToString();
+            string eno = Convert.ToString(ComEmps.SelectedValue);
             // A new id is drawn on every employee change. btnSc_Click stores it as the review's
             // Pjtbh.
             ptjNum = Common.Util.GetOrderId();

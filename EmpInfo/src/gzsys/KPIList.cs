@@ -403,11 +403,12 @@ namespace EmpInfo.gzsys
                     qz = qz - cz;
                     dgvKpiList.Rows[i].Cells[2].Value = qz.ToString();
                     // A weight below 1 on any earlier row shows a warning and rebuilds the add
-                    // grid from the database, which drops unsaved rows.
+                    // grid from the database, which drops unsaved rows and ends the pass.
                     if (qz < 1)
                     {
                         MessageBox.Show("数据过大,其他项出现负值!请重新输入");
                         NewBind();
+                        break;
                     }
                 }
             }

@@ -178,7 +178,7 @@ namespace EmpInfo.gzsys
         private void ComDuty_SelectedIndexChanged(object sender, EventArgs e)
         {
             string keType = cobKeType.Text.ToString();
-            string dnum = ComDuty.SelectedValue.ToString();
+            string dnum = Convert.ToString(ComDuty.SelectedValue);
             // The employee list is loaded only after a review type is chosen, because the
             // procedure filters by it.
             if (keType != "请选择")
@@ -459,7 +459,7 @@ namespace EmpInfo.gzsys
         private void ComEmps_SelectedIndexChanged(object sender, EventArgs e)
         {
             ptjNum = Util.GetOrderId();
-            string gongh = ComEmps.SelectedValue.ToString();
+            string gongh = Convert.ToString(ComEmps.SelectedValue);
             string epName = ComEmps.Text.ToString().Trim();
             string partName = ComPart.Text.ToString().Trim();
             if (!string.IsNullOrEmpty(epName) && epName != "System.Data.DataRowView")
@@ -470,8 +470,10 @@ namespace EmpInfo.gzsys
                 string strCql = "select count(id) from Timetable where kname='" + EscapeSql(epName) + "' and part='" + EscapeSql(partName) + "'";
                 if (keType != "请选择")
                 {
-                    string date1 = "";
-                    string date2 = "";
+                    // With the period still on 请选择 the bounds stay empty strings, which no
+                    // date matches.
+                    string date1 = "''";
+                    string date2 = "''";
                     string year = EscapeSql(txtYear.Text.ToString().Trim());
                     switch (keType)
                     {

@@ -281,7 +281,7 @@ namespace EmpInfo.pxsys
             {
                 // The planned head count is compared with the employee rows actually stored under
                 // pnum, not with the list on screen.
-                int r = Convert.ToInt32(txtrs.Text.ToString().Trim());
+                int r = Util.ConvertStringToInt(txtrs.Text.ToString().Trim());
                 //判断培培训人数是否与实际选择人数相同
                 int cr = Convert.ToInt32(osa.GetVal("select count(*) from PxEmpstable where Pnum='" + SqlValue(pnum) + "'"));
                 if (cr != r)
@@ -294,7 +294,7 @@ namespace EmpInfo.pxsys
                         string CurrentDate = DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString();
                         //end
                         txtrs.Text = cr.ToString();
-                        decimal fy1 = Convert.ToDecimal(fy.Text.ToString().Trim());
+                        decimal fy1 = Util.ConvertStringToDecimal(fy.Text.ToString().Trim());
                         model.Pxrs = Convert.ToInt32(txtrs.Text.ToString().Trim());
                         model.Jhbh = this.PxNm;
                         model.PxName = xname.Text.ToString().Trim();
@@ -302,8 +302,7 @@ namespace EmpInfo.pxsys
                         model.Pxzq = yzks;
                         model.Jsjg = jsjg.Text.ToString().Trim();
                         model.Pxdx = bms.ToString();
-                        // Pxfy is set twice, and the value from Convert.ToDecimal is the one
-                        // saved.
+                        // Pxfy is set twice, both times to the fee read the same way (blank is 0).
                         model.Pxfy = Util.ConvertStringToDecimal(fy.Text.ToString().Trim());
                         model.Pxfy = fy1; 
                         model.Pxsj = sj.Text.ToString().Trim();
@@ -339,7 +338,7 @@ namespace EmpInfo.pxsys
                     string CurrentDate = DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString();
                     //end
                     txtrs.Text = cr.ToString();
-                    decimal fy1 = Convert.ToDecimal(fy.Text.ToString().Trim());
+                    decimal fy1 = Util.ConvertStringToDecimal(fy.Text.ToString().Trim());
                     model.Pxrs = Convert.ToInt32(txtrs.Text.ToString().Trim());
                     model.Jhbh = this.PxNm;
                     model.PxName = xname.Text.ToString().Trim();
@@ -578,8 +577,9 @@ namespace EmpInfo.pxsys
                 if (rnt > 0)
                 {
                     CheckListData(pnum);
-                    // After each successful add, the full grouped department list is appended to
-                    // bms again, and bms becomes the saved target group.
+                    // After each successful add, bms is rebuilt from the grouped department list,
+                    // and bms becomes the saved target group.
+                    bms.Length = 0;
                     DataTable dtBM = osa.GetDtBySql("select Wpart from  dbo.PxEmpstable where Pnum ='" + SqlValue(pnum) + "' group by Wpart");
                     if (dtBM.Rows.Count > 0)
                     {
@@ -606,6 +606,7 @@ namespace EmpInfo.pxsys
             // Removes the employee rows stored under pnum, then refreshes the chosen list from the
             // database.
             demp.DeleteNullInfo(pnum);
+            bms.Length = 0;
             CheckListData(pnum);
         }
 
