@@ -382,6 +382,7 @@ namespace EmpInfo
             {
                 dataset = con.GetDay(sql1, tname);
                 dataGridView1.DataSource = dataset.Tables[0];
+                qtable = dataset.Tables[0];
 
             }
             catch (Exception)
@@ -499,8 +500,7 @@ namespace EmpInfo
          */
         private void eportbtn_Click(object sender, EventArgs e)
         {
-            // Exports qtable, which is the last full or searched table. A tree-node filter does
-            // not change it, so the export can differ from what the grid shows.
+            // Exports qtable, the last full, searched or tree-filtered table.
             excel.DataToExcel("奖惩列表", qtable);
         }
         /*

@@ -3,8 +3,8 @@
 // the "EpinHrs" connection string of this test process (tests/EmpInfo.Tests/App.config) at that port, so
 // DataConnection.Connection and everything above it reach the stand-in. The server stops when the tests end.
 // The forms load their art, XML/QxList.xml and the converter from Application.StartupPath, which under
-// `dotnet test` is the test host's folder: the output folder's copies go there for the run, and what the
-// run adds to that folder is removed at the end.
+// `dotnet test` is the test host's folder: the output folder's copies (and its file/ folder) go there for
+// the run, and what the run adds to that folder is removed at the end.
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -40,6 +40,7 @@ namespace EmpInfo.Tests
                 Directory.CreateDirectory(Path.GetDirectoryName(to));
                 if (!File.Exists(to)) File.Copy(art, to);
             }
+            Directory.CreateDirectory(Path.Combine(host, "file"));
             string root = output;
             while (!File.Exists(Path.Combine(root, "EmpInfo.sln"))) root = Path.GetDirectoryName(root);
             string dll = Directory.GetFiles(Path.Combine(root, "stubs", "SqlServer", "bin"), "SqlServer.dll", SearchOption.AllDirectories)

@@ -291,15 +291,18 @@ namespace EmpInfo.Tests
                 Sql("select kdatetime, timesw, timexw, partment from Timetable where kname = '打卡甲' order by kdatetime").Rows.Cast<DataRow>()
                     .Select(r => string.Join(" ", r.ItemArray.Select(v => v.ToString().Trim()))));
 
+            Connection.Update("delete from Kqtable where Kqnum = '8805'");
             TatolForm sheet = Shown(new TatolForm());
+            Call(sheet, "borbtn_Click");   // nothing read yet: no row to browse
             Get<ComboBox>(sheet, "yearUpDown").Text = "2013";
             Get<ComboBox>(sheet, "monthUpDown").Text = "04";
-            Modal(() => Call(sheet, "createbtn_Click"));
+            // the month is counted from what was just made, without reading it again
+            Modal(() => Call(sheet, "createbtn_Click"), yes: m => false);
+            DataRow kq = Sql("select Kqcqts, Kqcd from Kqtable where Kqnum = '8805' and Ktime1 = '2013-04'").Rows[0];
+            Assert.Equal(new[] { 2.0, 1.0 }, new[] { Convert.ToDouble(kq[0]), Convert.ToDouble(kq[1]) });
             Call(sheet, "readbtn_Click");
             DataRow k = Sql("select k27, k1, k2 from KDetialtable where knum = '8805' and ktime = '2013-04'").Rows[0];
             Assert.Equal(new[] { "√", "√", "L" }, k.ItemArray.Select(v => v.ToString().Trim()));
-            DataRow kq = Sql("select Kqcqts, Kqcd from Kqtable where Kqnum = '8805' and Ktime1 = '2013-04'").Rows[0];
-            Assert.Equal(new[] { 2.0, 1.0 }, new[] { Convert.ToDouble(kq[0]), Convert.ToDouble(kq[1]) });
 
             DataGridView g = Grid(sheet);
             g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "8805").Cells[1];
@@ -310,6 +313,16 @@ namespace EmpInfo.Tests
             g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "8805").Cells["3"].Value = "AB";
             Assert.Equal("AB", Sql("select k3 from KDetialtable where knum = '8805' and ktime = '2013-04'").Rows[0][0].ToString().Trim());
             Assert.Equal(1.0, Convert.ToDouble(Sql("select Kqkgts from Kqtable where Kqnum = '8805' and Ktime1 = '2013-04'").Rows[0][0]));
+            // half-day 事假 and 病假 count 0.625 each, 调休 goes to Kqtxts: on a cell edit and on reading the month
+            DataGridViewRow edited = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "8805");
+            edited.Cells["4"].Value = "￠";
+            edited.Cells["5"].Value = "△";
+            edited.Cells["8"].Value = "CL";
+            string leave = "select Kqsjts, Kqbjts, Kqtxts from Kqtable where Kqnum = '8805' and Ktime1 = '2013-04'";
+            Assert.Equal(new[] { 0.625, 0.625, 1.0 }, Sql(leave).Rows[0].ItemArray.Select(Convert.ToDouble));
+            Connection.Update("delete from Kqtable where Kqnum = '8805'");
+            Call(sheet, "readbtn_Click");
+            Assert.Equal(new[] { 0.625, 0.625, 1.0 }, Sql(leave).Rows[0].ItemArray.Select(Convert.ToDouble));
 
             // 2013-03 follows a 28-day February: its last day, the 25th, is read too; 产假 goes to Kqcj
             Employee("8807", "产假甲", "人事部");
@@ -351,7 +364,7 @@ namespace EmpInfo.Tests
             DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => !r.IsNewRow && r.Cells[1].Value.ToString().Trim() == name);
             g.CurrentCell = row.Cells[0];
             Call(f, "borw_file_Click");
-            Assert.EndsWith(name + ".swf", Get<AxShockwaveFlashObjects.AxShockwaveFlash>(f, "axFlash").Movie);
+            Assert.Equal("人事制度正文", File.ReadAllText(Get<AxShockwaveFlashObjects.AxShockwaveFlash>(f, "axFlash").Movie));
             string saved = Path.Combine(Path.GetTempPath(), "下载" + name);
             Modal(() => Call(f, "down_file_Click"), file: saved, yes: m => !m.Contains("打开"));
             Assert.Equal("人事制度正文", File.ReadAllText(saved + ".doc"));
@@ -405,6 +418,10 @@ namespace EmpInfo.Tests
             Assert.Empty(Click(company.Nodes["人事部"]));
             Assert.Contains("范围甲", Column(Grid(f), 1));
             Assert.DoesNotContain("范围乙", Column(Grid(f), 1));
+            string file = Path.Combine(Path.GetTempPath(), "奖惩" + Guid.NewGuid().ToString("N") + ".xls");
+            Modal(() => Call(f, "eportbtn_Click"), file: file);
+            Assert.Contains("范围甲", File.ReadAllText(file));
+            Assert.DoesNotContain("范围乙", File.ReadAllText(file));
             Assert.Contains("你所在权限不够，无法访问信息", Click(company.Nodes["财务部"]));
             Assert.Null(Grid(f).DataSource);
             Click(company);

@@ -150,8 +150,8 @@ namespace EmpInfo.Tests
             Call(w, "btnSc_Click");
             return w;
         }
-        // The form lists that one document, and 查看 shows its converted file.
-        private static void ListsAndOpens(Jxkhwd w, string name)
+        // The form lists that one document, and 查看 shows its converted file, with that text.
+        private static void ListsAndOpens(Jxkhwd w, string name, string text)
         {
             ListBox docs = C<ListBox>(w, "lbDoc");
             Assert.Equal(new[] { name }, docs.Items.Cast<object>().Select(docs.GetItemText));
@@ -159,7 +159,7 @@ namespace EmpInfo.Tests
             AxShockwaveFlashObjects.AxShockwaveFlash show = C<AxShockwaveFlashObjects.AxShockwaveFlash>(w, "axShowDoc");
             show.Movie = "";
             Call(w, "btnCk_Click");
-            Assert.EndsWith(name + ".swf", show.Movie);
+            Assert.Equal(text, File.ReadAllText(show.Movie));
         }
         private void Pay(string gh, string month, decimal net) =>
             Sql("insert into Gzinfotable (Wnum, Wname, Wbm, moneytime, Wsjff) values ('" + gh + "', N'员工" + gh + "', N'薪资七部', '" + month + "', " + net + ")");
@@ -290,7 +290,7 @@ namespace EmpInfo.Tests
             sets.CurrentCell = sets.Rows[sets.Rows.Count - 1].Cells[1];
             Assert.Equal(num, C<string>(frm, "ztNum"));
             // an input item, a calculated one (formula by name, stored by column) and a year-end bonus tax item
-            On<GzxmAdd>(d => { C<TextBox>(d, "txtXmmc").Text = "基本"; C<TextBox>(d, "txtXsws").Text = "2"; C<TextBox>(d, "txtCsz").Text = "1000"; C<Button>(d, "btnOk").PerformClick(); });
+            On<GzxmAdd>(d => { C<TextBox>(d, "txtXmmc").Text = "基本"; C<TextBox>(d, "txtXsws").Text = "2"; C<TextBox>(d, "txtCsz").Text = "1000"; Call(d, "txtXsws_Leave"); C<Button>(d, "btnOk").PerformClick(); });
             Call(frm, "tsmZjxm_Click");
             On<GzxmAdd>(d =>
             {
@@ -313,6 +313,7 @@ namespace EmpInfo.Tests
             Call(frm, "tsmZjxm_Click");
             DataTable items = osa.GetDtBySql("select strname, strflag, strtype, streng, strchi, strcsz from Formulatable where strnum='" + num + "' order by id");
             Assert.Equal(new[] { "xm1", "xm2", "xm3" }, items.Rows.Cast<DataRow>().Select(r => r["strflag"].ToString()));
+            Assert.Equal(1000m, items.Rows[0]["strcsz"]);
             Assert.Equal(new object[] { "基本*2", "xm1*2" }, new[] { items.Rows[1]["strchi"], items.Rows[1]["streng"] });
             Assert.Equal(new object[] { "按年终奖个税税率自动计算", "xm1", 5000m }, new[] { items.Rows[2]["strchi"], items.Rows[2]["streng"], items.Rows[2]["strcsz"] });
             Assert.Equal(3, C<DataGridView>(frm, "dgvZtxm").Rows.Count);
@@ -604,6 +605,18 @@ namespace EmpInfo.Tests
             Pick(C<ComboBox>(y, "cobKeType"), "季考");
             Call(y, "ComEmps_SelectedIndexChanged");
             Assert.Equal(0m, Convert.ToDecimal(C<TextBox>(y, "txtCql").Text));
+            // a department whose one post has no employees: the save asks for one
+            Sql("delete from Parttable where num='G08'");
+            Sql("insert into Parttable (num, Part, DutyNum, Eidter) values ('G08', N'薪资八部', '74,', 'admin')");
+            Sql("delete from KpiDutytable where Num='K74'");
+            Sql("insert into KpiDutytable (Num, Name, DutyNum, DutyName, PartNum, PartName, PartXs, KhType) values ('K74', N'八号空岗', '74', N'薪资空岗', 'G08', N'薪资八部', 0.8, N'月考')");
+            Ygjxkh none = Shown(new Ygjxkh());
+            Pick(C<ComboBox>(none, "cobKeType"), "月考");
+            Pick(C<ComboBox>(none, "ComPart"), "薪资八部");
+            Pick(C<ComboBox>(none, "ComDuty"), "薪资空岗");
+            Call(none, "ComDuty_SelectedIndexChanged");
+            Call(none, "btnOk_Click");
+            Assert.Contains("请选择员工!", messages);
         }
         [Fact]
         public void JxkhwdUploadsShowsAndDeletesAnAppraisalDocument()
@@ -620,10 +633,36 @@ namespace EmpInfo.Tests
             DataRow file = osa.GetDtBySql("select filename, filetype, FileStream from File_stream where strid='" + jxfj + "'").Rows[0];
             Assert.Equal(new object[] { "gz7考核", "txt" }, new[] { file["filename"], file["filetype"] });
             Assert.Equal(File.ReadAllBytes(doc), (byte[])file["FileStream"]);
-            ListsAndOpens(w, "gz7考核");
+            ListsAndOpens(w, "gz7考核", "七月考核意见");
             Call(w, "btnDeldoc_Click");
             Assert.Contains("删除文档成功!", messages);
             Assert.Equal("0", osa.GetVal("select count(*) from JxProjecttable where Gongh='GZ7041'"));
+            // another employee of the post, with a document of the same name stored for this year's 06
+            Employee("GZ7042", "周七二", 5000, false);
+            Employee("GZ7043", "周七三", 5000, false);
+            Sql("delete from KpiDutytable where Num in ('K77', 'K78')");
+            Sql("insert into KpiDutytable (Num, Name, DutyNum, DutyName, PartNum, PartName, KhType, Enum) values ('K77', N'七号文档', '73', N'薪资文员', 'G07', N'薪资七部', N'月考', 'GZ7042')");
+            Sql("insert into KpiDutytable (Num, Name, DutyNum, DutyName, PartNum, PartName, KhType, Enum) values ('K78', N'七号文档', '73', N'薪资文员', 'G07', N'薪资七部', N'月考', 'GZ7043')");
+            Sql("delete from JxProjecttable where Gongh in ('GZ7042', 'GZ7043')");
+            Sql("delete from File_stream where strid='JF7042'");
+            Sql("insert into JxProjecttable (Pjtbh, Gongh, Ename, PartName, MonthID, PjtType, Jxfj) values ('JX7042', 'GZ7042', N'周七二', N'薪资七部', '" + DateTime.Now.Year + "-06', N'月考', 'JF7042')");
+            new File_Stream().Add(new MenberClass.File_stream { strid = "JF7042", filename = "gz7考核", filetype = "txt", filepath = "", FileStream = System.Text.Encoding.UTF8.GetBytes("另一份考核意见"), FileString = "", fileflag = 3 });
+            Call(w, "ComDuty_SelectedIndexChanged");
+            ComboBox emps = C<ComboBox>(w, "ComEmps");
+            Pick(emps, "周七二");
+            Call(w, "ComEmps_SelectedIndexChanged");
+            ListsAndOpens(w, "gz7考核", "另一份考核意见");
+            // looked up by the period with the year left at 请选择: this year's
+            Pick(C<ComboBox>(w, "comYear"), "请选择");
+            Pick(C<ComboBox>(w, "ComMonth"), "06");
+            Call(w, "btnOk_Click");
+            Assert.DoesNotContain("没有找到相关文档", messages);
+            // one with no appraisal lists nothing, and 删除 has nothing to delete
+            Pick(emps, "周七三");
+            Call(w, "ComEmps_SelectedIndexChanged");
+            Assert.Empty(C<ListBox>(w, "lbDoc").Items);
+            Call(w, "btnDeldoc_Click");
+            Assert.Contains("没有可操作的项!", messages);
         }
 
         [Fact]
@@ -642,7 +681,7 @@ namespace EmpInfo.Tests
             Assert.Equal("JX7061 3000.00", osa.GetDtBySql("select Pjtbh, Jxgz from JxProjecttable where Gongh='GZ7061'").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).Single());
             Call(w, "btnOk_Click");
             Assert.DoesNotContain("没有找到相关文档", messages);
-            ListsAndOpens(w, "gz7替换");
+            ListsAndOpens(w, "gz7替换", "替换的考核意见");
             // a replace whose file is gone by the time it is saved keeps the document stored before
             string first = osa.GetVal("select Jxfj from JxProjecttable where Gongh='GZ7061'");
             FileAt(doc);

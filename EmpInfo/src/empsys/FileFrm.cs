@@ -192,18 +192,18 @@ namespace EmpInfo.empsys
             if (dgv_rsfile.CurrentRow == null) return;
             string strid = dgv_rsfile.CurrentRow.Cells["编号"].Value.ToString().Trim();
             string fn=dgv_rsfile.CurrentRow.Cells["文件名称"].Value.ToString().Trim();
-            // A preview already converted under the same file name is reused, so FlashPaper runs
-            // only the first time a name is viewed.
-            if (File.Exists(Application.StartupPath + @"\swf\"+fn+".swf"))
+            // A preview already converted under the same document number is reused, so FlashPaper
+            // runs only the first time a document is viewed.
+            if (File.Exists(Application.StartupPath + @"\swf\"+strid+".swf"))
             {
-                this.axFlash.Movie = Application.StartupPath + @"\swf\" + fn + ".swf";
+                this.axFlash.Movie = Application.StartupPath + @"\swf\" + strid + ".swf";
             }
             else
             {
                 fullpath = GetWord(strid);
-                updown.ConvertToswforpdf("swf", fn, fullpath);
+                updown.ConvertToswforpdf("swf", strid, fullpath);
                 Thread.Sleep(10000);
-                this.axFlash.Movie = Application.StartupPath + @"\swf\" + fn + ".swf";
+                this.axFlash.Movie = Application.StartupPath + @"\swf\" + strid + ".swf";
             }
         }
 
@@ -222,8 +222,8 @@ namespace EmpInfo.empsys
                 string FileExt = fileName.Substring(fileName.LastIndexOf(".") + 1).ToLower();
                 fn = fileName.Split('.');
                 titletext.Text = fn[0];
-                // The SWF is named after the title text, which is fn[0]. borw_file_Click later
-                // looks it up by the stored filename, so the two must stay equal.
+                // The SWF is named after the title text, which is fn[0], and shown once the upload
+                // is stored. borw_file_Click converts again under the document number.
                 updown.ConvertToswforpdf("swf", titletext.Text.Trim(),Dialog.FileName);
                 string savepath = Application.StartupPath + @"\swf\"+fn[0]+ ".swf";
                 string savepath1 = Application.StartupPath + @"\swf\";

@@ -335,6 +335,7 @@ namespace EmpInfo.empsys
                 }
             }
             dataGridView1.DataSource = table;
+            qtable = table;
         }
         /*
          * 双击查看、修改评定信息

@@ -183,9 +183,9 @@ namespace EmpInfo.empsys
                     }
 
                     // Whether the Kqtable row exists decides between update and Add. The counts go to
-                    // the columns CreateDay writes them to; CL (调休) goes to Kqtxts.
-                    Kqtable kq = new Kqtable { Kqnum = kno, Kqname = kname, Kqbm = kpart, Kqcqts = cqts, Kqcd = cd, Kqzt = zt, Kqnj = rakgts, Kqhj = nj, Kqbjts = bjts,
-                        Kqkgts = gd, Kqjbts = sjts, Kqsjts = hj, Kqgsj = gsj, Kqfdjq = fdjq, Kqwyj = wyj, Kqxxts = xxts, Kqccts = ccts, Kqbgwc = bgwc, Kqcj = cj, Kqtxts = gsjjq, Ktime1 = kaoqintime };
+                    // the columns CreateDay writes them to.
+                    Kqtable kq = new Kqtable { Kqnum = kno, Kqname = kname, Kqbm = kpart, Kqcqts = cqts, Kqcd = cd, Kqzt = zt, Kqnj = rakgts, Kqhj = nj, Kqbjts = bjts + jbts,
+                        Kqkgts = gd, Kqjbts = sjts, Kqsjts = hj + kgts, Kqgsj = gsj, Kqfdjq = fdjq, Kqwyj = wyj, Kqxxts = xxts, Kqccts = ccts, Kqbgwc = bgwc, Kqcj = cj, Kqtxts = gsjjq, Ktime1 = kaoqintime };
                     string kqid = "select Kqnum from Kqtable where Kqnum='" + SqlText(kno) + "' and Ktime1='" + SqlText(kaoqintime) + "'";
                     DataSet d5 = operate.GetDay(kqid, ttable);
                     if (d5.Tables[0].Rows.Count > 0)
@@ -396,8 +396,8 @@ namespace EmpInfo.empsys
         /// </summary>
         private void borbtn_Click(object sender, EventArgs e)
         {
-            // CurrentRow is the selected grid row. With no selection it is null, and reading Cells
-            // fails.
+            // CurrentRow is the selected grid row. With no selection there is nothing to browse.
+            if (dataGridView1.CurrentRow == null) return;
             string kname = dataGridView1.CurrentRow.Cells[1].Value.ToString().Trim();
             string year = yearUpDown.Text.Trim();
             string month = monthUpDown.Text.Trim();
@@ -1569,8 +1569,8 @@ namespace EmpInfo.empsys
                         }
                     }
                 }
-                // CreateDay counts whatever the grid currently shows, not the rows just written.
-                // The totals match the new data only once the grid has been reloaded.
+                // The grid is loaded first so that CreateDay counts the period just written.
+                databind();
                 CreateDay();
                 if (a > 0)
                 {
@@ -1706,7 +1706,7 @@ namespace EmpInfo.empsys
                     if (d5.Tables[0].Rows.Count > 0)
                     {
                         sql = "update Kqtable set Kqname='" + SqlText(kname) + "', Kqbm='" + SqlText(kpart) + "', Kqcqts='" + cqts + "',Kqcd='" + cd + "',"+
-                            "Kqbjts='" + bjts + "',Kqkgts='" + gd + "',Kqsjts='" + hj + "'," +
+                            "Kqbjts='" + (bjts + jbts) + "',Kqkgts='" + gd + "',Kqsjts='" + (hj + kgts) + "',Kqtxts='" + gsjjq + "'," +
                             "Kqzt='" + zt + "',Kqgsj='" + gsj + "',Kqfdjq='" + fdjq + "'," +
                             "Kqwyj='" + wyj + "'," +
                             "Kqjbts='" + sjts + "',Kqxxts='" + xxts + "',Kqccts='" + ccts + "'," +
@@ -1718,9 +1718,9 @@ namespace EmpInfo.empsys
                     {
                         // The insert pairs its column list with the values by position. Both lists
                         // must be changed together, in the same order.
-                        sql = "insert into Kqtable (Kqnum,Kqname,Kqbm,Kqcqts,Kqcd,Kqzt,Kqnj,Kqhj,Kqbjts,Kqkgts,Kqjbts,Kqsjts,Kqgsj,Kqfdjq,Kqwyj,Kqxxts,Kqccts,Kqbgwc,Kqcj,Ktime1,Kjbr)" +
-                            " values ('" + SqlText(kno) + "','" + SqlText(kname) + "','" + SqlText(kpart) + "'," + cqts + "," + cd + "," + zt + "," + rakgts + "," + nj + "," + bjts + ","
-                             + gd + "," + sjts + "," + hj + "," + gsj + "," + fdjq + "," + wyj + "," + xxts + "," + ccts + "," + bgwc + "," + cj + ",'" + SqlText(kaoqintime) + "','" + SqlText(admin) + "')";
+                        sql = "insert into Kqtable (Kqnum,Kqname,Kqbm,Kqcqts,Kqcd,Kqzt,Kqnj,Kqhj,Kqbjts,Kqkgts,Kqjbts,Kqsjts,Kqgsj,Kqfdjq,Kqwyj,Kqxxts,Kqccts,Kqbgwc,Kqcj,Kqtxts,Ktime1,Kjbr)" +
+                            " values ('" + SqlText(kno) + "','" + SqlText(kname) + "','" + SqlText(kpart) + "'," + cqts + "," + cd + "," + zt + "," + rakgts + "," + nj + "," + (bjts + jbts) + ","
+                             + gd + "," + sjts + "," + (hj + kgts) + "," + gsj + "," + fdjq + "," + wyj + "," + xxts + "," + ccts + "," + bgwc + "," + cj + "," + gsjjq + ",'" + SqlText(kaoqintime) + "','" + SqlText(admin) + "')";
                     }
                     // The returned count is not checked. A failed write for one employee does not
                     // stop the other rows.

@@ -409,14 +409,14 @@ namespace EmpInfo.gzsys
         #endregion
         #region 初始化表
         /// <summary>
-        /// This rebuilds the initial value as a placeholder of n zeros after the point. For
-        /// example, 3 gives ".000". It discards what was typed, does nothing on non-integer text, and
-        /// gives "." for 0 or a negative number.
+        /// This rebuilds a zero initial value as a placeholder of n zeros after the point. For
+        /// example, 3 gives ".000". It keeps a value other than zero, does nothing on non-integer
+        /// text, and gives "." for 0 or a negative number.
         /// </summary>
         private void txtXsws_Leave(object sender, EventArgs e)
         {
             int n;
-            if (!int.TryParse(txtXsws.Text.ToString().Trim(), out n)) return;
+            if (!int.TryParse(txtXsws.Text.ToString().Trim(), out n) || Util.ConvertStringToDecimal(txtCsz.Text.Trim()) != 0) return;
             this.txtCsz.Text="."; 
             int i = 1;
             while (i <= n)

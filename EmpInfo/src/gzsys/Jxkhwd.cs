@@ -272,7 +272,7 @@ namespace EmpInfo.gzsys
                 if (ComMonth.Enabled && ComMonth.Text.ToString() != "请选择")
                 {
                     string boday = ComMonth.Text.ToString();
-                    if (boday != "请选择")
+                    if (year != "请选择")
                     {
                         // Period keys take the form year-suffix, such as "2024-03", "2024-第1季度" or
                         // "2024-上半年". btnSc_Click builds MonthID the same way, so the two must
@@ -281,7 +281,7 @@ namespace EmpInfo.gzsys
                     }
                     else
                     {
-                        yearid = DateTime.Now.Year.ToString() + boday;
+                        yearid = DateTime.Now.Year.ToString() + "-" + boday;
                     }
                     webstr = "select Jxfj from JxProjecttable where Gongh='" + SqlText(pEmps) + "' and MonthID='" + SqlText(yearid) + "'";
                 }
@@ -472,7 +472,7 @@ namespace EmpInfo.gzsys
                             int tempR = dal.UpdateDoc(model);
                             if (tempR > 0)
                             {
-                                bool upfileR = true;
+                                bool upfileR = false;
                                 //文件名字
                                 string[] Filetemp = new string[] { };
                                 //新文件
@@ -571,7 +571,7 @@ namespace EmpInfo.gzsys
                         // AddDoc must succeed before any conversion or upload starts.
                         if (angin > 0)
                         {
-                            bool upfileR = true;
+                            bool upfileR = false;
                             //文件名字
                             string[] Filetemp = new string[] { };
                             //新文件
@@ -668,20 +668,21 @@ namespace EmpInfo.gzsys
                 string path = "";
                 string strId = lbDoc.SelectedValue.ToString();
                 string titole = lbDoc.Text.ToString();
-                // The list text doubles as the .swf file name. An existing converted file is
-                // reused, so conversion only runs when it is missing.
-                if (File.Exists(Application.StartupPath + "\\swf\\" + titole + ".swf"))
+                // The document number (strid) names the .swf file, so documents of the same name
+                // are kept apart. An existing converted file is reused, so conversion only runs
+                // when it is missing.
+                if (File.Exists(Application.StartupPath + "\\swf\\" + strId + ".swf"))
                 {
-                    axShowDoc.Movie = Application.StartupPath + "\\swf\\" + titole + ".swf";
+                    axShowDoc.Movie = Application.StartupPath + "\\swf\\" + strId + ".swf";
                 }
                 else
                 {
                     path = GetWord(strId);
-                    ud.ConvertToswforpdf("swf",titole,path);
+                    ud.ConvertToswforpdf("swf",strId,path);
                     // Gives the converter time to produce the .swf before the Flash control loads
                     // it. The UI is frozen for 20 seconds.
                     Thread.Sleep(20000);
-                    axShowDoc.Movie = Application.StartupPath + "\\swf\\" + titole + ".swf";
+                    axShowDoc.Movie = Application.StartupPath + "\\swf\\" + strId + ".swf";
                 }
             }
             else
@@ -797,6 +798,11 @@ namespace EmpInfo.gzsys
         {
             // Deletes by the selected strid. The list is not re-queried here, so the deleted entry
             // stays visible until the next lookup.
+            if (lbDoc.Items.Count == 0)
+            {
+                MessageBox.Show("没有可操作的项!", "删除文档");
+                return;
+            }
             string strid = lbDoc.SelectedValue.ToString();
             if (dal.Delete(strid) > 0)
             {
@@ -830,6 +836,7 @@ namespace EmpInfo.gzsys
                 txtGwjb.Text = "";
             }
             //将员工的文档显示列表中
+            lbDoc.DataSource = emt;
             DataTable ddt = osa.GetDtBySql("select Jxfj from JxProjecttable where Gongh='" + SqlText(eno) + "'");
             if (ddt.Rows.Count > 0)
             {

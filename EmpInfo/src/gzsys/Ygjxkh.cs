@@ -372,11 +372,16 @@ namespace EmpInfo.gzsys
         /// </summary>
         private bool CheckText()
         {
-            // Only the department coefficient is required. Other empty boxes are left to the
-            // converters.
+            // The department coefficient and an employee are required. Other empty boxes are
+            // left to the converters.
             if (string.IsNullOrEmpty(txtBx.Text.ToString()))
             {
                 MessageBox.Show("请输入部门系数!", "信息提示");
+                return false;
+            }
+            else if (ComEmps.SelectedValue == null)
+            {
+                MessageBox.Show("请选择员工!", "信息提示");
                 return false;
             }
             else
