@@ -191,7 +191,6 @@ namespace EmpInfo.empsys
             string fullpath = "";
             if (dgv_rsfile.CurrentRow == null) return;
             string strid = dgv_rsfile.CurrentRow.Cells["编号"].Value.ToString().Trim();
-            string fn=dgv_rsfile.CurrentRow.Cells["文件名称"].Value.ToString().Trim();
             // A preview already converted under the same document number is reused, so FlashPaper
             // runs only the first time a document is viewed.
             if (File.Exists(Application.StartupPath + @"\swf\"+strid+".swf"))

@@ -667,7 +667,6 @@ namespace EmpInfo.gzsys
             {
                 string path = "";
                 string strId = lbDoc.SelectedValue.ToString();
-                string titole = lbDoc.Text.ToString();
                 // The document number (strid) names the .swf file, so documents of the same name
                 // are kept apart. An existing converted file is reused, so conversion only runs
                 // when it is missing.
